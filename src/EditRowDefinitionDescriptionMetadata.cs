@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+
+namespace Infragistics
+{
+	namespace Win
+	{
+		namespace Description
+		{
+			/// <summary>
+			/// Metadata class containing all the property/event/widget/type and other descriptions for the described types {WebPage:BingMaps:BingMap} in the DVCore assembly.
+			/// </summary>
+			public class EditRowDefinitionDescriptionMetadata
+			{
+				private static Dictionary<string, string> _metadata;
+
+				/// <summary>
+				/// The shared table is built only once. The context guard keeps registration from
+				/// being repeated on the same context.
+				/// </summary>
+				private static void EnsureMetadata(TypeDescriptionContext context)
+				{
+					if (_metadata == null)
+					{
+						_metadata = new Dictionary<string, string>();
+						FillMetadata(_metadata);
+					}
+
+					if (context.HasMetadata(_metadata))
+						return;
+
+					context.MarkSeen(_metadata);
+				}
+
+				internal static void FillMetadata(Dictionary<string, string> metadata)
+				{
+
+					// The metadata is only the base DefinitionBase entries. No keys are added
+					// here.
+					DefinitionBaseDescriptionMetadata.FillMetadata(metadata);
+				}
+
+				/// <summary>
+				/// Registers the name/description for the type {WebPage:BingMaps:BingMap} in the specified TypeDescriptionContext and the property/event/widget/handlers descriptions for assembly in the same context. So these will override the descriptions in the XSD.
+				/// </summary>
+				/// <param name="context">The TypeDescriptionContext in which to register the names/values.</param>
+				public static void Register(TypeDescriptionContext context)
+				{
+					EnsureMetadata(context);
+
+					// This is registered under the same name as the metadata.
+					context.RegisterDescriptionConstructor(@"EditRowDefinition", () => new EditRowDefinitionDescription());
+					context.Register(@"EditRowDefinition", _metadata);
+				}
+			}
+		}
+	}
+}

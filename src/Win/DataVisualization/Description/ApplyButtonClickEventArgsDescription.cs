@@ -1,0 +1,32 @@
+using System;
+
+using Infragistics.Portable;
+using Infragistics.Portable.Runtime;
+using Infragistics.Win.UltraWinGrid.Description;
+using Infragistics.Win.UltraWinStatusBar.Description;
+using Infragistics.Win.UltraWinPopupControlContainer.Description;
+using Infragistics.Win.Misc.Description;
+using Infragistics.Shared.Serialization;
+
+namespace Infragistics.Win.DataVisualization.Description
+{
+	/// <summary>
+	/// Represents a description of a <see cref="ApplyButtonClickEventArgs"/> object.
+	/// </summary>
+    [DontHide]
+	[DontObfuscate]
+    public class ApplyButtonClickEventArgsDescription : Description
+	{
+        /// <summary>
+        /// Gets the name of the type to which this description applies.
+        /// </summary>
+		public virtual string Type
+		{
+			// The name is the registration key used by the matching metadata class.
+			get
+			{
+				return "ApplyButtonClickEventArgs";
+			}
+		}
+	}
+}

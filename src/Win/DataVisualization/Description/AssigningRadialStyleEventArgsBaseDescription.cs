@@ -1,0 +1,32 @@
+using System;
+
+using Infragistics.Portable;
+using Infragistics.Portable.Runtime;
+using Infragistics.Win.UltraWinGrid.Description;
+using Infragistics.Win.UltraWinStatusBar.Description;
+using Infragistics.Win.UltraWinPopupControlContainer.Description;
+using Infragistics.Win.Misc.Description;
+using Infragistics.Shared.Serialization;
+
+namespace Infragistics.Win.DataVisualization.Description
+{
+	/// <summary>
+	/// Represents a description of a <see cref="AssigningRadialStyleEventArgsBaseDescription"/> object.
+	/// </summary>
+    [DontHide]
+	[DontObfuscate]
+    public abstract class AssigningRadialStyleEventArgsBaseDescription : AssigningSeriesStyleEventArgsBaseDescription
+	{
+        /// <summary>
+        /// Gets the name of the type to which this description applies.
+        /// </summary>
+		public override string Type
+		{
+			// The class is abstract, so this name only takes part in metadata lookup.
+			get
+			{
+				return "AssigningRadialStyleEventArgsBase";
+			}
+		}
+	}
+}

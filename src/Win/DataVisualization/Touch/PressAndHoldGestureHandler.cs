@@ -1,0 +1,9 @@
+namespace Infragistics.Win.DataVisualization.Touch
+{
+    /// <summary>
+    /// Represents a method that will handle the PressAndHoldGesture event. Part of the PressAndHoldGestureEventArgs.
+    /// </summary>
+    /// <param name="sender">The object where the initiating event originated.</param>
+    /// <param name="e">An object that contains the event data.</param>
+    public delegate void PressAndHoldGestureHandler(object sender, PressAndHoldGestureEventArgs e);
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Dynamic;
+using Infragistics.Collections;
+using Infragistics.Portable.Serialization;
+using Infragistics.Portable.Serialization.Extended;
+using Infragistics.DynamicJson;
+namespace Infragistics.Win.Description
+{
+	using System;
+	using Infragistics.Portable.Runtime;
+	
+	[DontHide]
+	[DontObfuscate]
+	public class AlignLinearGraphLabelEventArgsDescription : FormatLinearGraphLabelEventArgsDescription
+	{
+	
+	
+		/// <summary>
+		/// The type name must stay identical to the key used in RegisterDescriptionConstructor.
+		/// </summary>
+		public override string Type
+		{
+			get
+			{
+				return "AlignLinearGraphLabelEventArgs";
+			}
+		}
+		
+		public AlignLinearGraphLabelEventArgsDescription()
+		{
+			
+			
+		}
+	}
+}

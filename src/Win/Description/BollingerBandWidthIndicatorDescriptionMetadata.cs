@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using Infragistics.Financial;
+using Infragistics.Portable.Runtime;
+using System.Windows;
+
+namespace Infragistics.Win.Description
+{
+	/// <summary>
+	/// Registers BollingerBandWidthIndicator with the strategy-based indicator property types and
+	/// its own.
+	/// </summary>
+	public class BollingerBandWidthIndicatorDescriptionMetadata
+	{
+        #region Members
+
+        private static Dictionary<string, string> _metadata;
+
+        #endregion // Members
+
+        #region Metadata
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+			    FillMetadata(_metadata);
+            }
+
+            if (context.HasMetadata(_metadata))
+            {
+			    return;
+            }
+
+            context.MarkSeen(_metadata);
+
+
+        }
+        #endregion // Metadata
+
+        #region Internal methods
+
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+            // Base entries come first, so the Period and Multiplier types set below take
+            // precedence.
+            StrategyBasedIndicatorDescriptionMetadata.FillMetadata(metadata);
+            metadata["Period"] = "Number:int";
+            metadata["Multiplier"] = "Number:double";
+        }
+
+        #endregion // Internal methods
+
+		/// <summary>
+        /// Registers the provided description
+		/// </summary>
+        /// <param name="context">The description context to be used.</param>
+		public static void Register(TypeDescriptionContext context)
+		{
+            EnsureMetadata(context);
+
+			context.RegisterDescriptionConstructor("BollingerBandWidthIndicator", () => new BollingerBandWidthIndicatorDescription());
+			context.Register("BollingerBandWidthIndicator", _metadata);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Runtime.Serialization;
+using System;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Event arguments that have no properties; only the type name is exchanged.
+    /// </summary>
+    [DontHide]
+    [DontObfuscate]
+    public class CancelButtonClickEventArgsDescription : Description
+    {
+        public virtual string Type
+        {
+            get
+            {
+                return "CancelButtonClickEventArgs";
+            }
+        }
+
+        public CancelButtonClickEventArgsDescription()
+            : base()
+        {
+        }
+
+    }
+}

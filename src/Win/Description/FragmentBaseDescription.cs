@@ -1,0 +1,31 @@
+using System;
+using Infragistics.Portable.Runtime;
+using Infragistics.Collections;
+
+namespace Infragistics.Win.Description
+{
+	/// <summary>
+	/// JavaScriptDoc title: Fragment
+	/// JavaScriptDoc name: SeriesDescription
+	/// A special fragment of a category series, for when the category series has null values.
+	/// </summary>
+	[DontHide]
+	[DontObfuscate]
+	public abstract class FragmentBaseDescription : HorizontalAnchoredCategorySeriesDescription
+	{
+	#region Type
+		/// <summary>
+		/// Abstract type; no factory is registered for "FragmentBase", so this name only tags the
+		/// shared metadata.
+		/// </summary>
+		public override string Type
+		{
+			get { return "FragmentBase"; }
+		}
+	#endregion // Type
+
+	}
+
+
+
+}

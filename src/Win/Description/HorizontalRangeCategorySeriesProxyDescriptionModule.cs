@@ -1,0 +1,17 @@
+using Infragistics.Portable.Runtime;
+using Infragistics.Controls;
+
+
+namespace Infragistics.Win.Description
+{
+	[DontObfuscate]
+	public class HorizontalRangeCategorySeriesProxyDescriptionModule
+	{
+		/// <summary>
+		/// Registration here does nothing.
+		/// </summary>
+		public static void Register(TypeDescriptionContext context)
+		{
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Registers the clipboard event type, which has no dependencies of its own to register.
+    /// </summary>
+    public class WebGridClipboardEventDescriptionMetadata
+{
+        static Dictionary<string, string> _metadata;
+
+        static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+                FillMetadata(_metadata);
+            }
+
+                if (context.HasMetadata(_metadata))
+            {
+                return;
+            }
+            context.MarkSeen(_metadata);
+        }
+
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+            metadata["__qualifiedNameTS"] = "String:GridClipboardEvent";
+            metadata["__packageNameWC"] = "String:grids";
+            metadata["__skipModuleRegisterWebComponents"] = "Boolean";
+            metadata["__importOverrideWebComponents"] = "String:igniteui-webcomponents-grids/grids/combined";
+            metadata["__importTypesWebComponents"] = "String:igniteui-webcomponents-grids/grids";
+            metadata["__isPlainObject"] = "Boolean";
+            metadata["__skipSuffix"] = "Boolean";
+            // The "(w:Data,wf:Data)" prefix exposes DataRef as Data on those platforms.
+            metadata["DataRef"] = "(w:Data,wf:Data)DataRef:object";
+            metadata["Cancel"] = "Boolean";
+        }
+
+        public static void Register(TypeDescriptionContext context)
+        {
+            EnsureMetadata(context);
+            context.RegisterDescriptionConstructor("WebGridClipboardEvent", () => new WebGridClipboardEventDescription());
+            context.Register("WebGridClipboardEvent", _metadata);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Kinds of scalar value a JSON dictionary entry can hold.
+    /// </summary>
+    internal enum JsonDictionaryValueType
+    {
+        NumberValue,
+        BooleanValue,
+        StringValue,
+        NullValue
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+#if WINFORMS
+using System.Windows.Forms;
+#endif
+
+namespace Infragistics.Win.Description
+{
+	/// <summary>
+	/// Provides metadata for <see cref="LegendMouseEventArgsDescription"/> type.
+	/// </summary>
+	public class LegendMouseEventArgsDescriptionMetadata
+	{
+		// metadata dictionary
+		private static Dictionary<string, string> _metadata;
+
+		private static void EnsureMetadata(TypeDescriptionContext context)
+		{
+			if ( _metadata == null )
+			{
+				// create a dictionary
+				_metadata = new Dictionary<string, string>();
+
+				// fill with metadata
+				FillMetadata( _metadata );
+			}
+
+			if ( context.HasMetadata( _metadata ) )
+				return;
+
+			context.MarkSeen( _metadata );
+		}
+
+		internal static void FillMetadata(Dictionary<string, string> metadata)
+		{
+			metadata["ItemRef"] = "(w:Item,wf:Item)DataRef";
+			metadata["LegendItemRef"] = "(w:LegendItem,wf:LegendItem)DataRef";
+		}
+
+		/// <summary>
+		/// Registers the <see cref="LegendMouseEventArgsDescription"/> type information in the specified context.
+		/// </summary>
+		/// <param name="context">The context captures information necessary to serialize description as JSON string.</param>
+		public static void Register(TypeDescriptionContext context)
+		{
+			// ensure the metadata is loaded
+			EnsureMetadata( context );
+
+			// register the factory function to create the description in the context
+			context.RegisterDescriptionConstructor("LegendMouseEventArgs", ()=> { return new LegendMouseEventArgsDescription(); });
+
+			// register the type info in the context
+			context.Register( "LegendMouseEventArgs", _metadata );
+		}
+
+	}
+}

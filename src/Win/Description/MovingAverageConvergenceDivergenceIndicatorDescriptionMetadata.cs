@@ -1,0 +1,56 @@
+namespace Infragistics.Win.Description
+{
+    using System.Collections.Generic;
+    using Infragistics.Portable.Runtime.Serialization;
+    using Infragistics.Portable.Runtime;
+
+	/// <summary>
+	/// MovingAverageConvergenceDivergenceIndicator
+	/// </summary>
+    public class MovingAverageConvergenceDivergenceIndicatorDescriptionMetadata
+    { 
+	    /// <summary>
+	    /// Built once per process and shared across contexts.
+	    /// </summary>
+	    private static Dictionary<string, string> _metadata;
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+                FillMetadata(_metadata);
+            }
+
+			// A context that has already seen this metadata is skipped.
+			if(context.HasMetadata(_metadata)) return;
+
+            context.MarkSeen(_metadata);
+		}
+
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+			StrategyBasedIndicatorDescriptionMetadata.FillMetadata(metadata);
+
+	        // Each of the three periods gets its own int entry, keyed by property name.
+	        metadata["ShortPeriod"] = "Number:int";
+	        metadata["LongPeriod"] = "Number:int";
+	        metadata["SignalPeriod"] = "Number:int";
+        }
+
+		/// <summary><para>Registers in the specified context all Description models needed for MovingAverageConvergenceDivergenceIndicator.</para></summary>
+		/// <param name="context">
+        /// The context in which to register the types in.
+        /// </param>
+		public static void Register(TypeDescriptionContext context)
+        {
+            EnsureMetadata(context);
+
+            // The key matches Type, so a serialized description can create an instance of this
+            // class.
+            context.RegisterDescriptionConstructor("MovingAverageConvergenceDivergenceIndicator", () => new MovingAverageConvergenceDivergenceIndicatorDescription());
+
+            context.Register("MovingAverageConvergenceDivergenceIndicator", _metadata);
+			
+ 	}
+	}
+}

@@ -1,0 +1,55 @@
+namespace Infragistics.Win.Description
+{
+    using System.Collections.Generic;
+    using Infragistics.Portable.Runtime.Serialization;
+    using Infragistics.Portable.Runtime;
+
+	/// <summary>
+	/// NumericAngleAxis
+	/// </summary>
+    public class NumericAngleAxisDescriptionMetadata
+    { 
+	    /// <summary>
+	    /// Built once per process and shared across contexts.
+	    /// </summary>
+	    private static Dictionary<string, string> _metadata;
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+                FillMetadata(_metadata);
+            }
+
+			// A context that has already seen this metadata is skipped.
+			if(context.HasMetadata(_metadata)) return;
+
+            context.MarkSeen(_metadata);
+		}
+
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+			// The base axis entries are added first, so StartAngleOffset would override a base key
+			// of the same name.
+			NumericAxisBaseDescriptionMetadata.FillMetadata(metadata);
+
+	        metadata["StartAngleOffset"] = "Number:double";
+        }
+
+		/// <summary><para>Registers in the specified context all Description models needed for NumericAngleAxis.</para></summary>
+		/// <param name="context">
+        /// The context in which to register the types in.
+        /// </param>
+		public static void Register(TypeDescriptionContext context)
+        {
+            EnsureMetadata(context);
+
+            // The key matches Type, so a serialized description can create an instance of this
+            // class.
+            context.RegisterDescriptionConstructor("NumericAngleAxis", () => new NumericAngleAxisDescription());
+
+            context.Register("NumericAngleAxis", _metadata);
+			
+ 	}
+	}
+}

@@ -1,0 +1,64 @@
+namespace Infragistics.Win.Description
+{
+	using System.Collections.Generic;
+
+	// AUTO-GENERATED file
+
+	public class PieSliceOthersContextDescriptionMetadata
+	{
+		#region Fields
+
+		/// <summary>
+		/// Filled once and shared, even though it holds no entries.
+		/// </summary>
+		private static Dictionary<string, string> _metadata;
+
+		#endregion	//Fields	
+
+		#region Methods
+
+		#region Public Methods
+
+		#region Register		
+      
+		public static void Register(TypeDescriptionContext context)
+		{
+			EnsureMetadata(context);
+			context.RegisterDescriptionConstructor("PieSliceOthersContext", () => { return new PieSliceOthersContextDescription(); });
+			context.Register("PieSliceOthersContext", _metadata);			
+		}
+       
+		#endregion // Register	
+    
+		#endregion //Public Methods 
+
+		#region Private Methods
+		private static void EnsureMetadata(TypeDescriptionContext context)
+		{
+			if (_metadata == null)
+			{
+				_metadata = new Dictionary<string, string>();
+
+				FillMetadata(_metadata);
+			}
+
+			// Later calls with the same context skip marking it again.
+			if (context.HasMetadata(_metadata))
+				return;
+
+			context.MarkSeen(_metadata);
+		}
+
+		/// <summary>
+		/// No base metadata is copied, so the dictionary stays empty.
+		/// </summary>
+		internal static void FillMetadata(Dictionary<string, string> metadata)
+		{
+			// AUTO-GENERATED METHOD
+		} // FillMetadata
+
+		#endregion //Private Methods
+
+		#endregion	//Methods	
+	}
+}

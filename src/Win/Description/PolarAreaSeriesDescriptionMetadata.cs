@@ -1,0 +1,68 @@
+namespace Infragistics.Win.Description
+{
+	using System.Collections.Generic;
+
+	// AUTO-GENERATED file
+
+	public class PolarAreaSeriesDescriptionMetadata
+	{
+		#region Fields
+
+		/// <summary>
+		/// Filled once and shared by every context.
+		/// </summary>
+		private static Dictionary<string, string> _metadata;
+
+		#endregion	//Fields	
+
+		#region Methods
+
+		#region Public Methods
+
+		#region Register		
+      
+		public static void Register(TypeDescriptionContext context)
+		{
+			EnsureMetadata(context);
+			context.RegisterDescriptionConstructor("PolarAreaSeries", () => { return new PolarAreaSeriesDescription(); });
+			context.Register("PolarAreaSeries", _metadata);			
+		}
+       
+		#endregion // Register	
+    
+		#endregion //Public Methods 
+
+		#region Private Methods
+		private static void EnsureMetadata(TypeDescriptionContext context)
+		{
+			if (_metadata == null)
+			{
+				_metadata = new Dictionary<string, string>();
+
+				FillMetadata(_metadata);
+			}
+
+			// Later calls with the same context skip marking it again.
+			if (context.HasMetadata(_metadata))
+				return;
+
+			context.MarkSeen(_metadata);
+		}
+
+		internal static void FillMetadata(Dictionary<string, string> metadata)
+		{
+			// AUTO-GENERATED METHOD
+			PolarLineSeriesBaseDescriptionMetadata.FillMetadata(metadata);
+
+			
+			metadata["UnknownValuePlotting"] = "ExportedType:string:UnknownValuePlotting";
+			// Names are separated by semicolons and must match the values the string property
+			// accepts.
+			metadata["UnknownValuePlotting@names"] = "LinearInterpolate;DontPlot";
+		} // FillMetadata
+
+		#endregion //Private Methods
+
+		#endregion	//Methods	
+	}
+}

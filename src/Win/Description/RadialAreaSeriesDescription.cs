@@ -1,0 +1,63 @@
+using System;
+
+using System.ComponentModel;
+using Infragistics.Core;
+using Infragistics.DataVisualization.Shared;
+
+#if PORTABLE || DATAMODELING_WINCORLIB
+using XilType = System.Type;
+using Infragistics.Portable;
+using Infragistics.System;
+#else
+using XilType = Infragistics.ReflectionType;
+#endif
+
+namespace Infragistics.Win.Description
+{
+	/// <summary>
+	/// Provides a component description model for  
+	/// </summary>
+	[Infragistics.Portable.Runtime.DontHideAttribute]
+	[Infragistics.Portable.Runtime.DontObfuscateAttribute]
+	public class RadialAreaSeriesDescription : AnchoredRadialSeriesDescription
+	{
+		private string _unknownValuePlotting;
+
+				/// <summary>
+		/// Gets the type.
+		/// </summary>
+		/// <value></value>
+		public override string Type
+		{
+			get
+			{
+				return "RadialAreaSeries";
+			}
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="RadialAreaSeries"/> class.
+		/// </summary>
+		public RadialAreaSeriesDescription()
+		{
+		}
+
+		/// <summary>
+		/// Gets or sets the unknown value plotting.
+		/// </summary>
+		/// <value>The unknown value plotting.</value>
+		[Infragistics.Portable.Runtime.ClientNameAttribute("unknownValuePlotting")]
+		public string UnknownValuePlotting
+		{
+			get { return this._unknownValuePlotting; }
+			set
+			{
+				this._unknownValuePlotting = value;
+				this.MarkDirty("UnknownValuePlotting");
+			}
+		}
+
+		
+
+	}
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+#if !SILVERLIGHT
+using System.ComponentModel;
+#endif
+
+#if SILVERLIGHT
+using Infragistics.Controls.Charts;
+using Infragistics.Windows.Charts;
+#else
+using Infragistics.Portable.Component;
+using Infragistics.Portable.Runtime;
+using Infragistics.Shared;
+using Infragistics.Win.DataVisualization;
+using Infragistics.Portable.DataVisualization;
+using Infragistics.Win.Layout;
+#endif
+
+namespace Infragistics.Win.Description
+{
+    [DontObfuscate]
+    [DontHide]
+    public class SelectedItemChangingEventArgsDescription : SelectedItemChangedEventArgsDescription
+    {
+		
+        private bool _cancel;
+
+        #region Overrides
+
+        #region Type
+        public override string Type
+        {
+            get { return "SelectedItemChangingEventArgs"; }
+        }
+        #endregion // Type
+
+        #endregion // Overrides
+
+
+
+        #region Constructor
+
+        public SelectedItemChangingEventArgsDescription()
+            : base()
+        {
+
+        }
+
+        #endregion Constructor
+
+
+
+		#region Properties
+		#region Public
+		
+		#region Cancel
+		[ClientName("cancel")]
+		public bool Cancel
+		{
+			get
+			{
+				return this._cancel;
+			}
+			set
+			{
+				this._cancel = value;
+				this.MarkDirty("Cancel");
+			}
+		}
+		#endregion // Cancel
+		#endregion // Public
+		
+
+
+		#endregion Properties
+    }
+
+    public class SelectedItemChangingEventArgsDescriptionMetadata
+    {
+        private static Dictionary<string, string> _metadata;
+
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+                FillMetadata(_metadata);
+            }
+            if (context.HasMetadata(_metadata))
+                return;
+            context.MarkSeen(_metadata);
+        }
+
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+            SelectedItemChangedEventArgsDescriptionMetadata.FillMetadata(metadata);
+
+			metadata["Cancel"] = "Boolean";
+		}
+
+        public static void Register(TypeDescriptionContext context)
+        {
+            EnsureMetadata(context);
+            context.RegisterDescriptionConstructor("SelectedItemChangingEventArgs", () => new SelectedItemChangingEventArgsDescription());
+            context.Register("SelectedItemChangingEventArgs", _metadata);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+	/// Describes the metadata of an Infragistics module.
+    /// </summary>
+	[DontObfuscate]
+    public class StepAreaSeriesDescriptionModule
+    {
+        /// <summary>
+        /// Registers the metadata within the module with a type description context.
+        /// </summary>
+        /// <param name="context">The context with which to register.</param>
+        public static void Register(TypeDescriptionContext context)
+        {
+            // This module registers only the StepAreaSeries entry.
+            StepAreaSeriesDescriptionMetadata.Register(context);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Register has no body, so calling it adds nothing to the context.
+    /// </summary>
+    [DontObfuscate]
+    public class SummaryChooserDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Concrete summary row for a section. It adds nothing beyond the base row.
+    /// </summary>
+    [DontHide, DontObfuscate]
+    public class SummaryRowSectionDescription : SummaryRowDescription
+    {
+        #region Type
+
+        public override string Type { get { return "SummaryRowSection"; } }
+
+        #endregion // Type
+
+        // Constructor
+        public SummaryRowSectionDescription() { }
+        
+    }
+}

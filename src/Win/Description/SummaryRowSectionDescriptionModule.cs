@@ -1,0 +1,19 @@
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Module entry point that registers the section summary row with a context.
+    /// </summary>
+    [DontObfuscate]
+    public class SummaryRowSectionDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+            
+            SummaryRowSectionDescriptionMetadata.Register(context);
+        }
+    }
+}

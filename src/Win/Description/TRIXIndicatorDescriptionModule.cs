@@ -1,0 +1,22 @@
+using Infragistics.Portable.Runtime;
+
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Provides the registration method for TRIXIndicatorModel's metadata.
+    /// </summary>
+    [DontObfuscate]
+    public class TRIXIndicatorDescriptionModule
+	{
+        /// <summary>
+        /// Registers the types contained in this file.
+        /// </summary>
+        /// <param name="context">The context to add them to.</param>
+        public static void Register(TypeDescriptionContext context)
+        {
+            // This forwards to the metadata class only.
+            TRIXIndicatorDescriptionMetadata.Register(context);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+	/// Describes the client-side data model of a TemplateHeaderCellUpdatingEventArgs.
+    /// </summary>
+	[DontHide]
+	[DontObfuscate]
+    public class TemplateHeaderCellUpdatingEventArgsDescription : Description
+    {
+        /// <summary>
+        /// Declared virtual and not override, so this Type property hides any Type member on
+        /// Description.
+        /// </summary>
+        public virtual string Type
+        {
+            get { return "TemplateHeaderCellUpdatingEventArgs"; }
+        }
+
+    }
+}

@@ -1,0 +1,22 @@
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+	/// Describes the metadata of an Infragistics module.
+    /// </summary>
+	[DontObfuscate]
+    public class TemplateHeaderDescriptionModule
+    {
+        /// <summary>
+        /// Registers the metadata within the module with a type description context.
+        /// </summary>
+        /// <param name="context">The context with which to register.</param>
+        public static void Register(TypeDescriptionContext context)
+        {
+            // This module registers only TemplateHeader. Header's own module is not called here,
+            // unlike in TemplateSectionHeaderDescriptionModule.
+            TemplateHeaderDescriptionMetadata.Register(context);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Type map for "ThisMonthExpression", copied from the wrapper expression metadata with no
+    /// additions.
+    /// </summary>
+    public class ThisMonthExpressionDescriptionMetadata
+    {
+        private static System.Collections.Generic.Dictionary<string, string> _metadata = null;
+
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            if (_metadata == null)
+            {
+                _metadata = new System.Collections.Generic.Dictionary<string, string>();
+                Infragistics.Win.Description.ThisMonthExpressionDescriptionMetadata.FillMetadata(_metadata);
+            }
+
+            if (context.HasMetadata(_metadata)) return;
+
+            context.MarkSeen(_metadata);
+        }
+
+        internal static void FillMetadata(System.Collections.Generic.Dictionary<string, string> metadata)
+        {
+            Infragistics.Win.Description.WrapperExpressionDescriptionMetadata.FillMetadata(metadata);
+        }
+
+        public static void Register(TypeDescriptionContext context) 
+        {
+            EnsureMetadata(context);
+
+            // The constructor is registered under the same name as Type, so rebuilding by name
+            // yields this class.
+            context.RegisterDescriptionConstructor("ThisMonthExpression", () => { return new Infragistics.Win.Description.ThisMonthExpressionDescription(); });
+            context.Register("ThisMonthExpression", _metadata);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Abstract base for tile generators. It has no properties of its own.
+    /// </summary>
+    [DontHide, DontObfuscate]
+    public abstract class TileGeneratorDescription : Description
+    {
+        #region Type
+
+        public virtual string Type { get { return "TileGenerator"; } }
+
+        #endregion // Type
+
+        // Constructor
+        public TileGeneratorDescription() { }
+    }
+}

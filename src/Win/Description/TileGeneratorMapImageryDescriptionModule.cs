@@ -1,0 +1,19 @@
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Transformers;
+using Infragistics.Portable.ExpressionDomain;
+using Infragistics.Portable.DataSource;
+
+namespace Infragistics.Win.Description {
+    /// <summary>
+    /// Module entry point that registers the tile generator imagery with a context.
+    /// </summary>
+    [DontObfuscate]
+    public class TileGeneratorMapImageryDescriptionModule
+    {
+        public static void Register(TypeDescriptionContext context)
+        {
+            
+            TileGeneratorMapImageryDescriptionMetadata.Register(context);
+        }
+    }
+}

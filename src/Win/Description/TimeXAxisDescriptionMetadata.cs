@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Registers the description metadata for TimeXAxisModel.
+    /// </summary>
+    public class TimeXAxisDescriptionMetadata
+	{
+        // Field that gets our metadata in to the global system
+        private static Dictionary<string, string> _metadata;
+
+        /// <summary>
+        /// Builds the metadata if it had not already been built.
+        /// </summary>
+        /// <param name="context">The context to add the metadata to.</param>
+        private static void EnsureMetadata(TypeDescriptionContext context)
+        {
+            // first make sure we have a description
+            if (_metadata == null)
+            {
+                _metadata = new Dictionary<string, string>();
+                // The base axis keys come first, then the three collections and the labelling
+                // mode.
+                TimeXAxisDescriptionMetadata.FillMetadata(_metadata);
+            }
+
+            // have we already registered this container's metadata, if so, exit
+            if (context.HasMetadata(_metadata))
+            {
+                return;
+            }
+
+            // mark that we have registered the metadata and continue
+            context.MarkSeen(_metadata);
+        }
+
+        /// <summary>
+        /// Fills the metadata for the type.
+        /// </summary>
+        /// <param name="metadata">The metadata dictionary to fill.</param>
+        internal static void FillMetadata(Dictionary<string, string> metadata)
+        {
+            // Descriptions that the described type depends on
+            TimeAxisBaseDescriptionMetadata.FillMetadata(metadata);
+
+            // Description metadata for Breaks
+            metadata["Breaks"] = "Collection:TimeAxisBreak:TimeAxisBreakCollection:TimeAxisBreak";
+
+            // Description metadata for LabellingMode
+            metadata["LabellingMode"] = "ExportedType:string:TimeAxisLabellingMode";
+            // The allowed values are Auto, Normal and Compressed.
+            metadata["LabellingMode@names"] = "Auto;Normal;Compressed";
+
+            // Description metadata for LabelFormats
+            metadata["LabelFormats"] = "Collection:TimeAxisLabelFormat:TimeAxisLabelFormatCollection:TimeAxisLabelFormat";
+
+            // Description metadata for Intervals
+            metadata["Intervals"] = "Collection:TimeAxisInterval:TimeAxisIntervalCollection:TimeAxisInterval";
+        }
+
+        /// <summary>
+        /// Registers the description metadata with the containing context.
+        /// </summary>
+        /// <param name="context">The context to add the metadata to.</param>
+        public static void Register(TypeDescriptionContext context)
+        {
+            // build the metadata
+            EnsureMetadata(context);
+
+            // add this description's constructor
+            context.RegisterDescriptionConstructor("TimeXAxis", () => new TimeXAxisDescription());
+
+            // register the metadata for this description
+            context.Register("TimeXAxis", _metadata);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Win.Description
+{
+	/// <summary>
+	/// This adds no settings of its own. Only the Type name differs from its async-completed base.
+	/// </summary>
+	[DontHide]
+	[DontObfuscate]
+	public class UploadDataCompletedEventArgsDescription : AsyncCompletedEventArgsDescription
+	{
+		public override string Type
+		{
+			get { return "UploadDataCompletedEventArgs"; }
+		}
+
+		public UploadDataCompletedEventArgsDescription()
+		{
+		}
+	}
+}

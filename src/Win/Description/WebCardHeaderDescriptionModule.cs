@@ -1,0 +1,25 @@
+using Infragistics;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.Description;
+using Infragistics.Portable.Runtime;
+using Infragistics.Portable.Interop;
+using System.ComponentModel;
+using Infragistics.Portable.Collections;
+namespace Infragistics.Win.Description
+{
+[Infragistics.Portable.Runtime.DontObfuscate]public  class WebCardHeaderDescriptionModule
+{
+
+/// <summary>
+/// Entry point for the card header part.
+/// </summary>
+public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+{
+WebCardHeaderDescriptionMetadata.Register(context);
+
+}
+
+}
+
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Windows.Forms.Layout;
+using System.Drawing.Design;
+using Infragistics.Portable.Runtime;
+using Infragistics.Win;
+using Infragistics.Serialization;
+using Infragistics.Win.Description;
+namespace Infragistics.Win.Description
+{
+/// <summary>
+/// Description of the card media section; it carries only its type name.
+/// </summary>
+[Infragistics.Portable.Runtime.DontObfuscate][Infragistics.Portable.Runtime.DontHide]public  class WebCardMediaDescription : Infragistics.Win.Description.Description
+{
+public virtual string Type
+{
+get
+{
+return "WebCardMedia";
+}
+
+}
+
+}
+
+}

@@ -1,0 +1,18 @@
+using System;
+using Infragistics.Portable.Runtime;
+
+namespace Infragistics.Win.Description
+{
+[DontHide]
+[DontObfuscate]
+public partial class WebDropdownGroupDescription: Description
+{
+/// <summary>
+/// A group has no settable properties, so only its name and tag are described.
+/// </summary>
+public virtual string Type { get { return "WebDropdownGroup"; } }
+public WebDropdownGroupDescription()
+{
+}
+}
+}

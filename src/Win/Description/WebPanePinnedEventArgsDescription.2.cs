@@ -1,0 +1,59 @@
+using Infragistics.Portable.Runtime;
+using System;
+using System.ComponentModel;
+using System.Drawing.Design;
+
+namespace Infragistics.Win.Description
+{
+    /// <summary>
+    /// Contains the arguments raised when panes are pinned or unpinned in the <code>WebDockManager</code>.
+    /// </summary>
+    [DontHide()]
+    [DontObfuscate()]
+    public class WebPanePinnedEventArgsDescription : Description
+    {
+        /// <summary>
+        /// Fixed type key that matches the registered factory key.
+        /// </summary>
+        public virtual String Type
+        {
+            get
+            {
+                return "WebPanePinnedEventArgs";
+            }
+        }
+
+        /// <summary>
+        /// Marshalled by value under the alias below.
+        /// </summary>
+        [DontObfuscate()]
+        private static bool __marshalByValue = true;
+
+        [DontObfuscate()]
+        private static string __marshalByValueAlias = "PanePinnedEventArgs";
+
+        WebPanePinnedEventArgsDetailDescription _detail;
+
+        #region Properties
+
+        #region Detail
+        /// <summary>
+        /// Gets/sets the Marshalling of Detail
+        /// </summary>
+        [ClientName("detail")]
+        public Infragistics.Win.Description.WebPanePinnedEventArgsDetailDescription Detail
+        {
+            get
+            {
+                return this._detail;
+            }
+            set
+            {
+                this._detail = value;
+                this.MarkDirty("Detail");
+            }
+        }
+        #endregion // Detail
+        #endregion // Properties
+    }
+}

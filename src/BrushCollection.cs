@@ -4,7 +4,6 @@ using System.Linq;
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Graphics.Media;
 using System.Collections.ObjectModel;
-using Infragistics.Portable.Components.ObjectModel;
 using System.Collections.Specialized;
 
 namespace Infragistics

@@ -7,14 +7,11 @@ using Infragistics.Portable.Graphics.Media;
 
 using Color = Infragistics.Portable.Graphics.Media.Color;
 using Infragistics.Portable.Components;
-using Infragistics.Portable.Components.ObjectModel;
-using Infragistics.Portable.Services.TemplatingEngine;
 using Infragistics.Portable.Graphics;
 using Infragistics.Portable.Components.UI;
 using Infragistics.Portable.Components.UI.Controls;
 using System.Text.RegularExpressions;
 using Infragistics.Portable.Graphics.Shapes;
-using Infragistics.Portable.Serialization;
 
 
 namespace Infragistics

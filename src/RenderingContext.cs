@@ -3,10 +3,8 @@ using System.Linq;
 using System.Drawing;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Shapes;
-using Infragistics.Portable.Components.Data;
 using Infragistics.Portable.Components.UI;
 using Infragistics.Portable.Components.UI.Controls;
-using Data = Infragistics.Portable.Components.Data;
 using Media = Infragistics.Portable.Graphics.Media;
 
 namespace Infragistics

@@ -6,7 +6,6 @@ namespace Infragistics.Controls
     using System.Linq;
     using Infragistics.Portable;
     using System;
-    using Infragistics.Portable.Control;
 
     /// <summary>
     /// Builds heat-map tiles of TileSize pixels square. Tile work runs through the worker manager

@@ -3,11 +3,8 @@ using System;
 using Infragistics;
 using Infragistics.Controls.Charts;
 using Infragistics.Portable.Components.UI;
-using Infragistics.Portable.LicensingProvider;
 using Infragistics.Portable.Runtime;
-using Infragistics.Shared;
 using Infragistics.Portable.Controls;
-using Infragistics.Rendering;
 
 namespace Infragistics.Controls
 {

@@ -1,5 +1,4 @@
 using System.Linq;
-using Infragistics.Portable.IO;
 using Infragistics.Portable.Runtime;
 
 using System.ComponentModel;

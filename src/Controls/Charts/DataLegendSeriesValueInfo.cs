@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Infragistics.Portable.Collections;
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Graphics;
-using Infragistics.Portable.Serialization;
 using Infragistics.Portable.Runtime;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
-using Infragistics.Utility;
 
 
 namespace Infragistics.Controls.Charts

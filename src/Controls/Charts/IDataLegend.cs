@@ -3,23 +3,12 @@ namespace Infragistics.Controls.Charts
     using System.Linq;
 	using Infragistics;
 
-    using Infragistics.Shared;
 
 	using Infragistics.Portable.Components;
-	using Infragistics.Portable.Components.Clip;
-	using Infragistics.Portable.Components.Shapes;
 	using Infragistics.Portable.Components.UI;
-	using Infragistics.Portable.Framework.Layout;
-	using Infragistics.Portable.DataSources;
-	using Infragistics.Portable.Framework.Collections;
 
-    using GradientDirection = Infragistics.Portable.Components.GradientDirection;
     using Point = Infragistics.Portable.Point;
-    using Rectangle = Infragistics.Portable.Rectangle;
     using Size = Infragistics.Portable.Size;
-    using Stretch = Infragistics.Portable.Components.Shapes.Stretch;
-    using Thickness = Infragistics.Portable.Components.UI.Thickness;
-    using UIElement = Infragistics.Portable.Components.UI.UIElement;
 
     /// <summary>
     /// Contract a data legend exposes to the chart so that series, data and cursor changes are

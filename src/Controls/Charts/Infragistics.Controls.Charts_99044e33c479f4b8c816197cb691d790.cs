@@ -1,17 +1,11 @@
 using FM = System.Globalization.NumberFormatInfo;
-using Infragistics.Portable.Collections;
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Graphics;
-using Infragistics.Portable.Serialization;
-using IGProp = Infragistics.Portable.Components.Prop;
-using Rotation = Infragistics.Portable.Graphics.RotationAngle;
 using Infragistics.Portable.Runtime;
 using System.Globalization;
-using Infragistics.Portable.Layouts;
 using Infragistics.Portable;
 
 using Infragistics.Portable.Graphics.Media;
-using Infragistics.Shared.Serialization;
 
 
 namespace Infragistics.Controls.Charts

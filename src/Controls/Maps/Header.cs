@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Infragistics.Portable;
 using Infragistics.Portable.Components;
-using Infragistics.Portable.Core;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Controls.Maps

@@ -3,12 +3,9 @@ using System.ComponentModel;
 using Infragistics.Controls.Charts;
 using Infragistics.Portable;
 using Infragistics.Portable.Components;
-using Infragistics.Portable.Components.Primitives;
-using Infragistics.Portable.Controls.Primitives;
 using Infragistics.Portable.Runtime;
 using Infragistics.Collections;
 using Infragistics.Win.DataVisualization;
-using Point = Infragistics.Portable.DataVisualization.UnitPoint;
 namespace Infragistics.Controls.Maps
 {
     /// <summary>

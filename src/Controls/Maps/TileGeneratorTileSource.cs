@@ -4,25 +4,10 @@ using System.Collections.Generic;
 using Infragistics.Controls.Charts;
 using Infragistics.Portable;
 using Infragistics.Portable.Components;
-using Infragistics.Portable.Components.Primitives;
-using Infragistics.Portable.Components.TemplateEngine;
 using Infragistics.Portable.Components.UI;
-using Infragistics.Portable.Components.UI.Primitives;
-using Infragistics.Portable.Components.UI.Primitives.Annotations;
-using Infragistics.Portable.Components.UI.Primitives.Annotations.Annotatables;
-using Infragistics.Portable.Components.UI.Primitives.Annotations.Annotatables.Shapes;
-using Infragistics.Portable.Components.UI.Primitives.UIElements;
-using Infragistics.Portable.Components.UI.Primitives.UIElements.Panels;
-using Infragistics.Portable.Components.UI.Primitives.UIElements.Shapes;
-using Infragistics.Portable.Controls.Primitives;
-using Infragistics.Portable.DataVisualization;
-using Infragistics.Portable.Objects;
 using Infragistics.Portable.Runtime;
 using System.ComponentModel.Design;
-using Infragistics.Portable.Components.UI.Media;
-using Infragistics.Portable.DataVisualization.Utility;
 using Infragistics.Collections;
-using Infragistics.Portable.Resource;
 using Infragistics.Win.DataVisualization;
 namespace Infragistics.Controls.Maps
 {

@@ -2,10 +2,6 @@ using System;
 using Infragistics.Controls.Charts;
 using Infragistics.Portable;
 using Infragistics.Portable.Components;
-using Infragistics.Portable.Components.Primitives;
-using Infragistics.Portable.Components.TemplateEngine;
-using Infragistics.Portable.Controls.Primitives;
-using Infragistics.Portable.Resource;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win.DataVisualization;
 namespace Infragistics.Controls.Maps

@@ -1,7 +1,6 @@
 namespace Infragistics.Portable.Controls
 {
     using Infragistics.Collections;
-    using Infragistics.Portable.Charts;
     using Infragistics.Portable.Input;
     using Infragistics.Portable.Runtime;
     using System;

@@ -4,10 +4,8 @@ namespace Infragistics.Win.DataVisualization
 	using System.ComponentModel;
 	using System.Diagnostics;
 	using System.Windows.Forms;
-    using Infragistics.Desktop.Internal;
     using System.Collections;
     using System.Collections.Generic;
-    using Infragistics.Portable.Internal;
 
 	
 	/// <summary>

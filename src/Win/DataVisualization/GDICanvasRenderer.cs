@@ -17,8 +17,6 @@ using Infragistics.Portable.Graphics.Shapes;
 using Infragistics.Portable.Components.UI.Controls;
 using Infragistics.Portable.Components.UI;
 using Infragistics.Portable.Graphics.Media;
-using Infragistics.Portable.Components.Data;
-using Infragistics.Portable.Algorithms;
 
 namespace Infragistics.Win.DataVisualization
 {

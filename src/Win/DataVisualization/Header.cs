@@ -2,10 +2,7 @@
 using Infragistics.Portable.Runtime;
 using System.Collections.Generic;
 using Infragistics.Controls.Maps;
-using Infragistics.Controls.Editors;
-using Infragistics.Controls.Schedules;
 using Infragistics.Controls.Charts;
-using Infragistics.Controls.Charts.Util;
 
 namespace Infragistics.Win.DataVisualization
 {

@@ -1,11 +1,8 @@
 using Infragistics.Portable;
 using System.Collections.Generic;
 using System.Drawing;
-using Infragistics.Desktop.Internal;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Infragistics.Shared;
-using Infragistics.Portable.Internal;
 
 namespace Infragistics.Win.DataVisualization
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Portable;
 using System.Drawing;
-using Infragistics.Desktop.Internal;
-using Infragistics.Shared;
 
 namespace Infragistics.Win.DataVisualization
 {

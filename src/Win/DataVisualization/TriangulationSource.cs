@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 using Infragistics.Portable.Runtime;
 using Infragistics.Controls.Maps;
-using Infragistics.Controls.Editors;
-using Infragistics.Controls.Schedules;
 using Infragistics.Controls.Charts;
-using Infragistics.Controls.Charts.Util;
 
 using System.IO;
 using System.Collections.ObjectModel;

@@ -1,9 +1,6 @@
 using System;
 using System.Dynamic;
 using Infragistics.Collections;
-using Infragistics.Portable.Serialization;
-using Infragistics.Portable.Serialization.Extended;
-using Infragistics.DynamicJson;
 namespace Infragistics.Win.Description
 {
 	using System;

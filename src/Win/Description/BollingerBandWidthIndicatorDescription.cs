@@ -1,6 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Financial;
 using System.Windows;
 
 namespace Infragistics.Win.Description

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Infragistics.Financial;
 using Infragistics.Portable.Runtime;
 using System.Windows;
 

@@ -1,7 +1,6 @@
 using System;
 using Infragistics.Portable.Runtime;
 using Infragistics.Controls.Charts;
-using Infragistics.Scatter;
 using System.Windows;
 
 namespace Infragistics.Win.Description

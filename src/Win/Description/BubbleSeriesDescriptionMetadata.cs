@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Controls.Charts;
-using Infragistics.Scatter;
 using Infragistics.Portable.Runtime;
 using System.Windows;
 

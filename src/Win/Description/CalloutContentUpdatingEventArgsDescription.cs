@@ -1,12 +1,7 @@
 using System;
 using Infragistics;
-using Infragistics.Shared;
-using Infragistics.Serialization;
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Core;
-using Infragistics.Framework;
-using Infragistics.Portable.Component;
 using System.ComponentModel;
 
 namespace Infragistics.Win.Description {

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Infragistics;
-using Infragistics.Shared;
-using Infragistics.Serialization;
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Core;
-using Infragistics.Framework;
-using Infragistics.Portable.Component;
 
 namespace Infragistics.Win.Description {
 	/// <summary>

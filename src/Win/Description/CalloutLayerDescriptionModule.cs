@@ -1,10 +1,6 @@
 using Infragistics;
-using Infragistics.Shared;
-using Infragistics.Serialization;
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Core;
-using Infragistics.Framework;
 using Infragistics.Win.Description;
 
 namespace Infragistics.Win.Description {

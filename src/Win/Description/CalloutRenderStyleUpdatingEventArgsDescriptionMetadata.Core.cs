@@ -1,6 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Runtime.Converters;
-using Infragistics.Portable.Runtime.Serialization;
 using System.Collections.Generic;
 namespace Infragistics.Win.Description
 {

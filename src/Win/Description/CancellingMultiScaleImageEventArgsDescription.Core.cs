@@ -1,5 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Runtime.Serialization;
 using System;
 
 namespace Infragistics.Win.Description

@@ -1,5 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Runtime.Serialization;
 
 namespace Infragistics.Win.Description
 {

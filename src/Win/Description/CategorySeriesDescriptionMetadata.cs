@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics;
-using Infragistics.Portable.CommonDescription.Series;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.Description {
     /// <summary>

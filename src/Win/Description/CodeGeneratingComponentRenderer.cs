@@ -8,17 +8,11 @@
 
  using System.Text;
  using Infragistics.Portable;
- using Infragistics.Controls.StockCharts;
  using Infragistics.Win.Description;
 
  using System.Drawing.Text;
  using System.Drawing;
- using Infragistics.Runtime;
  using Infragistics.Portable.Runtime;
- using Infragistics.Portable.Utility;
- using Infragistics.Portable.Runtime.Serialization.Json;
- using Infragistics.Portable.Utility.Text;
- using Infragistics.Win.Controls.Charts;
 
 
 namespace Infragistics.Win.Description

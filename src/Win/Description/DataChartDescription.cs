@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Framework.Json;
 namespace Infragistics.Win.Description {
 /// <summary>
 /// Describes an UltraDataChart for the JSON configuration layer. Every setter stores the value and

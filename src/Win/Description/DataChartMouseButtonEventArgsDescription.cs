@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Framework.Json;
 namespace Infragistics.Win.Description {
 /// <summary>
 /// Describes the mouse button event arguments of a data chart. It refers to the series and the

@@ -1,9 +1,5 @@
 using Infragistics.Win;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Core;
-using Infragistics.Portable.Internal;
-using Infragistics.Portable.DataSources;
-using Infragistics.Portable.DataSources.Extensions;
 using Infragistics.Win.DataVisualization;
 
 namespace Infragistics.Win.Description {

@@ -2,7 +2,6 @@ namespace Infragistics.Win.Description
 {
     using System;
     using System.Collections.Generic;
-    using Infragistics.Portable.Runtime.Serialization;
     using Infragistics.Portable.Runtime;
 
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.DataVisualization.Internal;
 
 namespace Infragistics.Win.Description {
     /// <summary>

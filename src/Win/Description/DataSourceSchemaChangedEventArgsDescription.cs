@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Framework.Json;
 namespace Infragistics.Win.Description {
 /// <summary>
 /// A description with no properties for the data source schema-changed event. Only its type name

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Framework.Json;
 namespace Infragistics.Win.Description {
 /// <summary>
 /// Describes a date-time cell. It is marshalled by value under the alias "DateTimeCellModel", which

@@ -4,7 +4,6 @@ namespace Infragistics.Win.Description
     using Infragistics.Portable.Runtime;
     using System.ComponentModel;
     using System;
-    using Infragistics.Portable.Framework;
 
     [DontHide,DontObfuscate]
     public abstract class NumericAxisBaseDescription : AxisDescription

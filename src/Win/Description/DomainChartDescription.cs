@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using Infragistics.Portable.Runtime;
 using Infragistics.Controls.Charts;
-using Infragistics.Controls.Charts.Primitives;
-using Infragistics.Controls.Charts.Util;
 using Infragistics.Collections;
 namespace Infragistics.Win.Description
 {

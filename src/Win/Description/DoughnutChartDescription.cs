@@ -1,7 +1,6 @@
 using System;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win;
-using Infragistics.Portable.Utilities;
 using Infragistics.Win.DataVisualization;
 
 namespace Infragistics.Win.Description

@@ -1,7 +1,5 @@
 using Infragistics.Controls.Charts;
 using Infragistics.Portable.Runtime;
-using Infragistics.Scripting;
-using Infragistics.Utility;
 using Infragistics.Win.DataVisualization;
 using System;
 using System.Collections.Generic;

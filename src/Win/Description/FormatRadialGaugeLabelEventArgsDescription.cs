@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Documents.Report.Graphics;
 using Infragistics.Controls.Charts;
 
 namespace Infragistics.Win.Description

@@ -1,5 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Processing;
  
 namespace Infragistics.Win.Description
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Processing;
 
 namespace Infragistics.Win.Description
 {

@@ -1,8 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Processing;
-using Infragistics.Portable.DataUtilities;
-using Infragistics.Portable.Calculations;
 
 
 namespace Infragistics.Win.Description

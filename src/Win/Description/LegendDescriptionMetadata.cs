@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win;
-using Infragistics.Portable.Utilities;
 using Infragistics.Win.DataVisualization;
 
 namespace Infragistics.Win.Description

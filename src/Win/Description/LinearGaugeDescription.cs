@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win.Description;
-using Infragistics.Win.Serialization;
 using Infragistics.Win.DataVisualization;
 
 #endregion // Using directives

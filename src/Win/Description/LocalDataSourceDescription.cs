@@ -1,8 +1,6 @@
 using System;
-using Infragistics.Portable.Render;
 using Infragistics.Win.DataVisualization;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Drawing;
 using Infragistics.Portable;
 
 namespace Infragistics.Win.Description

@@ -1,7 +1,5 @@
-using Infragistics.Portable.Render;
 using Infragistics.Win.DataVisualization;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Drawing;
 using Infragistics.Portable;
 
 namespace Infragistics.Win.Description

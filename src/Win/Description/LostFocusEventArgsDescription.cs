@@ -1,5 +1,4 @@
 using System;
-using Infragistics.Portable.Render;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

@@ -1,6 +1,4 @@
-using Infragistics.Portable.Render;
 using Infragistics.Win.DataVisualization;
-using Infragistics.Portable.Drawing;
 using Infragistics.Portable;
 
 namespace Infragistics.Win.Description

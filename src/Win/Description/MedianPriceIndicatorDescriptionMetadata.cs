@@ -1,7 +1,6 @@
 namespace Infragistics.Win.Description
 {
     using System.Collections.Generic;
-    using Infragistics.Portable.Runtime.Serialization;
     using Infragistics.Portable.Runtime;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 namespace Infragistics.Win.Description
 {
     using System;
-    using Infragistics.Portable.Runtime.Serialization;
     using Infragistics.Portable.Runtime;
 
 	/// <summary>

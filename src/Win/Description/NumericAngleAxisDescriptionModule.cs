@@ -1,6 +1,5 @@
 namespace Infragistics.Win.Description
 {
-    using Infragistics.Portable.Runtime.Serialization;
     using Infragistics.Portable.Runtime;
 
 	/// <summary>

@@ -1,5 +1,3 @@
-using Infragistics.Portable.Components.Descriptions;
-using Infragistics.Portable.Shared;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using Infragistics.Portable.Components.Descriptions;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

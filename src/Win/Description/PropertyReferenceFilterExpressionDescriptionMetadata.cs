@@ -1,16 +1,12 @@
 using System;
-using Infragistics.DataVisualization.Internal;
 using Infragistics.Portable.Runtime;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Infragistics.Core;
 
 #if PORTABLE || DATAMODELING_WINCORLIB
 using XilType = System.Type;
-using Infragistics.System;
 using Infragistics.Portable;
 #else
-using XilType = Infragistics.ReflectionType;
 #endif
 
 namespace Infragistics.Win.Description

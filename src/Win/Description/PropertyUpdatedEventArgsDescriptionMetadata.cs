@@ -2,7 +2,6 @@ using System;
 
 using System.Collections.Generic;
 using System.ComponentModel;
-using Infragistics.Core;
 
 namespace Infragistics.Win.Description
 {

@@ -2,8 +2,6 @@ using System;
 
 using System.ComponentModel;
 using System.Drawing;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 using Infragistics.Portable;
 
 

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,15 +1,11 @@
 using System;
 
 using System.ComponentModel;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 #if PORTABLE || DATAMODELING_WINCORLIB
 using XilType = System.Type;
 using Infragistics.Portable;
-using Infragistics.System;
 #else
-using XilType = Infragistics.ReflectionType;
 #endif
 
 namespace Infragistics.Win.Description

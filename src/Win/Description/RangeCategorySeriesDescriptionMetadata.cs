@@ -2,8 +2,6 @@ using System;
 
 using System.Collections.Generic;
 using System.ComponentModel;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,14 +1,10 @@
 using System;
 using System.ComponentModel;
-using Infragistics.Core;
-using Infragistics.DataVisualization.Shared;
 
 #if PORTABLE || DATAMODELING_WINCORLIB
 using XilType = System.Type;
 using Infragistics.Portable;
-using Infragistics.System;
 #else
-using XilType = Infragistics.ReflectionType;
 #endif
 
 namespace Infragistics.Win.Description

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Portable.Component;
-using Infragistics.Portable.Component.Descriptions;
-using Infragistics.Portable.Component.Internal.Descriptions;
 
 namespace Infragistics.Win.Description
 {

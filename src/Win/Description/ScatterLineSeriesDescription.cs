@@ -1,11 +1,4 @@
 using System;
-using Infragistics.Portable.Component;
-using Infragistics.Portable.Component.Descriptions;
-using Infragistics.Portable.Component.Internal;
-using Infragistics.Portable.Component.Internal.Descriptions;
-using Infragistics.Portable.Data;
-using Infragistics.Portable.Data.Internal;
-using Infragistics.Portable.Popups;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

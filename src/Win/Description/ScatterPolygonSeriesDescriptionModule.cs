@@ -1,5 +1,3 @@
-using Infragistics.Portable.Component.Descriptions;
-using Infragistics.Portable.Component.Internal.Descriptions;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

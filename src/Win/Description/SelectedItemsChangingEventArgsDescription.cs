@@ -6,14 +6,9 @@ using System.ComponentModel;
 
 #if SILVERLIGHT
 using Infragistics.Controls.Charts;
-using Infragistics.Windows.Charts;
 #else
-using Infragistics.Portable.Component;
 using Infragistics.Portable.Runtime;
-using Infragistics.Shared;
 using Infragistics.Win.DataVisualization;
-using Infragistics.Portable.DataVisualization;
-using Infragistics.Win.Layout;
 #endif
 
 namespace Infragistics.Win.Description

@@ -1,7 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Transformers;
-using Infragistics.Portable.ExpressionDomain;
-using Infragistics.Portable.DataSource;
 
 namespace Infragistics.Win.Description {
     /// <summary>

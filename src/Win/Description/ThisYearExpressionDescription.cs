@@ -1,8 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Transformers;
-using Infragistics.Portable.ExpressionDomain;
-using Infragistics.Portable.DataSource;
 
 namespace Infragistics.Win.Description {
     /// <summary>

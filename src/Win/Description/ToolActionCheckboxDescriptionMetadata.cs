@@ -1,4 +1,3 @@
-using System.Windows.Controls;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
 namespace Infragistics.Win.Description

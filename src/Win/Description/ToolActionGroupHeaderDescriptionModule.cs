@@ -1,4 +1,3 @@
-using Infragistics.Controls.Editors;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

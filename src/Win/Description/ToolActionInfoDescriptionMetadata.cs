@@ -1,10 +1,6 @@
 using System;
-using Infragistics.Controls.Editors;
-using Infragistics.Portable.Data;
 using Infragistics.Portable.Runtime;
 using System.Collections.Generic;
-using Infragistics.Win.Structures;
-using Infragistics.UI.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,5 +1,4 @@
 using System;
-using Infragistics.Controls.Editors;
 using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description

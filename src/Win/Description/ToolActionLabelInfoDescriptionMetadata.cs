@@ -1,8 +1,5 @@
-using Infragistics.Controls.Editors;
 using Infragistics.Portable.Runtime;
 using System.Collections.Generic;
-using Infragistics.Win.Structures;
-using Infragistics.UI.Shared;
 
 namespace Infragistics.Win.Description
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Portable.DataSources;
-using Infragistics.Portable.DataVisualization;
 
 namespace Infragistics.Win.Description 
 {

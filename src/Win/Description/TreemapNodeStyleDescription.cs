@@ -1,6 +1,4 @@
 using System;
-using Infragistics.Portable.DataVisualization;
-using Infragistics.Portable.DataSources.Schema;
 
 
 namespace Infragistics.Win.Description

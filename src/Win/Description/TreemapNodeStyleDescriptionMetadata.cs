@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Portable.DataSources;
-using Infragistics.Portable.DataVisualization;
-using Infragistics.Portable.DataSources.Schema;
 
 
 namespace Infragistics.Win.Description 

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Infragistics.Portable.DataSources;
-using Infragistics.Portable.DataVisualization;
-using Infragistics.Portable.DataSources.Schema;
 
 
 namespace Infragistics.Win.Description 

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using Infragistics.Shared.Serialization;
 
 
 namespace Infragistics.Win.Description

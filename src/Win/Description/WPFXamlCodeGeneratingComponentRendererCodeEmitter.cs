@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Infragistics.Shared.Serialization;
 using System;
 
 namespace Infragistics.Win.Description

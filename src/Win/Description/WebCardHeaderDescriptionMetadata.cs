@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Exports;
-using Infragistics.ComponentModel;
-using Infragistics.Serialization;
 namespace Infragistics.Win.Description
 {
 

@@ -5,7 +5,6 @@ using System.Windows.Forms.Layout;
 using System.Drawing.Design;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win;
-using Infragistics.Serialization;
 using Infragistics.Win.Description;
 namespace Infragistics.Win.Description
 {

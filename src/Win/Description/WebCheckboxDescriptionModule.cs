@@ -1,11 +1,8 @@
 using Infragistics;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Description;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Interop;
 using System.ComponentModel;
-using Infragistics.Portable.Collections;
 namespace Infragistics.Win.Description
 {
 [Infragistics.Portable.Runtime.DontObfuscate]public  class WebCheckboxDescriptionModule

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win;
-using Infragistics.Serialization;
 using Infragistics.Win.Description;
 namespace Infragistics.Win.Description
 {

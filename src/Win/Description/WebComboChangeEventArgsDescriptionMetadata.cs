@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Portable.Runtime.Component.Description;
 
 namespace Infragistics.Win.Description
 {

@@ -1,7 +1,6 @@
 using System;
 using Infragistics.Portable.Runtime;
 using Infragistics.Win.Description;
-using Infragistics.Portable.Runtime.Component.Description;
 
 namespace Infragistics.Win.Description
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Portable.Base;
 using Infragistics.Portable.Runtime;
 
 

@@ -1,6 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Shared;
 using System.Drawing;
 
 namespace Infragistics.Win.Description

@@ -1,4 +1,3 @@
-using Infragistics.Domain;
 using System.ComponentModel;
 using Runtime = Infragistics.Portable.Runtime;
 

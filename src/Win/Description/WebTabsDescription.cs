@@ -1,6 +1,5 @@
 using System;
 using Runtime = Infragistics.Portable.Runtime;
-using Clay = Infragistics.Portable.Runtime.Clay;
 
 namespace Infragistics.Win.Description {
 /// <summary>

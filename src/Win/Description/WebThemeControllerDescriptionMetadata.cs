@@ -1,5 +1,4 @@
 using System;
-using Infragistics.Domain;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Runtime = Infragistics.Portable.Runtime;

@@ -7,8 +7,6 @@ using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description
 {
-	using Infragistics.Win.Description.Infragistics.Customs.Trees;
-	using Infragistics.Win.Description.Infragistics.Customs;
 	/// <summary>
 	/// Metadata for "WebTree": property kinds, allowed names and event references.
 	/// </summary>

@@ -2,8 +2,6 @@
 
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.Description.Infragistics.Customs.Treegrids;
-using Infragistics.Win.Description.Infragistics.Customs.Grids;
 
 
 

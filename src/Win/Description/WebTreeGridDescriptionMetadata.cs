@@ -7,9 +7,6 @@ using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description
 {
-	using Infragistics.Win.Description.Infragistics.Customs.Treegrids;
-	using Infragistics.Win.Description.Infragistics.Customs.Grids;
-	using Infragistics.Win.Description.Infragistics.Customs;
 	/// <summary>
 	/// Metadata for "WebTreeGrid", built on top of the grid base directive's table.
 	/// </summary>

@@ -1,10 +1,6 @@
 #pragma warning disable 1591
 
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.Description.Infragistics.Customs.Treegrids;
-using Infragistics.Win.Description.Infragistics.Customs.Grids;
-using Infragistics.Win.Description.Infragistics.Customs.Gridactions;
-using Infragistics.Win.Description.Infragistics.Customs;
 
 
 

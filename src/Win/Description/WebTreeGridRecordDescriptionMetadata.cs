@@ -7,9 +7,6 @@ using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description
 {
-	using Infragistics.Win.Description.Infragistics.Customs.Treegrids;
-	using Infragistics.Win.Description.Infragistics.Customs.Components;
-	using Infragistics.Win.Description.Infragistics.Customs;
 	public class WebTreeGridRecordDescriptionMetadata
 	{
 		private static Dictionary<string, string> _metadata;

@@ -1,9 +1,6 @@
 #pragma warning disable 1591
 
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.Description.Infragistics.Customs.Trees;
-using Infragistics.Win.Description.Infragistics.Customs.Components;
-using Infragistics.Win.Description.Infragistics.Customs;
 
 
 

@@ -2,8 +2,6 @@
 
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.Description.Infragistics.Customs.Trees;
-using Infragistics.Win.Description.Infragistics.Customs.Components;
 
 
 

@@ -7,9 +7,6 @@ using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description
 {
-	using Infragistics.Win.Description.Infragistics.Customs.Trees;
-	using Infragistics.Win.Description.Infragistics.Customs.Components;
-	using Infragistics.Win.Description.Infragistics.Customs;
 	public class WebTreeSelectionOptionsEventArgsDescriptionMetadata
 	{
 		private static Dictionary<string, string> _metadata;

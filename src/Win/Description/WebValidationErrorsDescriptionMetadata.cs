@@ -7,8 +7,6 @@ using Infragistics.Portable.Runtime;
 
 namespace Infragistics.Win.Description
 {
-	using Infragistics.Win.Description.Infragistics.Customs.Grids;
-	using Infragistics.Win.Description.Infragistics.Customs;
 	public class WebValidationErrorsDescriptionMetadata
 	{
 		private static Dictionary<string, string> _metadata;

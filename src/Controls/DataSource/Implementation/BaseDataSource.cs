@@ -7,8 +7,6 @@ using Infragistics.Win.DataVisualization.DataSource;
 using Infragistics.Win.DataVisualization.DataSource.Transactions;
 using System.Collections.Specialized;
 using Infragistics.Portable.Runtime;
-using Infragistics.Portable.Runtime.Core;
-using Infragistics.Portable.Localization;
 
 
 

@@ -9,7 +9,6 @@ using Infragistics.Controls.DataSource;
 using System.Runtime.CompilerServices;
 using Infragistics.Controls.DataSource.Implementation;
 using Infragistics.Win.DataVisualization.DataSource.Transactions;
-using Infragistics.Controls.DataSource.Implementation.Transactions;
 using Infragistics.Portable.Runtime;
 using Infragistics.Controls.DataSource.Implementation;
 using Infragistics.Portable.Runtime;

@@ -1,4 +1,3 @@
-using Infragistics.Portable.Internal;
 using Infragistics.Portable.Runtime;
 using System.Linq;
 

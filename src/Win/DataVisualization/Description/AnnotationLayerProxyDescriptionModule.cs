@@ -1,4 +1,3 @@
-using Infragistics.Shared.Serialization;
 using Infragistics.Win.DataVisualization;
 using Infragistics.Portable.Runtime;
 using Infragistics.Portable;

@@ -2,11 +2,6 @@ using System;
 
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
-using Infragistics.Win.UltraWinGrid.Description;
-using Infragistics.Win.UltraWinStatusBar.Description;
-using Infragistics.Win.UltraWinPopupControlContainer.Description;
-using Infragistics.Win.Misc.Description;
-using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.DataVisualization.Description
 {

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
-using System.Windows.Media;
 using DW = System.Drawing;
 using DW2D = System.Drawing.Drawing2D;
 using CDD = System.ComponentModel.Design.Serialization;
 using CD = System.ComponentModel;
 using Infragistics.Win.DataVisualization;
-using Point = System.Windows.Point;
 
 namespace Infragistics.Win.DataVisualization.Design
 {

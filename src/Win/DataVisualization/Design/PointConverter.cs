@@ -1,6 +1,5 @@
 using System;
 #region Infragistics Using Directives
-using Infragistics.Helpers;
 #endregion 
 
 namespace Infragistics.Win.DataVisualization.Design

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 #region Infragistics Using Directives
-using Infragistics.Helpers;
 #endregion 
 
 namespace Infragistics.Win.DataVisualization.Design

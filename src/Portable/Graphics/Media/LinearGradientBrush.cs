@@ -1,0 +1,127 @@
+namespace Infragistics.Portable.Graphics.Media
+{
+	/// <summary>
+	/// A brush that blends its stops along a line. Without a custom direction the line runs from
+	/// top to bottom of the filled area; the start and end are given relative to that area.
+	/// </summary>
+	public class LinearGradientBrush : Brush
+	{
+		/// <summary>
+		/// Creates a top-to-bottom gradient with no stops.
+		/// </summary>
+		public LinearGradientBrush()
+		{
+			StartX = 0;
+			StartY = 0;
+			EndX = 0;
+			EndY = 1;
+			GradientStops = new GradientStop[0];
+		}
+
+		/// <summary>
+		/// The relative horizontal start of the gradient line.
+		/// </summary>
+		public double StartX { get; set; }
+
+		/// <summary>
+		/// The relative vertical start of the gradient line.
+		/// </summary>
+		public double StartY { get; set; }
+
+		/// <summary>
+		/// The relative horizontal end of the gradient line.
+		/// </summary>
+		public double EndX { get; set; }
+
+		/// <summary>
+		/// The relative vertical end of the gradient line.
+		/// </summary>
+		public double EndY { get; set; }
+
+		/// <summary>
+		/// True when the start and end points are to be used rather than the default direction.
+		/// </summary>
+		public bool UseCustomDirection { get; set; }
+
+		/// <summary>
+		/// The stops, in order of offset.
+		/// </summary>
+		public GradientStop[] GradientStops { get; set; }
+
+		/// <summary>
+		/// Always true.
+		/// </summary>
+		public override bool IsGradient
+		{
+			get { return true; }
+		}
+
+		/// <summary>
+		/// A copy with copies of the stops, so recolouring the copy leaves this brush alone.
+		/// </summary>
+		public LinearGradientBrush Clone()
+		{
+			LinearGradientBrush result = new LinearGradientBrush();
+			result.StartX = StartX;
+			result.StartY = StartY;
+			result.EndX = EndX;
+			result.EndY = EndY;
+			result.UseCustomDirection = UseCustomDirection;
+			if ( GradientStops == null )
+			{
+				result.GradientStops = null;
+			}
+			else
+			{
+				result.GradientStops = new GradientStop[GradientStops.Length];
+				for ( int i = 0; i < GradientStops.Length; i++ )
+				{
+					GradientStop stop = GradientStops[i];
+					result.GradientStops[i] = stop == null ? null : new GradientStop { Color = stop.Color, Offset = stop.Offset };
+				}
+			}
+
+			return result;
+		}
+
+		/// <summary>
+		/// True when obj is a linear gradient with the same direction and stops.
+		/// </summary>
+		public override bool Equals( object obj )
+		{
+			LinearGradientBrush other = obj as LinearGradientBrush;
+			if ( other == null || other.StartX != StartX || other.StartY != StartY || other.EndX != EndX || other.EndY != EndY || other.UseCustomDirection != UseCustomDirection )
+			{
+				return false;
+			}
+
+			if ( other.GradientStops == null || GradientStops == null )
+			{
+				return other.GradientStops == GradientStops;
+			}
+
+			if ( other.GradientStops.Length != GradientStops.Length )
+			{
+				return false;
+			}
+
+			for ( int i = 0; i < GradientStops.Length; i++ )
+			{
+				if ( GradientStops[i].Color != other.GradientStops[i].Color || GradientStops[i].Offset != other.GradientStops[i].Offset )
+				{
+					return false;
+				}
+			}
+
+			return true;
+		}
+
+		/// <summary>
+		/// A hash code from the stop count and direction.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return ( GradientStops == null ? 0 : GradientStops.Length ) ^ StartX.GetHashCode() ^ EndY.GetHashCode();
+		}
+	}
+}

@@ -33,7 +33,7 @@ namespace Infragistics.Portable.VisualData
 					case Infragistics.Portable.Graphics.Media.PathSegmentType.Line:
 						data = new LineSegmentData((Infragistics.Portable.Graphics.Media.LineSegment)segment);
 						break;
-                    case Infragistics.Portable.Graphics.Media.PathSegmentType.Polyline:
+                    case Infragistics.Portable.Graphics.Media.PathSegmentType.PolyLine:
                         data = new PolylineSegmentData((Infragistics.Portable.Graphics.Media.PolyLineSegment)segment);
                         break;
                     case Infragistics.Portable.Graphics.Media.PathSegmentType.Arc:

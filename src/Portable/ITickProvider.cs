@@ -6,6 +6,27 @@ using System.Collections.Concurrent;
 
 namespace Infragistics.Portable
 {
+	/// <summary>
+	/// Calls back on every animation frame. WFTickProvider supplies the ticks under WinForms.
+	/// </summary>
+	public interface ITickProvider
+	{
+		/// <summary>
+		/// Starts calling callback on each frame; returns the id that stops it.
+		/// </summary>
+		int SetupTicking( Action callback );
+
+		/// <summary>
+		/// Asks for one more frame for the ticking with this id.
+		/// </summary>
+		void RequestFrame( int id );
+
+		/// <summary>
+		/// Stops the ticking with this id.
+		/// </summary>
+		void TeardownTicking( int id );
+	}
+
 	internal abstract class KeyFrameAnimationFactory
 	{
 		private static KeyFrameAnimationFactory _instance;

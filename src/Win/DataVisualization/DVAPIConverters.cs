@@ -154,5 +154,175 @@ namespace Infragistics.Win.DataVisualization
         {
             return GetFontInfo(GetFontFamily(fontInfo, defaultFamily), GetFontSize(fontInfo, defaultSize), style);
         }
+
+        /// <summary>
+        /// Writes a font string in the form the renderer's SetFont reads:
+        /// "FontFamily;Verdana;FontSize;12;FontStyle;Bold, Italic". Null parts are left out.
+        /// </summary>
+        public static string GetFontString(string family, double? size, FontStyle? style)
+        {
+            var builder = new System.Text.StringBuilder();
+            if (family != null)
+            {
+                builder.Append("FontFamily;").Append(family);
+            }
+
+            if (size != null)
+            {
+                if (builder.Length > 0)
+                {
+                    builder.Append(";");
+                }
+
+                builder.Append("FontSize;").Append(size.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            }
+
+            if (style != null)
+            {
+                if (builder.Length > 0)
+                {
+                    builder.Append(";");
+                }
+
+                builder.Append("FontStyle;").Append(style.Value.ToString());
+            }
+
+            return builder.ToString();
+        }
+
+        /// <summary>
+        /// The family named in a font string, or defaultFamily when it names none.
+        /// </summary>
+        public static string GetFontFamily(string font, string defaultFamily)
+        {
+            string family = ParseFontString(font).Family;
+            return string.IsNullOrEmpty(family) ? defaultFamily : family;
+        }
+
+        /// <summary>
+        /// The size in a font string, or defaultSize (NaN when null) when it gives none.
+        /// </summary>
+        public static double GetFontSize(string font, double? defaultSize)
+        {
+            double size = ParseFontString(font).Size;
+            return double.IsNaN(size) ? defaultSize ?? double.NaN : size;
+        }
+
+        /// <summary>
+        /// The style in a font string, added to defaultStyle.
+        /// </summary>
+        public static FontStyle GetFontStyle(string font, FontStyle? defaultStyle)
+        {
+            return (defaultStyle ?? FontStyle.Regular) | ParseFontString(font).Style;
+        }
+
+        private struct FontParts
+        {
+            public string Family;
+            public double Size;
+            public FontStyle Style;
+        }
+
+        /// <summary>
+        /// Reads either the keyed form written by GetFontString, or a CSS font shorthand such as
+        /// "italic bold 12px Verdana, sans-serif" (the first family is taken; pt sizes become
+        /// pixels at 96 DPI).
+        /// </summary>
+        private static FontParts ParseFontString(string font)
+        {
+            FontParts parts = new FontParts { Size = double.NaN, Style = FontStyle.Regular };
+            if (string.IsNullOrEmpty(font))
+            {
+                return parts;
+            }
+
+            var invariant = System.Globalization.CultureInfo.InvariantCulture;
+            if (font.IndexOf(';') >= 0)
+            {
+                string[] items = font.Split(';');
+                for (int i = 0; i + 1 < items.Length; i += 2)
+                {
+                    string key = items[i].Trim();
+                    string value = items[i + 1].Trim();
+                    if (string.Equals(key, "FontFamily", StringComparison.OrdinalIgnoreCase))
+                    {
+                        parts.Family = value;
+                    }
+                    else if (string.Equals(key, "FontSize", StringComparison.OrdinalIgnoreCase))
+                    {
+                        double size;
+                        if (double.TryParse(value, System.Globalization.NumberStyles.Float, invariant, out size))
+                        {
+                            parts.Size = size;
+                        }
+                    }
+                    else if (string.Equals(key, "FontStyle", StringComparison.OrdinalIgnoreCase))
+                    {
+                        foreach (string name in value.Split(new[] { ',', '|' }, StringSplitOptions.RemoveEmptyEntries))
+                        {
+                            FontStyle flag;
+                            if (Enum.TryParse(name.Trim(), true, out flag))
+                            {
+                                parts.Style |= flag;
+                            }
+                        }
+                    }
+                }
+
+                return parts;
+            }
+
+            string[] tokens = font.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < tokens.Length; i++)
+            {
+                string token = tokens[i];
+                string lower = token.ToLowerInvariant();
+                if (lower == "italic" || lower == "oblique")
+                {
+                    parts.Style |= FontStyle.Italic;
+                }
+                else if (lower == "bold" || lower == "bolder" || lower == "600" || lower == "700" || lower == "800" || lower == "900")
+                {
+                    parts.Style |= FontStyle.Bold;
+                }
+                else if (lower.Length > 0 && (char.IsDigit(lower[0]) || lower[0] == '.'))
+                {
+                    string number = lower;
+                    int slash = number.IndexOf('/');
+                    if (slash >= 0)
+                    {
+                        number = number.Substring(0, slash);
+                    }
+
+                    double factor = 1;
+                    if (number.EndsWith("px"))
+                    {
+                        number = number.Substring(0, number.Length - 2);
+                    }
+                    else if (number.EndsWith("pt"))
+                    {
+                        number = number.Substring(0, number.Length - 2);
+                        factor = 96.0 / 72.0;
+                    }
+
+                    double size;
+                    if (double.TryParse(number, System.Globalization.NumberStyles.Float, invariant, out size))
+                    {
+                        parts.Size = size * factor;
+                        string family = string.Join(" ", tokens, i + 1, tokens.Length - i - 1);
+                        int comma = family.IndexOf(',');
+                        if (comma >= 0)
+                        {
+                            family = family.Substring(0, comma);
+                        }
+
+                        parts.Family = family.Trim().Trim('"', '\'');
+                        break;
+                    }
+                }
+            }
+
+            return parts;
+        }
     }
 }

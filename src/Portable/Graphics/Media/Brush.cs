@@ -36,12 +36,9 @@ namespace Infragistics.Portable.Graphics.Media
 		}
 
 		/// <summary>
-		/// True for gradient brushes.
+		/// True for gradient brushes; <see cref="LinearGradientBrush"/> sets it.
 		/// </summary>
-		public virtual bool IsGradient
-		{
-			get { return false; }
-		}
+		public bool IsGradient { get; set; }
 
 		/// <summary>
 		/// True for radial gradient brushes; no portable brush is one.

@@ -16,6 +16,7 @@ namespace Infragistics.Portable.Graphics.Media
 			EndX = 0;
 			EndY = 1;
 			GradientStops = new GradientStop[0];
+			IsGradient = true;
 		}
 
 		/// <summary>
@@ -47,14 +48,6 @@ namespace Infragistics.Portable.Graphics.Media
 		/// The stops, in order of offset.
 		/// </summary>
 		public GradientStop[] GradientStops { get; set; }
-
-		/// <summary>
-		/// Always true.
-		/// </summary>
-		public override bool IsGradient
-		{
-			get { return true; }
-		}
 
 		/// <summary>
 		/// A copy with copies of the stops, so recolouring the copy leaves this brush alone.

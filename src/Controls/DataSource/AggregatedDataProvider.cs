@@ -616,7 +616,7 @@ namespace Infragistics.Controls.DataSource
                 }
                 if (inLayer == false)
                 {
-                    if (rowType == DataSourceRowType.DataItem)
+                    if (rowType == DataSourceRowType.Normal)
                     {
                         inLayer = true;
                     }
@@ -630,7 +630,7 @@ namespace Infragistics.Controls.DataSource
                 }
 
                 object rowItem = ds.GetItemAtIndex(i);
-                if (currentLayer != null && rowType == DataSourceRowType.DataItem)
+                if (currentLayer != null && rowType == DataSourceRowType.Normal)
                 {
                     currentLayer.Rows.Add(rowItem);
                 }
@@ -783,7 +783,7 @@ namespace Infragistics.Controls.DataSource
                 }
                 if (inLayer == false)
                 {
-                    if (rowType == DataSourceRowType.DataItem)
+                    if (rowType == DataSourceRowType.Normal)
                     {
                         inLayer = true;
                     }
@@ -805,7 +805,7 @@ namespace Infragistics.Controls.DataSource
 
         private bool EndsLayer(IDataSource ds, object rowItem, int index)
         {
-            if (ds.GetRowType(index) != DataSourceRowType.DataItem)
+            if (ds.GetRowType(index) != DataSourceRowType.Normal)
             {
                 return true;
             }

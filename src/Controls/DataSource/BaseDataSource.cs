@@ -9,7 +9,7 @@ namespace Infragistics.Controls.DataSource
 	/// <summary>
     /// Base Data Source that all strongly typed Data Sources are based upon.
     /// </summary>
-	public abstract class BaseDataSource : IExternalDataSource
+	public abstract class BaseDataSource : IExternalDataSource, IWidgetExternalObject, IDataSource, IEditableDataSource
 	{
 		internal readonly Infragistics.Controls.DataSource.Implementation.BaseDataSource _implementation;
 

@@ -1,7 +1,6 @@
 namespace Infragistics.Portable.Controls
 {
     using System;
-    using Infragistics.Portable.Components;
     using Infragistics.Portable.Runtime;
 
     [DontObfuscate]

@@ -94,7 +94,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
 		// Changing this will change the property name in the infrastructure
 		internal const string SectionHeaderDisplayModePropertyName = "SectionHeaderDisplayMode";
-		private DataSourceSectionHeaderDisplayMode _sectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.StickyAndNormal;
+		private DataSourceSectionHeaderDisplayMode _sectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Combined;
 
 		// Changing this will change the property name in the infrastructure
 		internal const string IsSectionCollapsablePropertyName = "IsSectionCollapsable";
@@ -192,7 +192,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 			// that its display reflects the restored state. eventData is expected to be a
 			// TransactionHistory with at least one transaction, and the first one is taken as
 			// representative.
-			if(eventType == TransactionEvent.UndoCompleted || eventType == TransactionEvent.Redo)
+			if(eventType == TransactionEvent.Undo || eventType == TransactionEvent.Redo)
 			{
 				if(UpdateNotifier != null)
 				{

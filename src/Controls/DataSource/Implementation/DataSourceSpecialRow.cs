@@ -5,7 +5,6 @@ using System.Collections;
 using Infragistics.Win.DataVisualization.DataSource;
 using Infragistics.Portable.Runtime;
 using Infragistics.Portable;
-using Infragistics.Collections;
 
 namespace Infragistics.Controls.DataSource.Implementation
 {

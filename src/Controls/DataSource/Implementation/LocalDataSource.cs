@@ -1247,7 +1247,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
 							list.Add(sectionIndex);
 
-							if (this.SummaryScope == DataSourceSummaryScope.Section || this.SummaryScope == DataSourceSummaryScope.Groups)
+							if (this.SummaryScope == DataSourceSummaryScope.Both || this.SummaryScope == DataSourceSummaryScope.Groups)
 							{
 								// Top section summaries follow the header directly, at
 								// sectionIndex + 1 + k, for rootLevelCount rows.
@@ -1278,7 +1278,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 					}
 				}
 
-				if (this.SummaryScope == DataSourceSummaryScope.Section || this.SummaryScope == DataSourceSummaryScope.Groups)
+				if (this.SummaryScope == DataSourceSummaryScope.Both || this.SummaryScope == DataSourceSummaryScope.Groups)
 				{
 					if (this.ShouldEmitSummaryRows && this.IncludeSummaryRowsInSection && this.IsSectionSummaryRowsAtBottom)
 					{

@@ -12,7 +12,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 	[SuppressWidgetMember()]
 	class PagedDataSource : LocalDataSource
 	{
-		internal override BaseDataSource CreateExternalObject()
+		internal override Controls.DataSource.BaseDataSource CreateExternalObject()
 		{
 			// This page wrapper has no external object to expose.
 			throw new InvalidOperationException();
@@ -60,7 +60,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 			{
 				// Only data rows of a virtual source are read through GetItemProperty; other row
 				// types stay with the base lookup.
-				if (GetRowType(index) == DataSourceItemRowType.Data)
+				if (GetRowType(index) == DataSourceRowType.Normal)
 				{
 					object item = this.GetItemAtIndex(index);
 					if (item == null)

@@ -989,7 +989,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             int count = 0;
             if (ShouldEmitSectionHeaders)
             {
-                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
                 {
                     if (InjectHeader(view, 0, representative, groupNames, sectionNames, useCache))
                     {
@@ -1061,7 +1061,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             {
                 object currRepresentative = _view[i];
 
-                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
                 {
                     if (InjectHeader(i, 0, currRepresentative, groupNames, sectionNames, useCache))
                     {
@@ -1225,7 +1225,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
             if (ShouldEmitSectionFooters)
             {
-                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+                if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
                 {
                     InjectFooter(i, 0, item, groupNames, sectionNames);
                     count++;
@@ -1466,7 +1466,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private void InjectSectionSummaries()
         {
-            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.All)
+            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.Both)
             {
                 for (int i = 0; i < _sectionMap.Sections.Count; i++)
                 {
@@ -2088,7 +2088,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
                         if (IncludeSummaryRowsInSection)
                         {
-                            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.All)
+                            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.Both)
                             {
                                 for (int j = 0; j < _summaryRowCount; j++)
                                 {
@@ -2179,7 +2179,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
                             if (IncludeSummaryRowsInSection)
                             {
-                                if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.All)
+                                if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.Both)
                                 {
                                     DataSourceSpecialRow row = afterData.SummaryGroups[i].Summaries[0]; // grab top row of summary entry
                                     int rowIndex = _view.IndexOf(row);
@@ -2525,7 +2525,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                         for (int j = 0; j < index; j++)
                         {
                             if (IncludeSummaryRowsInSection && !IsSectionSummaryRowsAtBottom &&
-                                (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.All))
+                                (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.Both))
                             {
                                 syncSection.SectionStartIndex -= ShouldEmitSectionHeaders ? _summaryRowCount + 1 : _summaryRowCount;
                             }
@@ -3131,7 +3131,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private string CombineSectionKeysAndValues(SectionData section, int level)
         {
-            if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+            if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
             {
                 return CombineSectionKeysAndValues(section);
             }
@@ -3265,7 +3265,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private void UpdateSectionSummaryOnInsert(SectionData section, SummaryCalculator calculator, object newItem, int level, int summaryIndex)
         {
-            if (SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+            if (SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
                 level = 0;
 
             ISummaryResult sectionSummary = section.SummaryResults2[level][summaryIndex];
@@ -3289,7 +3289,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private void UpdateSectionSummary(SectionData section, SummaryCalculator calculator, object item, int level, int summaryIndex, Boolean insert)
         {
-            if (SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.SplitCombined)
+            if (SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
                 level = 0;
 
             ISummaryResult previousSectionResult = section.SummaryResults2[level][summaryIndex];
@@ -3336,7 +3336,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             {
                 SummaryDescription summaryDescription = SummaryDescriptions.All[i];
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Root)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Root)
                 {
                     ISummaryResult summary = null;
                     if (insert)
@@ -3359,7 +3359,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     }
                 }
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Groups)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Groups)
                 {
                     if (section != null && section.SummaryResults2 != null)
                     {
@@ -3454,7 +3454,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             bool dirtyRootSummaryResults = false;
             bool dirtySectionSummaries = false;
 
-            if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Root)
+            if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Root)
             {
                 ISummaryResult summary = null;
                 if (insert)
@@ -3477,7 +3477,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                 }
             }
 
-            if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Groups)
+            if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Groups)
             {
                 if (section != null && section.SummaryResults2 != null)
                 {
@@ -3571,7 +3571,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             {
                 SummaryDescription summaryDescription = SummaryDescriptions.All[i];
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Root)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Root)
                 {
                     ISummaryResult summary = _rootSummaryCalculators[i].ItemAdded(newItem, _summaryResults[i], _source.ActualCount);
                     summary.SummaryIndex = i;
@@ -3586,7 +3586,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     }
                 }
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Groups)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Groups)
                 {
                     if (section != null && section.SummaryResults2 != null)
                     {
@@ -3686,7 +3686,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             {
                 SummaryDescription summaryDescription = SummaryDescriptions.All[i];
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Root)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Root)
                 {
                     // The count passed is taken from the data source after the removal.
                     ISummaryResult summary = _rootSummaryCalculators[i].ItemRemoved(oldItem, _summaryResults[i], this.DataSource.ActualCount);
@@ -3702,7 +3702,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     }
                 }
 
-                if (SummaryScope == DataSourceSummaryScope.All || SummaryScope == DataSourceSummaryScope.Groups)
+                if (SummaryScope == DataSourceSummaryScope.Both || SummaryScope == DataSourceSummaryScope.Groups)
                 {
                     if (section != null && section.SummaryResults2 != null)
                     {
@@ -3785,7 +3785,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private void UpdateSectionSummaryResult(SectionData section, List<Dictionary<string, ISummaryResult>> sectionSummaryRows)
         {
-            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.All)
+            if (SummaryScope == DataSourceSummaryScope.Groups || SummaryScope == DataSourceSummaryScope.Both)
             {
                 if (this.IncludeSummaryRowsInSection)
                 {

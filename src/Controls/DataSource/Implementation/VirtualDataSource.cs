@@ -59,7 +59,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 		/// returns an external object
 		/// </summary>
 		/// <returns></returns>
-		internal override BaseDataSource CreateExternalObject()
+		internal override Controls.DataSource.BaseDataSource CreateExternalObject()
         {
 #pragma warning disable 436
             return new Infragistics.Controls.DataSource.VirtualDataSource(this);
@@ -720,7 +720,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                 int localCount = 0;
                 currentSection.SummaryResults2 = new ISummaryResult[this.GroupDescriptions.All.Count][];
 
-                if (this.SummaryScope == DataSourceSummaryScope.All ||
+                if (this.SummaryScope == DataSourceSummaryScope.Both ||
                     this.SummaryScope == DataSourceSummaryScope.Groups)
                 {
                     if (this._groupInformation[i].SummaryResults != null)
@@ -1172,7 +1172,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 					
 					// In Multiple mode, one header shows every group key. Otherwise only the key
 					// for the row's level is set, and out-of-range levels get none.
-					if(this.SectionHeaderDisplayMode  == DataSourceSectionHeaderDisplayMode.Multiple)
+					if(this.SectionHeaderDisplayMode  == DataSourceSectionHeaderDisplayMode.Combined)
 					{	
 						for( int i = 0; i < this.GroupDescriptions.All.Count; i++)
 						{
@@ -1946,7 +1946,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                         }
                     }
 
-                    if (this.SummaryScope == DataSourceSummaryScope.All ||
+                    if (this.SummaryScope == DataSourceSummaryScope.Both ||
                         this.SummaryScope == DataSourceSummaryScope.Groups)
                     {
                         if (this.IncludeSummaryRowsInSection && this.IsSectionSummaryRowsAtBottom)
@@ -2170,7 +2170,7 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         private string CombineSectionKeysAndValues(SectionData section, int level)
         {
-			if(this.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Multiple)
+			if(this.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Combined)
 			{
 				return this.CombineSectionKeysAndValues(section);
 			}

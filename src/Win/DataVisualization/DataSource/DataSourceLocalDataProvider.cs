@@ -1353,28 +1353,6 @@ namespace Infragistics.Win.DataVisualization.DataSource
 		#endregion
 	}
 
-	public class DataSourceSpecialRow
-	{
-		public DataSourceRowType RowType
-		{
-			get;
-			set;
-		}
-
-		Dictionary<string, object> _values = new Dictionary<string, object>();
-		public object GetValue(string name)
-		{
-			object retVal;
-			if (this._values.TryGetValue(name, out retVal))
-				return retVal;
-			return null;
-		}
-		public void SetValue(string name, object value)
-		{
-			this._values[name] = value;
-		}
-	}
-
 	/// <summary>
 	/// Can be used more than once on a member; each Intent value is added to that member's intent
 	/// list in the schema.

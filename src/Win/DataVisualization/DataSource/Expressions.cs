@@ -776,7 +776,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
         [BlazorSuppressWidgetMember]
         public override FilterExpressionWrapperType GetWrapperType()
         {
-            return FilterExpressionWrapperType.NextQuarter;
+            return FilterExpressionWrapperType.LastQuarter;
         }
 
         /// <summary>

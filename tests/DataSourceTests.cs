@@ -1,19 +1,362 @@
+using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using Infragistics.Controls.DataSource;
+using Infragistics.Controls.DataSource.Implementation;
 using Infragistics.Win.DataVisualization.DataSource;
 using Infragistics.Win.DataVisualization.DataSource.Transactions;
 using Xunit;
+using ListSortDirection = Infragistics.Win.DataVisualization.DataSource.ListSortDirection;
+using LocalDataSource = Infragistics.Controls.DataSource.LocalDataSource;
+using SortDescription = Infragistics.Win.DataVisualization.DataSource.SortDescription;
+using VirtualDataSource = Infragistics.Controls.DataSource.VirtualDataSource;
 
 namespace Fensarix.Tests
 {
 	public class DataSourceTests
 	{
+		public class Person
+		{
+			public int Id { get; set; }
+			public string Name { get; set; }
+			public int Age { get; set; }
+			public string City { get; set; }
+			public DateTime Joined { get; set; }
+		}
+
+		private static List<Person> People()
+		{
+			return new List<Person>
+			{
+				new Person { Id = 1, Name = "ann", Age = 30, City = "Oslo" },
+				new Person { Id = 2, Name = "bob", Age = 25, City = "Rome" },
+				new Person { Id = 3, Name = "cid", Age = 40, City = "Oslo" },
+				new Person { Id = 4, Name = "dan", Age = 35, City = "Rome" },
+				new Person { Id = 5, Name = "eve", Age = 20, City = "Lima" },
+			};
+		}
+
+		private static SortDescription Sort(string property, ListSortDirection direction = ListSortDirection.Ascending)
+		{
+			return new SortDescription { PropertyName = property, Direction = direction };
+		}
+
+		/// <summary>
+		/// Each view row as text: a person's name, or the row type with its group value and summary values.
+		/// </summary>
+		private static List<string> Rows(LocalDataSource ds, string groupProperty)
+		{
+			var rows = new List<string>();
+			for (int i = 0; i < ds.ActualCount; i++)
+			{
+				object item = ds.GetItemAtIndex(i);
+				DataSourceRowType type = ds.GetRowType(i);
+				if (type == DataSourceRowType.Normal)
+				{
+					rows.Add(((Person)item).Name);
+					continue;
+				}
+				var row = (DataSourceSpecialRow)item;
+				string sums = row.SummaryResults == null ? "" : string.Join(",", row.SummaryResults.Where(s => s != null).Select(s => Convert.ToString(s.Value)));
+				string text = type + (type == DataSourceRowType.ShiftedRow ? ":" + ((Person)row.TargetRow).Name : "");
+				if (type == DataSourceRowType.SectionHeader)
+					text += ":" + row.GetValue(groupProperty);
+				rows.Add(text + (sums.Length > 0 ? "=" + sums : ""));
+			}
+			return rows;
+		}
+
+		[Fact]
+		public void LocalDataSourceSortsFiltersGroupsSummarizesPinsAndCollapses()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.PrimaryKey = new[] { "Id" };
+			ds.SortDescriptions.Add(Sort("Age", ListSortDirection.Descending));
+			ds.FilterExpressions.Add(FilterFactory.Build(f => f.Property("Age").IsGreaterThan(21)));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "cid", "dan", "ann", "bob" }, Rows(ds, "City"));
+
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Sum));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=70", "cid", "ann", "SectionHeader:Rome=60", "dan", "bob", "SummaryRowRoot=130" }, Rows(ds, "City"));
+			Assert.Equal(DataSourceRowType.SectionHeader, ds.GetRowType(3));
+
+			ds.SetIsRowExpandedAtIndex(0, false);
+			ds.FlushAutoRefresh();
+			Assert.False(ds.GetIsRowExpandedAtIndex(0));
+			Assert.Equal(new[] { "SectionHeader:Oslo=70", "SectionHeader:Rome=60", "dan", "bob", "SummaryRowRoot=130" }, Rows(ds, "City"));
+
+			ds.PinRow(new object[] { 2 });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=70", "SectionHeader:Rome=60", "ShiftedRow:bob", "dan", "bob", "SummaryRowRoot=130" }, Rows(ds, "City"));
+			Assert.True(ds.IsRowPinned(4));
+		}
+
+		[Fact]
+		public void SplitHeadersNestSectionsAndCountRowsUpTheParentChain()
+		{
+			var people = new ObservableCollection<Person>(People().Where(p => p.City != "Lima"));
+			people[1].Age = 31;
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.PrimaryKey = new[] { "Id" };
+			ds.SectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Split;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.GroupDescriptions.Add(Sort("Age"));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Average));
+			ds.SummaryScope = DataSourceSummaryScope.Groups;
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=35", "SectionHeader:30=30", "ann", "SectionHeader:40=40", "cid",
+				"SectionHeader:Rome=33", "SectionHeader:31=31", "bob", "SectionHeader:35=35", "dan" }, Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
+
+			// A new item with a new inner key opens a section between two others; the outer group's
+			// average takes it in with the row count of the whole outer group.
+			people.Add(new Person { Id = 6, Name = "fay", Age = 32, City = "Oslo" });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:30=30", "ann", "SectionHeader:32=32", "fay", "SectionHeader:40=40", "cid",
+				"SectionHeader:Rome=33", "SectionHeader:31=31", "bob", "SectionHeader:35=35", "dan" }, Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
+
+			// Collapsing the outer header hides every section inside it.
+			ds.SetIsRowExpandedAtIndex(0, false);
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:Rome=33", "SectionHeader:31=31", "bob", "SectionHeader:35=35", "dan" },
+				Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
+		}
+
+		/// <summary>
+		/// Shows an inner (level 1) header by its Age value.
+		/// </summary>
+		private static string Fix(LocalDataSource ds, int index, string row)
+		{
+			var header = ds.GetItemAtIndex(index) as DataSourceSpecialRow;
+			if (header != null && header.RowType == DataSourceRowType.SectionHeader && header.Level == 1)
+			{
+				return "SectionHeader:" + header.GetValue("Age") + row.Substring(row.IndexOf('='));
+			}
+			return row;
+		}
+
+		private class PersonPage : IDataSourcePage
+		{
+			public int Index;
+			public List<Person> Rows;
+			public IDataSourceSchema PageSchema;
+
+			public int Count() { return Rows.Count; }
+			public object GetItemAtIndex(int index) { return Rows[index]; }
+			public object GetItemValueAtIndex(int index, string valueName) { return typeof(Person).GetProperty(valueName).GetValue(Rows[index], null); }
+			public int PageIndex() { return Index; }
+			public IDataSourceSchema Schema() { return PageSchema; }
+			public ISectionInformation[] GetGroupInformation() { return null; }
+			public ISummaryResult[] GetSummaryInformation() { return null; }
+		}
+
+		/// <summary>
+		/// An in-memory virtual provider. Requested pages wait until Serve delivers them, as a remote
+		/// service would answer later.
+		/// </summary>
+		private class InMemoryVirtualProvider : IDataSourceVirtualDataProvider
+		{
+			private readonly IDataSourceSchema _schema = new DefaultDataSourceSchema(
+				new[] { "Id", "Name", "Age" },
+				new[] { DataSourceSchemaPropertyType.IntValue, DataSourceSchemaPropertyType.StringValue, DataSourceSchemaPropertyType.IntValue },
+				new[] { "Id" }, null, null);
+
+			public List<Person> Data;
+			public List<string> Requests = new List<string>();
+			public List<int> Pending = new List<int>();
+
+			public void AddPageRequest(int pageIndex, DataSourcePageRequestPriority priority)
+			{
+				Requests.Add(pageIndex + ":" + priority);
+				Pending.Add(pageIndex);
+			}
+
+			public void RemovePageRequest(int pageIndex) { Pending.Remove(pageIndex); }
+
+			public void Serve()
+			{
+				while (Pending.Count > 0)
+				{
+					int page = Pending[0];
+					Pending.RemoveAt(0);
+					PageLoaded(new PersonPage { Index = page, Rows = Data.Skip(page * PageSizeRequested).Take(PageSizeRequested).ToList(), PageSchema = _schema }, Data.Count, PageSizeRequested);
+				}
+			}
+
+			public void RemoveAllPageRequests() { Pending.Clear(); }
+			public void Close() { }
+			public DataSourcePageLoadedCallback PageLoaded { get; set; }
+			public int PageSizeRequested { get; set; }
+			public void CreateBatchRequest(TransactionState[] changes) { }
+			public DataSourceBatchCompletedCallback BatchCompleted { get; set; }
+			public object GetItemValue(object item, string valueName) { return item == null ? null : typeof(Person).GetProperty(valueName).GetValue(item, null); }
+			public void SetItemValue(object item, string valueName, object value) { }
+			public void RemoveItem(object item) { }
+			public void AddItem(object item) { }
+			public event DataSourceDataProviderSchemaChangedHandler SchemaChanged { add { } remove { } }
+			public IDataSourceSchema ActualSchema { get { return _schema; } }
+			public IDataSourceExecutionContext ExecutionContext { get; set; }
+			public IDataSourceDataProviderUpdateNotifier UpdateNotifier { get; set; }
+			public void QueueAutoRefresh() { }
+			public bool DeferAutoRefresh { get; set; }
+			public void FlushAutoRefresh() { }
+			public void Refresh() { }
+			public bool IsSortingSupported { get { return false; } }
+			public bool IsGroupingSupported { get { return false; } }
+			public SortDescriptionCollection SortDescriptions { get; } = new SortDescriptionCollection();
+			public SortDescriptionCollection GroupDescriptions { get; } = new SortDescriptionCollection();
+			public SummaryDescriptionCollection SummaryDescriptions { get; } = new SummaryDescriptionCollection();
+			public DataSourceSummaryScope SummaryScope { get; set; }
+			public bool IsFilteringSupported { get { return false; } }
+			public FilterExpressionCollection FilterExpressions { get; } = new FilterExpressionCollection();
+			public string[] PropertiesRequested { get; set; }
+			public bool NotifyUsingSourceIndexes { get { return false; } }
+			public int IndexOfItem(object item) { return -1; }
+			public int IndexOfKey(object[] key) { return -1; }
+			public bool IsItemIndexLookupSupported { get { return false; } }
+			public bool IsKeyIndexLookupSupported { get { return false; } }
+			public DataSourceSchemaPropertyType ResolveSchemaPropertyType(string propertyPath) { return DataSourceSchemaPropertyType.ObjectValue; }
+			public int ActualCount { get { return Data.Count; } }
+			public void NotifySetItem(int index, object oldItem, object newItem) { }
+			public void NotifyClearItems() { }
+			public void NotifyInsertItem(int index, object newItem) { }
+			public void NotifyRemoveItem(int index, object oldItem) { }
+		}
+
+		[Fact]
+		public void VirtualDataSourceRequestsAndLoadsPagesAsTheVisibleRangeMoves()
+		{
+			var provider = new InMemoryVirtualProvider { Data = Enumerable.Range(0, 100).Select(i => new Person { Id = i, Name = "n" + i, Age = i }).ToList() };
+			var ds = new VirtualDataSource();
+			ds.PageSizeRequested = 10;
+			ds.DataProvider = provider;
+			ds.FlushAutoRefresh();
+			Assert.Contains(0, provider.Pending);
+
+			provider.Serve();
+			Assert.Equal(100, ds.ActualCount);
+			Assert.Equal("n5", ((Person)ds.GetItemAtIndex(5)).Name);
+			Assert.Null(ds.GetItemAtIndex(55));
+			Assert.True(ds.IsPlaceholderItem(55));
+
+			provider.Requests.Clear();
+			ds.FirstVisibleIndexRequested = 50;
+			ds.LastVisibleIndexRequested = 64;
+			Assert.Contains("5:High", provider.Requests);
+			Assert.Contains("4:Normal", provider.Requests);
+			Assert.DoesNotContain(provider.Requests, r => r.StartsWith("0:") || r.StartsWith("9:"));
+
+			provider.Serve();
+			Assert.Equal("n55", ((Person)ds.GetItemAtIndex(55)).Name);
+			Assert.Equal("n64", ((Person)ds.GetItemAtIndex(64)).Name);
+			Assert.Equal(64, ds.GetItemPropertyAtIndex(64, "Age"));
+		}
+
+		[Fact]
+		public void FilterFactoryMatchesItemsAndEncodesAnODataFilter()
+		{
+			FilterExpression filter = FilterFactory.Build(f => f.Property("Age").IsGreaterThan(22).And(f.Property("Name").StartsWith("a")));
+			var provider = new DataSourceLocalDataProvider { ItemsSource = People() };
+			IDataSourceSchema schema = provider.ActualSchema;
+			Assert.Equal(new[] { "ann" }, People().Where(p => filter.Match(p, provider, schema)).Select(p => p.Name));
+
+			var visitor = new ODataDataSourceFilterExpressionVisitor();
+			visitor.Visit(filter);
+			Assert.Equal("(Age gt 22) and (startswith(Name, 'a'))", visitor.ToString());
+		}
+
+		[Fact]
+		public void LastQuarterFilterMatchesThePreviousQuarter()
+		{
+			FilterFactory.Instance.TodayOverride = new DateTime(2024, 1, 15);
+			try
+			{
+				var expression = (WrapperExpression)FilterFactory.Build(f => f.Property("Joined").IsLastQuarter());
+				Assert.Equal(FilterExpressionWrapperType.LastQuarter, expression.GetWrapperType());
+
+				var people = new List<Person>
+				{
+					new Person { Name = "in", Joined = new DateTime(2023, 11, 2) },
+					new Person { Name = "before", Joined = new DateTime(2023, 8, 2) },
+					new Person { Name = "now", Joined = new DateTime(2024, 1, 2) },
+				};
+				var provider = new DataSourceLocalDataProvider { ItemsSource = people };
+				Assert.Equal(new[] { "in" }, people.Where(p => expression.Match(p, provider, provider.ActualSchema)).Select(p => p.Name));
+			}
+			finally
+			{
+				FilterFactory.Instance.TodayOverride = DateTime.MinValue;
+			}
+		}
+
 		[Fact]
 		public void SortGroupParserReadsFieldsDirectionsAndTitles()
 		{
 			var seen = new List<string>();
 			new SortGroupParser().Parse("State, County desc, City as 'Main City',,", (field, dir, title) => seen.Add(field + "|" + dir + "|" + title));
 			Assert.Equal(new[] { "State|Ascending|", "County|Descending|", "City|Ascending|Main City" }, seen);
+		}
+
+		[Fact]
+		public void SummaryParserReadsSummariesAndSkipsMalformedOnes()
+		{
+			var seen = new List<string>();
+			new SummaryParser().Parse("sum(Age) as Total, median(Age), count(Name), avg(Age, max()", (key, operand, title) => seen.Add(key + "|" + operand + "|" + title));
+			Assert.Equal(new[] { "Age|Sum|Total", "Name|Count|" }, seen);
+		}
+
+		[Fact]
+		public void EditsGoThroughTheTransactionServiceOfTheDataSource()
+		{
+			List<Person> people = People();
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.PrimaryKey = new[] { "Id" };
+			ds.IsReadOnly = false;
+			ds.IsBatchingEnabled = true;
+			ds.FlushAutoRefresh();
+			var ann = new object[] { 1 };
+
+			ds.UpdatePropertyAtKey(ann, "Age", 99);
+			Assert.True(ds.HasEdit(ann, "Age"));
+			Assert.Equal(99, ds.GetItemPropertyAtIndex(0, "Age"));
+			Assert.Equal(30, people[0].Age);
+
+			ds.Undo();
+			Assert.False(ds.HasEdit(ann, "Age"));
+			Assert.Equal(30, ds.GetItemPropertyAtIndex(0, "Age"));
+			Assert.True(ds.CanRedo);
+			ds.Redo();
+			Assert.Equal(99, ds.GetItemPropertyAtIndex(0, "Age"));
+
+			ds.CommitEdits(false);
+			Assert.Equal(99, people[0].Age);
+			Assert.False(ds.CanUndo);
+
+			ds.UpdatePropertyAtKey(ann, "Age", 50);
+			int rejected = ds.CommitEdits(true);
+			Assert.True(ds.IsPendingCommit(rejected));
+			ds.RejectPendingCommit(rejected);
+			Assert.Equal(99, people[0].Age);
+			Assert.Equal(99, ds.GetItemPropertyAtIndex(0, "Age"));
+
+			ds.UpdatePropertyAtKey(ann, "Age", 51);
+			int accepted = ds.CommitEdits(true);
+			ds.AcceptPendingCommit(accepted);
+			Assert.False(ds.IsPendingCommit(accepted));
+			Assert.Equal(51, people[0].Age);
+
+			int transaction = ds.UpdatePropertyAtKey(new object[] { 2 }, "Age", 7, true);
+			Assert.True(ds.IsPendingTransaction(transaction));
+			Assert.Equal(7, ds.GetItemPropertyAtIndex(1, "Age"));
+			ds.RejectPendingTransaction(transaction);
+			Assert.Equal(25, ds.GetItemPropertyAtIndex(1, "Age"));
 		}
 
 		[Fact]
@@ -45,6 +388,30 @@ namespace Fensarix.Tests
 			Assert.Null(service.GetPendingCommit(commit));
 			Assert.Empty(service.GetAggregatedChanges());
 			Assert.Equal(new List<TransactionEvent> { TransactionEvent.Add, TransactionEvent.Add, TransactionEvent.Undo, TransactionEvent.Redo, TransactionEvent.Commit }, events);
+		}
+
+		[Fact]
+		public void LocalProviderReadsAndWritesPathsThroughRowsDictionariesAndNestedObjects()
+		{
+			var table = new DataTable();
+			table.Columns.Add("Name", typeof(string));
+			table.Columns.Add("Age", typeof(int));
+			table.Rows.Add("ann", 30);
+			table.Rows.Add("bob", DBNull.Value);
+			var rows = new DataSourceLocalDataProvider { ItemsSource = table.DefaultView };
+			Assert.Equal(new[] { "[Name]", "[Age]" }, rows.ActualSchema.PropertyNames);
+			Assert.Equal(DataSourceSchemaPropertyType.IntValue, rows.ActualSchema.PropertyTypes[1]);
+			object bob = table.DefaultView[1];
+			Assert.Null(rows.GetItemValue(bob, "[Age]"));
+			rows.SetItemValue(bob, "[Age]", 41);
+			Assert.Equal(41, table.Rows[1]["Age"]);
+
+			var nested = new[] { new Dictionary<string, object> { { "Owner", new Person { Name = "cid" } }, { "Size", 3 } } };
+			var dictionaries = new DataSourceLocalDataProvider { ItemsSource = nested };
+			Assert.Equal("cid", dictionaries.GetItemValue(nested[0], "[Owner].Name"));
+			dictionaries.SetItemValue(nested[0], "[Owner].Age", 12);
+			Assert.Equal(12, ((Person)nested[0]["Owner"]).Age);
+			Assert.Null(dictionaries.GetItemValue(nested[0], "[Missing].Name"));
 		}
 	}
 }

@@ -152,7 +152,8 @@ namespace Fensarix.Tests
 			public object GetItemValueAtIndex(int index, string valueName) { return typeof(Person).GetProperty(valueName).GetValue(Rows[index], null); }
 			public int PageIndex() { return Index; }
 			public IDataSourceSchema Schema() { return PageSchema; }
-			public ISectionInformation[] GetGroupInformation() { return null; }
+			public ISectionInformation[] Groups;
+			public ISectionInformation[] GetGroupInformation() { return Groups; }
 			public ISummaryResult[] GetSummaryInformation() { return null; }
 		}
 
@@ -185,8 +186,30 @@ namespace Fensarix.Tests
 				{
 					int page = Pending[0];
 					Pending.RemoveAt(0);
-					PageLoaded(new PersonPage { Index = page, Rows = Data.Skip(page * PageSizeRequested).Take(PageSizeRequested).ToList(), PageSchema = _schema }, Data.Count, PageSizeRequested);
+					PageLoaded(new PersonPage { Index = page, Rows = Data.Skip(page * PageSizeRequested).Take(PageSizeRequested).ToList(), PageSchema = _schema, Groups = GroupInformation() }, Data.Count, PageSizeRequested);
 				}
+			}
+
+			/// <summary>
+			/// With a group description, the sections of the data (already in group order): the
+			/// inclusive row range of each run of equal values.
+			/// </summary>
+			private ISectionInformation[] GroupInformation()
+			{
+				if (GroupDescriptions.Count == 0)
+					return null;
+				string property = GroupDescriptions[0].PropertyName;
+				var sections = new List<ISectionInformation>();
+				int start = 0;
+				for (int i = 1; i <= Data.Count; i++)
+				{
+					if (i == Data.Count || !Equals(GetItemValue(Data[i], property), GetItemValue(Data[start], property)))
+					{
+						sections.Add(new DefaultSectionInformation(start, i - 1, new[] { property }, new[] { GetItemValue(Data[start], property) }, null));
+						start = i;
+					}
+				}
+				return sections.ToArray();
 			}
 
 			public void RemoveAllPageRequests() { Pending.Clear(); }
@@ -208,7 +231,7 @@ namespace Fensarix.Tests
 			public void FlushAutoRefresh() { }
 			public void Refresh() { }
 			public bool IsSortingSupported { get { return false; } }
-			public bool IsGroupingSupported { get { return false; } }
+			public bool IsGroupingSupported { get { return true; } }
 			public SortDescriptionCollection SortDescriptions { get; } = new SortDescriptionCollection();
 			public SortDescriptionCollection GroupDescriptions { get; } = new SortDescriptionCollection();
 			public SummaryDescriptionCollection SummaryDescriptions { get; } = new SummaryDescriptionCollection();
@@ -256,6 +279,44 @@ namespace Fensarix.Tests
 			Assert.Equal("n55", ((Person)ds.GetItemAtIndex(55)).Name);
 			Assert.Equal("n64", ((Person)ds.GetItemAtIndex(64)).Name);
 			Assert.Equal(64, ds.GetItemPropertyAtIndex(64, "Age"));
+		}
+
+		/// <summary>
+		/// A virtual source whose provider groups, as a subclass for a grouping service declares.
+		/// </summary>
+		private class GroupingVirtualDataSource : VirtualDataSource
+		{
+			protected override bool IsGroupingSupportedOverride { get { return true; } }
+		}
+
+		[Fact]
+		public void VirtualDataSourceLaysOutProviderGroupsAsSections()
+		{
+			string[] cities = { "Lima", "Lima", "Oslo", "Oslo", "Oslo", "Rome", "Rome" };
+			var provider = new InMemoryVirtualProvider { Data = cities.Select((c, i) => new Person { Id = i, Name = "n" + i, City = c }).ToList() };
+			var ds = new GroupingVirtualDataSource();
+			ds.PageSizeRequested = 20;
+			ds.DataProvider = provider;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.FlushAutoRefresh();
+			provider.Serve();
+			Assert.Equal(new[] { "SectionHeader:Lima", "n0", "n1", "SectionHeader:Oslo", "n2", "n3", "n4", "SectionHeader:Rome", "n5", "n6" }, VirtualRows(ds));
+
+			ds.SetIsRowExpandedAtIndex(3, false);
+			ds.FlushAutoRefresh();
+			provider.Serve();
+			Assert.Equal(new[] { "SectionHeader:Lima", "n0", "n1", "SectionHeader:Oslo", "SectionHeader:Rome", "n5", "n6" }, VirtualRows(ds));
+		}
+
+		private static List<string> VirtualRows(VirtualDataSource ds)
+		{
+			var rows = new List<string>();
+			for (int i = 0; i < ds.ActualCount; i++)
+			{
+				object row = ds.GetItemAtIndex(i);
+				rows.Add(row is Person ? ((Person)row).Name : ds.GetRowType(i) + ":" + ((DataSourceSpecialRow)row).GetValue("City"));
+			}
+			return rows;
 		}
 
 		[Fact]

@@ -31,6 +31,10 @@ namespace Infragistics.Controls.DataSource.Implementation
 
         public IPageCandidatesSink PageCandidatesSink { get; set; }
 
+        /// <summary>
+        /// The sections of the view. FullCount already counts their header, footer and summary
+        /// rows, so the wanted pages are view pages; the sink maps them to provider pages.
+        /// </summary>
         public SectionMap SectionMap { get; set; }
 
         /// <summary>
@@ -135,7 +139,8 @@ namespace Infragistics.Controls.DataSource.Implementation
             try
             {
                 // Asking for a page can load it at once, which changes the count and asks for
-                // another pass; those passes run here rather than inside this one.
+                // another pass; those passes run here rather than inside this one. The cap stops a
+                // provider whose count never settles from holding the thread.
                 int passes = 0;
                 do
                 {

@@ -121,10 +121,17 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:30=30", "ann", "SectionHeader:32=32", "fay", "SectionHeader:40=40", "cid",
 				"SectionHeader:Rome=33", "SectionHeader:31=31", "bob", "SectionHeader:35=35", "dan" }, Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
 
+			// Removing the only item of the section that opened Rome hands the Rome header to the
+			// next section, whose own inner result stays its own.
+			people.Remove(people.First(p => p.Name == "bob"));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:30=30", "ann", "SectionHeader:32=32", "fay", "SectionHeader:40=40", "cid",
+				"SectionHeader:Rome=35", "SectionHeader:35=35", "dan" }, Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
+
 			// Collapsing the outer header hides every section inside it.
 			ds.SetIsRowExpandedAtIndex(0, false);
 			ds.FlushAutoRefresh();
-			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:Rome=33", "SectionHeader:31=31", "bob", "SectionHeader:35=35", "dan" },
+			Assert.Equal(new[] { "SectionHeader:Oslo=34", "SectionHeader:Rome=35", "SectionHeader:35=35", "dan" },
 				Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
 		}
 

@@ -332,12 +332,30 @@ namespace Infragistics.Controls.DataSource.Implementation
         {
             result.SummaryIndex = summaryIndex;
             // For a removed section, the same result object is also stored in SyncSection, so both
-            // sections stay in step.
+            // sections stay in step, at the levels whose group SyncSection took over (the levels
+            // whose key values the two share); deeper levels belong to SyncSection alone.
             this.SummaryResults2[level][summaryIndex] = result;
-            if (IsRemoved && SyncSection != null)
+            if (IsRemoved && SyncSection != null && SharesKeysThroughLevel(SyncSection, level))
             {
                 SyncSection.SummaryResults2[level][summaryIndex] = result;
             }
+        }
+
+        private bool SharesKeysThroughLevel(SectionData other, int level)
+        {
+            if (SectionKeyValues == null || other.SectionKeyValues == null)
+            {
+                return true;
+            }
+
+            for (int i = 0; i <= level && i < SectionKeyValues.Length && i < other.SectionKeyValues.Length; i++)
+            {
+                if (!object.Equals(SectionKeyValues[i], other.SectionKeyValues[i]))
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         /// <summary>

@@ -135,6 +135,23 @@ namespace Fensarix.Tests
 				Rows(ds, "City").Select((r, i) => Fix(ds, i, r)));
 		}
 
+		[Fact]
+		public void ItemOfANewGroupGetsAHeaderAndAFooterAroundIt()
+		{
+			var people = new ObservableCollection<Person>(People().Where(p => p.City != "Lima"));
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.PrimaryKey = new[] { "Id" };
+			ds.ShouldEmitSectionFooters = true;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.FlushAutoRefresh();
+
+			people.Add(new Person { Id = 6, Name = "fay", Age = 32, City = "Pisa" });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Oslo", "ann", "cid", "SectionFooter", "SectionHeader:Pisa", "fay", "SectionFooter",
+				"SectionHeader:Rome", "bob", "dan", "SectionFooter" }, Rows(ds, "City"));
+		}
+
 		/// <summary>
 		/// Shows an inner (level 1) header by its Age value.
 		/// </summary>

@@ -1991,7 +1991,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     if (ShouldEmitSectionFooters)
                     {
                         // Footers go after the last row injected so far.
-                        int footersInjected = InjectFooters(newIndex + (injected - 1), newItem, groupNames, sectionNames);
+                        int footersInjected = InjectFooters(newIndex + injected + 1, newItem, groupNames, sectionNames);
 
                         if (footersInjected > 1)
                         {

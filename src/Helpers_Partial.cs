@@ -735,11 +735,45 @@ namespace Infragistics
     internal static class BinaryFileDownloader
     {
         /// <summary>
-        /// The body is empty, so neither callback is ever invoked; callers waiting on either one
-        /// will not be notified.
+        /// Downloads the file at uri, then calls callback with its content, one character per byte
+        /// (0 to 255), so binary data comes through unchanged. A failed or cancelled download calls
+        /// errorCallback with the error text instead. Both are called on the UI thread when there
+        /// is one.
         /// </summary>
         public static void DownloadFile(string uri, Action<string> callback, Action<string> errorCallback)
         {
+            WebClient webClient = new WebClient();
+            webClient.OpenReadCompleted += (sender, e) =>
+            {
+                if (e.Error != null || e.Cancelled || e.Result == null)
+                {
+                    if (errorCallback != null)
+                    {
+                        errorCallback(e.Error != null ? e.Error.Message : "DOWNLOAD CANCELLED");
+                    }
+                    return;
+                }
+
+                byte[] bytes;
+                using (Stream stream = e.Result)
+                using (MemoryStream memoryStream = new MemoryStream())
+                {
+                    stream.CopyTo(memoryStream);
+                    bytes = memoryStream.ToArray();
+                }
+
+                char[] chars = new char[bytes.Length];
+                for (int i = 0; i < bytes.Length; i++)
+                {
+                    chars[i] = (char)bytes[i];
+                }
+
+                if (callback != null)
+                {
+                    callback(new string(chars));
+                }
+            };
+            webClient.OpenReadAsync(new Uri(uri));
         }
     }
 

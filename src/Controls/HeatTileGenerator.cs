@@ -824,7 +824,7 @@ namespace Infragistics.Controls
         /// <summary>
         /// Runs the action at once when the zoom level is unchanged or for test runs. On a new
         /// level it either uses per-zoom bounds already computed, queues behind a calculation in
-        /// progress, or starts one.
+        /// progress, starts one, or, when the level needs no per-zoom bounds, runs it at once.
         /// </summary>
         void ContinueWhenZLevelReady(int z, int x, int y, bool testRun, TileImageZoomChanging zoomChanging, System.Action action)
         {
@@ -877,16 +877,21 @@ namespace Infragistics.Controls
                             zWaiters.Add(action);
                         }
                     }
-                    else if (z > 0)
+                    else if (z > 0 && this.UseGlobalMinMaxAdjustedForZoom)
                     {
-                        if (this.UseGlobalMinMaxAdjustedForZoom)
-                        {
-                            // The NaN placeholder is added under the lock, so concurrent requests
-                            // for the same level see a calculation in progress and queue instead
-                            // of starting another.
-                            this._zBounds.Add(z.ToString(), new Tuple<double, double>(double.NaN, double.NaN));
-                            calculate = true;
-                        }
+                        // The NaN placeholder is added under the lock, so concurrent requests
+                        // for the same level see a calculation in progress and queue instead
+                        // of starting another.
+                        this._zBounds.Add(z.ToString(), new Tuple<double, double>(double.NaN, double.NaN));
+                        calculate = true;
+                    }
+                    else
+                    {
+                        // No per-zoom bounds are used at zoom 0 or without
+                        // UseGlobalMinMaxAdjustedForZoom, so the new level is ready at once.
+                        this._previousZ = z;
+                        zoomChanging(this, new TileImageZoomChangingEventArgs { Z = z, X = x, Y = y });
+                        sendZChange = true;
                     }
                 }
             }

@@ -1,3 +1,4 @@
+using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 using System.Collections.Generic;
 

@@ -5,7 +5,6 @@ using Infragistics.Portable;
 using Infragistics.Portable.Components;
 using Infragistics.Portable.Runtime;
 using Infragistics.Collections;
-using Infragistics.Win.DataVisualization;
 namespace Infragistics.Controls.Maps
 {
     /// <summary>

@@ -212,7 +212,9 @@ namespace Infragistics.Controls.Maps
                             break;
                         case XBaseDataType.Date:
                             row.FieldsTypes.Add("date");
-                            if (DateTime.TryParse(fieldVal, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateV))
+                            // dBASE stores dates as YYYYMMDD, which DateTime.TryParse does not read.
+                            if (DateTime.TryParseExact(fieldVal, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dateV) ||
+                                DateTime.TryParse(fieldVal, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateV))
                                 row.Fields.Add(field.Name, dateV);
                             break;
                         // Logical, memo and the other mapped types that have no case here stop the

@@ -256,7 +256,7 @@ namespace Infragistics.Controls.Maps
             min.X = shpReader.ReadDouble();
             min.Y = shpReader.ReadDouble();
             var row = new ShapefileRecord();
-            row.Bounds = new Rect(min, Size.Empty);
+            row.Bounds = new Rect(min.X, min.Y, 0, 0);
             row.Points = new List<List<Point>>(new List<Point>[] { new List<Point>(new Point[] { min }) });
             return row;
         }
@@ -272,7 +272,7 @@ namespace Infragistics.Controls.Maps
             min.X = shpReader.ReadDouble();
             min.Y = shpReader.ReadDouble();
             var row = new ShapefileRecord();
-            row.Bounds = new Rect(min, Size.Empty);
+            row.Bounds = new Rect(min.X, min.Y, 0, 0);
             row.Points = new List<List<Point>>(new List<Point>[] { new List<Point>(new Point[] { min }) });
             return row;
         }

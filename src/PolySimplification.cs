@@ -52,7 +52,7 @@ namespace Infragistics
         private static double SquareDistance(Point p1, Point p2)
         {
 
-            var dx = p2.X - p1.X,
+            double dx = p2.X - p1.X,
                 dy = p2.Y - p1.Y;
 
 

@@ -29,6 +29,16 @@ namespace Infragistics.Portable
 		protected KeyFrameAnimationFactory()
 		{
 		}
+
+		/// <summary>
+		/// Makes the supplied factory the <see cref="Instance"/> and gives it a timeline driven by its
+		/// tick provider and execution context.
+		/// </summary>
+		protected static void Register( KeyFrameAnimationFactory factory )
+		{
+			factory.Timeline = new KeyFrameAnimationTimeline( factory.TickProvider, factory.ExecutionContext );
+			_instance = factory;
+		}
 	}
 
 	internal class KeyFrameAnimationTimeline

@@ -1,0 +1,56 @@
+using Infragistics.Controls;
+using Infragistics.Portable;
+
+namespace Infragistics.Win.DataVisualization
+{
+	/// <summary>
+	/// The Windows Forms <see cref="KeyFrameAnimationFactory"/>: its timeline ticks on the shared
+	/// <see cref="WFTickProvider"/> and runs the play, pause and finish steps of animations through a
+	/// <see cref="WFExecutionContext"/>, that is before the next render of a container.
+	/// </summary>
+	internal class WFKeyFrameAnimationFactory : KeyFrameAnimationFactory
+	{
+		private readonly ITickProvider _tickProvider;
+		private readonly IExecutionContext _executionContext;
+
+		/// <summary>
+		/// Creates a factory over a tick provider and an execution context.
+		/// </summary>
+		public WFKeyFrameAnimationFactory(ITickProvider tickProvider, IExecutionContext executionContext)
+		{
+			_tickProvider = tickProvider;
+			_executionContext = executionContext;
+		}
+
+		/// <summary>Gets the tick provider that drives the timeline.</summary>
+		public override ITickProvider TickProvider
+		{
+			get { return _tickProvider; }
+		}
+
+		/// <summary>Gets the execution context that runs the deferred animation steps.</summary>
+		public override IExecutionContext ExecutionContext
+		{
+			get { return _executionContext; }
+		}
+
+		/// <summary>
+		/// Registers a Windows Forms factory as <see cref="KeyFrameAnimationFactory.Instance"/>, unless one is
+		/// registered already. It uses <see cref="DoubleAnimator.TickProvider"/> (set up here when missing) and a
+		/// <see cref="WFExecutionContext"/> over <paramref name="container"/>.
+		/// </summary>
+		/// <param name="container">The container whose render queue runs the deferred animation steps.</param>
+		public static void Register(ComponentContainer container)
+		{
+			if (KeyFrameAnimationFactory.Instance != null)
+			{
+				return;
+			}
+			if (DoubleAnimator.TickProvider == null)
+			{
+				DoubleAnimator.TickProvider = new WFTickProvider();
+			}
+			Register(new WFKeyFrameAnimationFactory(DoubleAnimator.TickProvider, new WFExecutionContext(container)));
+		}
+	}
+}

@@ -40,7 +40,7 @@ namespace Infragistics.Portable
             {
                 switch (pathSegment.Type)
                 {
-                    case PathSegmentType.ArcSegment:
+                    case PathSegmentType.Arc:
                         {
                             var originalArcSegment = pathSegment as ArcSegment;
                             var arcSegment = new ArcSegment();
@@ -53,7 +53,7 @@ namespace Infragistics.Portable
                         }
                         break;
 
-                    case PathSegmentType.LineSegment:
+                    case PathSegmentType.Line:
                         {
                             var originalLineSegment = pathSegment as LineSegment;
                             var lineSegment = new LineSegment();
@@ -62,7 +62,7 @@ namespace Infragistics.Portable
                         }
                         break;
 
-                    case PathSegmentType.PolyLineSegment:
+                    case PathSegmentType.PolyLine:
                         {
                             var originalLineSegment = pathSegment as PolyLineSegment;
                             var lineSegment = new PolyLineSegment();

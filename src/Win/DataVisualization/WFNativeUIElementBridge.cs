@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Portable;
 using Portable = Infragistics.Portable;
+using Media = Infragistics.Portable.Graphics.Media;
 
 namespace Infragistics.Win.DataVisualization
 {
@@ -126,7 +127,7 @@ namespace Infragistics.Win.DataVisualization
 					control.Enabled = !(bool)value;
 					return;
 				case NativeUIBuiltInProperties.ContentPadding:
-					control.Padding = ToPadding((Portable.Components.UI.Thickness)value);
+					control.Padding = ToPadding((Media.Thickness)value);
 					return;
 				case NativeUIBuiltInProperties.FillAvailableSpace:
 					control.Dock = (bool)value ? DockStyle.Fill : DockStyle.None;
@@ -144,7 +145,7 @@ namespace Infragistics.Win.DataVisualization
 					Button hoverButton = control as Button;
 					if (hoverButton != null)
 					{
-						hoverButton.FlatAppearance.MouseOverBackColor = DataVisualizationUtilities.GetColor((Portable.Graphics.Media.Brush)value);
+						hoverButton.FlatAppearance.MouseOverBackColor = WFNativeUIElementBridge.ToColor((Portable.Graphics.Media.Brush)value);
 					}
 					break;
 				case NativeUIBuiltInProperties.Content:
@@ -513,12 +514,17 @@ namespace Infragistics.Win.DataVisualization
 
 		#region Conversions
 
-		internal static Portable.Components.UI.Thickness ToThickness(Padding padding)
+		internal static Media.Thickness ToThickness(Padding padding)
 		{
-			return new Portable.Components.UI.Thickness(padding.Left, padding.Top, padding.Right, padding.Bottom);
+			return new Media.Thickness(padding.Left, padding.Top, padding.Right, padding.Bottom);
 		}
 
-		internal static Padding ToPadding(Portable.Components.UI.Thickness thickness)
+		internal static System.Drawing.Color ToColor(Media.Brush brush)
+		{
+			return brush != null ? brush.Color.ToColor() : System.Drawing.Color.Empty;
+		}
+
+		internal static Padding ToPadding(Media.Thickness thickness)
 		{
 			return new Padding((int)thickness.Left, (int)thickness.Top, (int)thickness.Right, (int)thickness.Bottom);
 		}

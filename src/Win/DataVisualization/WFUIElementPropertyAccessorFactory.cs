@@ -36,13 +36,13 @@ namespace Infragistics.Win.DataVisualization
 				case UIElementPropertyId.Top:
 					return Create((c) => (double)c.Top, (c, v) => c.Top = (int)Math.Round((double)v));
 				case UIElementPropertyId.BackgroundColor:
-					return Create((c) => ToBrush(c.BackColor), (c, v) => c.BackColor = DataVisualizationUtilities.GetColor((Media.Brush)v));
+					return Create((c) => ToBrush(c.BackColor), (c, v) => c.BackColor = WFNativeUIElementBridge.ToColor((Media.Brush)v));
 				case UIElementPropertyId.Color:
-					return Create((c) => ToBrush(c.ForeColor), (c, v) => c.ForeColor = DataVisualizationUtilities.GetColor((Media.Brush)v));
+					return Create((c) => ToBrush(c.ForeColor), (c, v) => c.ForeColor = WFNativeUIElementBridge.ToColor((Media.Brush)v));
 				case UIElementPropertyId.Padding:
-					return Create((c) => WFNativeUIElementBridge.ToThickness(c.Padding), (c, v) => c.Padding = WFNativeUIElementBridge.ToPadding((Portable.Components.UI.Thickness)v));
+					return Create((c) => WFNativeUIElementBridge.ToThickness(c.Padding), (c, v) => c.Padding = WFNativeUIElementBridge.ToPadding((Media.Thickness)v));
 				case UIElementPropertyId.Margin:
-					return Create((c) => WFNativeUIElementBridge.ToThickness(c.Margin), (c, v) => c.Margin = WFNativeUIElementBridge.ToPadding((Portable.Components.UI.Thickness)v));
+					return Create((c) => WFNativeUIElementBridge.ToThickness(c.Margin), (c, v) => c.Margin = WFNativeUIElementBridge.ToPadding((Media.Thickness)v));
 				case UIElementPropertyId.FontSize:
 					// Sizes are in pixels, as on the other platforms.
 					return Create((c) => c.Font.Unit == GraphicsUnit.Pixel ? (double)c.Font.Size : c.Font.SizeInPoints * 96.0 / 72.0,

@@ -30,6 +30,59 @@ namespace Fensarix.Tests
 		}
 	}
 
+	/// <summary>
+	/// A tick provider the test drives: Tick calls every registered callback once.
+	/// </summary>
+	internal class ManualTickProvider : ITickProvider
+	{
+		private int _nextId;
+		public Dictionary<int, Action> Callbacks = new Dictionary<int, Action>();
+
+		public int SetupTicking(Action callback) { Callbacks.Add(_nextId, callback); return _nextId++; }
+		public void RequestFrame(int id) { }
+		public void TeardownTicking(int id) { Callbacks.Remove(id); }
+
+		public void Tick()
+		{
+			foreach (var callback in new List<Action>(Callbacks.Values)) callback();
+		}
+
+		/// <summary>Ticks every 10 ms until nothing is ticking or two seconds have passed.</summary>
+		public void RunToEnd()
+		{
+			var watch = System.Diagnostics.Stopwatch.StartNew();
+			while (Callbacks.Count > 0 && watch.ElapsedMilliseconds < 2000)
+			{
+				System.Threading.Thread.Sleep(10);
+				Tick();
+			}
+		}
+	}
+
+	/// <summary>
+	/// A 20 by 10 label over a point, offering the positions it is given.
+	/// </summary>
+	internal class TestLabel : ISmartPlaceable
+	{
+		public double X, Y;
+		public SmartPosition[] Positions;
+
+		public SmartPosition[] GetSmartPositions() { return Positions; }
+
+		public Rect GetSmartBounds(SmartPosition position)
+		{
+			switch (position)
+			{
+				case SmartPosition.CenterTop: return new Rect(X - 10, Y - 10, 20, 10);
+				case SmartPosition.CenterBottom: return new Rect(X - 10, Y, 20, 10);
+				default: return new Rect(X, Y - 5, 20, 10);
+			}
+		}
+
+		public SmartPosition SmartPosition { get; set; }
+		public double Opacity { get; set; }
+	}
+
 	public class AnimationNativeUiTests
 	{
 		private static double DistanceToSegment(double px, double py, double ax, double ay, double bx, double by)
@@ -123,6 +176,83 @@ namespace Fensarix.Tests
 			recognizer.ProcessTouches(Touches());
 			Assert.Equal(1.5, deltas[deltas.Count - 1], 6);
 			Assert.Equal(new[] { "PanStarting", "PanEnding", "ZoomStarting", "ZoomEnding" }, seen);
+		}
+
+		[Fact]
+		public void AnimatorsRunOverTicksToTheirEndValueWithEasing()
+		{
+			var ticks = new ManualTickProvider();
+			var previous = DoubleAnimator.TickProvider;
+			DoubleAnimator.TickProvider = ticks;
+			try
+			{
+				var animator = new DoubleAnimator(10, 20, 100) { EasingFunction = EasingFunctions.CubicEase };
+				var values = new List<double>();
+				animator.PropertyChanged += (s, e) => values.Add(animator.TransitionProgress);
+				animator.Start();
+				ticks.RunToEnd();
+				Assert.False(animator.AnimationActive());
+				Assert.True(values.Count >= 2);
+				Assert.Equal(20.0, values[values.Count - 1]);
+				Assert.All(values, v => Assert.InRange(v, 10.0, 20.0));
+			}
+			finally
+			{
+				DoubleAnimator.TickProvider = previous;
+			}
+
+			// the manager eases each key's progress, ends on exactly 1 and then stops ticking
+			var manager = new AnimationManager(ticks);
+			var progress = new List<double>();
+			double last = double.NaN;
+			manager.AddAnimation("a", this, 100, (t, state) => progress.Add(t), EasingFunctions.CircleEase);
+			manager.AddAnimation("b", this, 50, (t, state) => last = state.FromValue + t * (state.ToValue - state.FromValue), p => p, 5, 7);
+			ticks.RunToEnd();
+			Assert.Equal(1.0, progress[progress.Count - 1]);
+			Assert.Equal(7.0, last);
+			Assert.Empty(ticks.Callbacks);
+		}
+
+		[Fact]
+		public void AnimationManagerCancelAppliesTheChosenEnd()
+		{
+			var ticks = new ManualTickProvider();
+			var manager = new AnimationManager(ticks);
+			var seen = new List<double>();
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(t), p => p * p);
+			manager.CancelAnimation("a", CancelBehavior.ToEnd);
+			Assert.Equal(new[] { 1.0 }, seen);
+			Assert.Empty(ticks.Callbacks);
+
+			// re-adding a running key replaces it without a final tick
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(-1), p => p);
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(-2), p => p);
+			manager.CancelAnimation("a", CancelBehavior.ToBeginning);
+			Assert.Equal(new[] { 1.0, -2.0 }, seen);
+		}
+
+		[Fact]
+		public void SmartPlacerMovesOverlappingLabelsApart()
+		{
+			var placer = new SmartPlacer();
+			var all = new[] { SmartPosition.CenterTop, SmartPosition.CenterBottom, SmartPosition.RightCenter };
+			var first = new TestLabel { X = 50, Y = 50, Positions = all };
+			var second = new TestLabel { X = 50, Y = 50, Positions = all };
+			placer.Place(first);
+			placer.Place(second);
+			Assert.Equal(SmartPosition.CenterTop, first.SmartPosition);
+			Assert.Equal(SmartPosition.CenterBottom, second.SmartPosition);
+			Assert.Equal(1.0, second.Opacity);
+
+			// half covered wherever it goes: more than the allowed 0.3 overlap, so it is hidden
+			var third = new TestLabel { X = 50, Y = 50, Positions = all };
+			placer.Place(third);
+			Assert.Equal(0.0, third.Opacity);
+
+			// a fifth of it covered: shown, faded to (1 - 0.2)^2
+			var fourth = new TestLabel { X = 66, Y = 50, Positions = new[] { SmartPosition.CenterTop } };
+			placer.Place(fourth);
+			Assert.Equal(0.64, fourth.Opacity, 6);
 		}
 	}
 }

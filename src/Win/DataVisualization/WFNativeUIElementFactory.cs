@@ -97,6 +97,13 @@ namespace Infragistics.Win.DataVisualization
 					throw new NotSupportedException("Native UI elements of type " + type + " are not created by this factory.");
 			}
 
+			if (type == NativeUIComponentBuiltInType.Icon || type == NativeUIComponentBuiltInType.IconButton)
+			{
+				Control iconControl = control;
+				INativeUIElementBridge iconBridge = bridge;
+				iconControl.Paint += (sender, e) => WFNativeUIIconPainter.Paint(iconControl, iconBridge, e.Graphics);
+			}
+
 			wrapper.Bridge = bridge;
 			wrapper.NativeElement = control;
 			WFNativeUIElementBridge.SetWrapper(control, wrapper);

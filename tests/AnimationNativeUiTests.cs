@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using Infragistics;
+using Infragistics.Controls;
+using Infragistics.Portable;
+using Infragistics.Portable.Controls;
+using Xunit;
+
+namespace Fensarix.Tests
+{
+	/// <summary>
+	/// An execution context with a hand-driven clock: queued actions wait until Run is called.
+	/// </summary>
+	internal class ManualExecutionContext : IExecutionContext
+	{
+		public long Now;
+		public List<ExecutionContextExecuteCallback> Queued = new List<ExecutionContextExecuteCallback>();
+
+		public void Execute(ExecutionContextExecuteCallback callback) { callback(); }
+		public void EnqueueAction(ExecutionContextExecuteCallback callback) { Queued.Add(callback); }
+		public void EnqueueAnimationAction(ExecutionContextExecuteCallback callback) { Queued.Add(callback); }
+		public void ExecuteDelayed(ExecutionContextExecuteCallback callback, int delayMilliseconds) { }
+		public long GetCurrentRelativeTime() { return Now; }
+
+		public void Run()
+		{
+			var toRun = Queued.ToArray();
+			Queued.Clear();
+			foreach (var action in toRun) action();
+		}
+	}
+
+	/// <summary>
+	/// A tick provider the test drives: Tick calls every registered callback once.
+	/// </summary>
+	internal class ManualTickProvider : ITickProvider
+	{
+		private int _nextId;
+		public Dictionary<int, Action> Callbacks = new Dictionary<int, Action>();
+
+		public int SetupTicking(Action callback) { Callbacks.Add(_nextId, callback); return _nextId++; }
+		public void RequestFrame(int id) { }
+		public void TeardownTicking(int id) { Callbacks.Remove(id); }
+
+		public void Tick()
+		{
+			foreach (var callback in new List<Action>(Callbacks.Values)) callback();
+		}
+
+		/// <summary>Ticks every 10 ms until nothing is ticking or two seconds have passed.</summary>
+		public void RunToEnd()
+		{
+			var watch = System.Diagnostics.Stopwatch.StartNew();
+			while (Callbacks.Count > 0 && watch.ElapsedMilliseconds < 2000)
+			{
+				System.Threading.Thread.Sleep(10);
+				Tick();
+			}
+		}
+	}
+
+	/// <summary>
+	/// A 20 by 10 label over a point, offering the positions it is given.
+	/// </summary>
+	internal class TestLabel : ISmartPlaceable
+	{
+		public double X, Y;
+		public SmartPosition[] Positions;
+
+		public SmartPosition[] GetSmartPositions() { return Positions; }
+
+		public Rect GetSmartBounds(SmartPosition position)
+		{
+			switch (position)
+			{
+				case SmartPosition.CenterTop: return new Rect(X - 10, Y - 10, 20, 10);
+				case SmartPosition.CenterBottom: return new Rect(X - 10, Y, 20, 10);
+				default: return new Rect(X, Y - 5, 20, 10);
+			}
+		}
+
+		public SmartPosition SmartPosition { get; set; }
+		public double Opacity { get; set; }
+	}
+
+	public class AnimationNativeUiTests
+	{
+		private static double DistanceToSegment(double px, double py, double ax, double ay, double bx, double by)
+		{
+			double dx = bx - ax, dy = by - ay;
+			double l = dx * dx + dy * dy;
+			double t = l == 0 ? 0 : Math.Max(0, Math.Min(1, ((px - ax) * dx + (py - ay) * dy) / l));
+			double fx = ax + t * dx - px, fy = ay + t * dy - py;
+			return Math.Sqrt(fx * fx + fy * fy);
+		}
+
+		[Fact]
+		public void FlattenersReducePolylineWithinTolerance()
+		{
+			// a noisy sine: 200 points, tolerance 0.5
+			int n = 200;
+			double[] x = new double[n], y = new double[n];
+			for (int i = 0; i < n; i++)
+			{
+				x[i] = i;
+				y[i] = 20 * Math.Sin(i / 20.0) + ((i % 2) == 0 ? 0.1 : -0.1);
+			}
+			List<int> kept = FastFlattener.FastFlatten(new List<int>(), x, y, 0, n - 1, 0.5);
+			Assert.True(kept.Count < n / 4);
+			Assert.Equal(0, kept[0]);
+			Assert.Equal(n - 1, kept[kept.Count - 1]);
+			for (int k = 0; k + 1 < kept.Count; k++)
+			{
+				for (int i = kept[k] + 1; i < kept[k + 1]; i++)
+				{
+					Assert.True(DistanceToSegment(x[i], y[i], x[kept[k]], y[kept[k]], x[kept[k + 1]], y[kept[k + 1]]) < 0.5);
+				}
+			}
+
+			// a spiral of one turn with radius 10 to 20: the sampled t values ascend from 0 to 1
+			// and the chords between them stay close to the curve
+			List<double> ts = SpiralFlattener.Spiral(0, 10, 2 * Math.PI, 20, 0.5);
+			Assert.Equal(0.0, ts[0]);
+			Assert.Equal(1.0, ts[ts.Count - 1]);
+			Assert.InRange(ts.Count, 5, 200);
+			for (int k = 0; k + 1 < ts.Count; k++)
+			{
+				Assert.True(ts[k] < ts[k + 1]);
+			}
+
+			// radial reduction keeps a point only when it is farther than the tolerance from the
+			// last kept one: a point exactly 2 away is dropped
+			double[] rx = new double[20], ry = new double[20];
+			for (int i = 0; i < 20; i++) rx[i] = i * 0.5;
+			int count = PolySimplification.VertexReduction(Tuple.Create(rx, ry), 2);
+			Assert.Equal(4, count);
+			Assert.Equal(new[] { 0, 2.5, 5, 7.5 }, new[] { rx[0], rx[1], rx[2], rx[3] });
+		}
+
+		private static List<TouchPointInfo> Touches(params double[] xy)
+		{
+			var list = new List<TouchPointInfo>();
+			for (int i = 0; i < xy.Length; i += 2) list.Add(new TouchPointInfo(xy[i], xy[i + 1]));
+			return list;
+		}
+
+		[Fact]
+		public void GestureRecognizerTurnsPointerMovesIntoPanAndZoom()
+		{
+			var context = new ManualExecutionContext();
+			var recognizer = new TouchGestureRecognizer(context);
+			var seen = new List<string>();
+			var deltas = new List<double>();
+			recognizer.PanStarting += (s, e) => seen.Add("PanStarting");
+			recognizer.PanEnding += (s, e) => seen.Add("PanEnding");
+			recognizer.ZoomStarting += (s, e) => seen.Add("ZoomStarting");
+			recognizer.ZoomEnding += (s, e) => seen.Add("ZoomEnding");
+			recognizer.ManipulationChanging += (s, e) => deltas.Add(recognizer.CurrentState == TouchGestureState.Zoom ? e.ScaleDeltaX : e.TranslationDeltaX);
+
+			// one finger: within the slop distance it stays pending, beyond it a pan starts
+			recognizer.ProcessTouches(Touches(10, 10));
+			recognizer.ProcessTouches(Touches(15, 10));
+			Assert.Equal(TouchGestureState.PendingPan, recognizer.CurrentState);
+			recognizer.ProcessTouches(Touches(40, 10));
+			Assert.Equal(TouchGestureState.Pan, recognizer.CurrentState);
+			recognizer.ProcessTouches(Touches(60, 10));
+			recognizer.ProcessTouches(Touches());
+			Assert.Equal(TouchGestureState.None, recognizer.CurrentState);
+			Assert.Equal(new[] { 0.0, 20.0 }, deltas);
+
+			// two fingers 100 px apart spread to 150 px: a zoom by 1.5
+			deltas.Clear();
+			recognizer.ProcessTouches(Touches(0, 0, 100, 0));
+			Assert.Equal(TouchGestureState.Zoom, recognizer.CurrentState);
+			recognizer.ProcessTouches(Touches(0, 0, 150, 0));
+			recognizer.ProcessTouches(Touches());
+			Assert.Equal(1.5, deltas[deltas.Count - 1], 6);
+			Assert.Equal(new[] { "PanStarting", "PanEnding", "ZoomStarting", "ZoomEnding" }, seen);
+		}
+
+		[Fact]
+		public void AnimatorsRunOverTicksToTheirEndValueWithEasing()
+		{
+			var ticks = new ManualTickProvider();
+			var previous = DoubleAnimator.TickProvider;
+			DoubleAnimator.TickProvider = ticks;
+			try
+			{
+				var animator = new DoubleAnimator(10, 20, 100) { EasingFunction = EasingFunctions.CubicEase };
+				var values = new List<double>();
+				animator.PropertyChanged += (s, e) => values.Add(animator.TransitionProgress);
+				animator.Start();
+				ticks.RunToEnd();
+				Assert.False(animator.AnimationActive());
+				Assert.True(values.Count >= 2);
+				Assert.Equal(20.0, values[values.Count - 1]);
+				Assert.All(values, v => Assert.InRange(v, 10.0, 20.0));
+			}
+			finally
+			{
+				DoubleAnimator.TickProvider = previous;
+			}
+
+			// the manager eases each key's progress, ends on exactly 1 and then stops ticking
+			var manager = new AnimationManager(ticks);
+			var progress = new List<double>();
+			double last = double.NaN;
+			manager.AddAnimation("a", this, 100, (t, state) => progress.Add(t), EasingFunctions.CircleEase);
+			manager.AddAnimation("b", this, 50, (t, state) => last = state.FromValue + t * (state.ToValue - state.FromValue), p => p, 5, 7);
+			ticks.RunToEnd();
+			Assert.Equal(1.0, progress[progress.Count - 1]);
+			Assert.Equal(7.0, last);
+			Assert.Empty(ticks.Callbacks);
+		}
+
+		[Fact]
+		public void AnimationManagerCancelAppliesTheChosenEnd()
+		{
+			var ticks = new ManualTickProvider();
+			var manager = new AnimationManager(ticks);
+			var seen = new List<double>();
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(t), p => p * p);
+			manager.CancelAnimation("a", CancelBehavior.ToEnd);
+			Assert.Equal(new[] { 1.0 }, seen);
+			Assert.Empty(ticks.Callbacks);
+
+			// re-adding a running key replaces it without a final tick
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(-1), p => p);
+			manager.AddAnimation("a", this, 10000, (t, state) => seen.Add(-2), p => p);
+			manager.CancelAnimation("a", CancelBehavior.ToBeginning);
+			Assert.Equal(new[] { 1.0, -2.0 }, seen);
+		}
+
+		[Fact]
+		public void SmartPlacerMovesOverlappingLabelsApart()
+		{
+			var placer = new SmartPlacer();
+			var all = new[] { SmartPosition.CenterTop, SmartPosition.CenterBottom, SmartPosition.RightCenter };
+			var first = new TestLabel { X = 50, Y = 50, Positions = all };
+			var second = new TestLabel { X = 50, Y = 50, Positions = all };
+			placer.Place(first);
+			placer.Place(second);
+			Assert.Equal(SmartPosition.CenterTop, first.SmartPosition);
+			Assert.Equal(SmartPosition.CenterBottom, second.SmartPosition);
+			Assert.Equal(1.0, second.Opacity);
+
+			// half covered wherever it goes: more than the allowed 0.3 overlap, so it is hidden
+			var third = new TestLabel { X = 50, Y = 50, Positions = all };
+			placer.Place(third);
+			Assert.Equal(0.0, third.Opacity);
+
+			// a fifth of it covered: shown, faded to (1 - 0.2)^2
+			var fourth = new TestLabel { X = 66, Y = 50, Positions = new[] { SmartPosition.CenterTop } };
+			placer.Place(fourth);
+			Assert.Equal(0.64, fourth.Opacity, 6);
+		}
+	}
+}

@@ -182,13 +182,13 @@ namespace Infragistics.Portable
 			// A null string falls back to Verdana at 12. A parsed size of NaN or 0 is also
 			// replaced by 12.
 			string s = fontString != null ? fontString : "FontFamily;Verdana;FontSize;12";
-			string family = APIConverters.GetFontFamily(s, null);
+			string family = Infragistics.Win.DataVisualization.DVAPIConverters.GetFontFamily(s, null);
 			if (string.IsNullOrEmpty(family))
 				family = "Verdana";
-			double fontSize = APIConverters.GetFontSize(s, null);
+			double fontSize = Infragistics.Win.DataVisualization.DVAPIConverters.GetFontSize(s, null);
 			if (double.IsNaN(fontSize) || fontSize == 0.0)
 				fontSize = 12.0;
-			FontStyle style = APIConverters.GetFontStyle(s, null);
+			FontStyle style = Infragistics.Win.DataVisualization.DVAPIConverters.GetFontStyle(s, null);
 			info.FontFamily = family;
 			info.FontSize = fontSize;
 			info.FontWeight = "Normal";
@@ -246,7 +246,7 @@ namespace Infragistics.Portable
 				size = info.FontSize;
 				fs = GetFontStyle(info);
 			}
-			return APIConverters.GetFontString( family, size, fs );
+			return Infragistics.Win.DataVisualization.DVAPIConverters.GetFontString( family, size, fs );
 		}
 		#endregion //ToFontInfo
 	}

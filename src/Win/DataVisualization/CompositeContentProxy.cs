@@ -43,7 +43,7 @@ namespace Infragistics.Win.DataVisualization
             this.Container = control;
 
             // Grows and shrinks to its children; TopDown matches the Vertical orientation.
-            this.Panel = new FlowLayoutPanelEx();
+            this.Panel = new CustomCompositeContentPanel();
             Panel.AutoSize = true;
             Panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Panel.FlowDirection = FlowDirection.TopDown;

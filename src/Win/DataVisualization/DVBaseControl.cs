@@ -2,6 +2,7 @@ using System;
 using Infragistics.Portable;
 using System.Windows.Forms;
 using System.Drawing;
+using Size = System.Drawing.Size;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

@@ -4,11 +4,9 @@ using System.Windows.Forms;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 using Infragistics.Portable.Components.UI;
-using Point = System.Drawing.Point;
 using PointF = System.Drawing.PointF;
 using Size = System.Drawing.Size;
 using SizeF = System.Drawing.SizeF;
-using Rectangle = System.Drawing.Rectangle;
 using RectangleF = System.Drawing.RectangleF;
 using Color = System.Drawing.Color;
 using Image = System.Drawing.Image;
@@ -28,7 +26,6 @@ using GraphicsPath = System.Drawing.Drawing2D.GraphicsPath;
 using GraphicsUnit = System.Drawing.GraphicsUnit;
 using Graphics = System.Drawing.Graphics;
 using PixelFormat = System.Drawing.Imaging.PixelFormat;
-using Brush = System.Drawing.Brush;
 using SolidBrush = System.Drawing.SolidBrush;
 using WrapMode = System.Drawing.Drawing2D.WrapMode;
 using TextureBrush = System.Drawing.TextureBrush;
@@ -130,10 +127,10 @@ namespace Infragistics.Win.DataVisualization
         {
             // The fractional position is rounded up to whole pixels. The huge size leaves the text
             // effectively unbounded to the right and below.
-            Point p = Point.Ceiling(new PointF(x, y));
-            Rectangle bounds = new Rectangle(p, new Size(int.MaxValue, int.MaxValue));
+            System.Drawing.Point p = System.Drawing.Point.Ceiling(new PointF(x, y));
+            System.Drawing.Rectangle bounds = new System.Drawing.Rectangle(p, new Size(int.MaxValue, int.MaxValue));
             using ( var brush = new SolidBrush( color ) )
-                DrawStringHelper(gr, text, drawCache, brush, Rectangle.Ceiling(bounds));
+                DrawStringHelper(gr, text, drawCache, brush, System.Drawing.Rectangle.Ceiling(bounds));
         }
 
         //TFS# 46412 - legacy behavior treats bounds.X and bounds.Y as top left coordinate, so use exactly for backward compat
@@ -144,7 +141,7 @@ namespace Infragistics.Win.DataVisualization
             Color color, RectangleF bounds)
         {
             using (var brush = new SolidBrush(color))
-                DrawStringHelper(gr, text, drawCache, brush, Rectangle.Ceiling(bounds));
+                DrawStringHelper(gr, text, drawCache, brush, System.Drawing.Rectangle.Ceiling(bounds));
         }
 
         //TFS# 46412 - legacy behavior treats bounds.X and bounds.Y as top left coordinate, so use exactly for backward compat
@@ -155,7 +152,7 @@ namespace Infragistics.Win.DataVisualization
             SolidBrush brush,
             RectangleF bounds)
         {
-            DrawStringHelper(gr, text, drawCache, brush, Rectangle.Ceiling(bounds));
+            DrawStringHelper(gr, text, drawCache, brush, System.Drawing.Rectangle.Ceiling(bounds));
         }
 
         public static void DrawStringBitmap(
@@ -223,7 +220,7 @@ namespace Infragistics.Win.DataVisualization
         /// Converts the StringFormat into TextRenderer flags. The tab-stop path is taken only when
         /// the format defines at least one stop.
         /// </summary>
-        private static void DrawStringHelper(Graphics gr, string text, DrawCache drawCache, SolidBrush brush, Rectangle bounds)
+        private static void DrawStringHelper(Graphics gr, string text, DrawCache drawCache, SolidBrush brush, System.Drawing.Rectangle bounds)
         {
             TextFormatFlags flags = TextFormatFlagsFromStringFormat(drawCache.StringFormat, drawCache.GdiDrawStringFlags);
 
@@ -257,12 +254,12 @@ namespace Infragistics.Win.DataVisualization
             Graphics gr,
             string text,
             DrawCache drawCache,
-            Rectangle bounds,
+            System.Drawing.Rectangle bounds,
             Color color,
             TextFormatFlags textFormatFlags,
             float[] tabStops)
         {
-            Point point = new Point(bounds.X, bounds.Y);
+            System.Drawing.Point point = new System.Drawing.Point(bounds.X, bounds.Y);
 
             // split into substrings for each \t along with the tabStop info..
             char[] tab = new char[] { '\t' };
@@ -302,7 +299,7 @@ namespace Infragistics.Win.DataVisualization
                     // if the text exceeds a tabstop, just draw it in its own interval..
                     if (diff > size.Width)
                     {
-                        Rectangle r = new Rectangle(point, new Size(diff, bounds.Height));
+                        System.Drawing.Rectangle r = new System.Drawing.Rectangle(point, new Size(diff, bounds.Height));
 
                         TextRendererWrapper.DrawText(gr, value, drawCache, color, r.Location, textFormatFlags);
 
@@ -548,12 +545,12 @@ namespace Infragistics.Win.DataVisualization
 
         #region DrawImage
 
-        public static void DrawImage(Graphics g, Image image, short alphaLevel, Rectangle destRect, Rectangle srcRect, Rectangle invalidRect, ImageAttributes imgAttributes, bool tile)
+        public static void DrawImage(Graphics g, Image image, short alphaLevel, System.Drawing.Rectangle destRect, System.Drawing.Rectangle srcRect, System.Drawing.Rectangle invalidRect, ImageAttributes imgAttributes, bool tile)
         {
             DrawImage(g, image, alphaLevel, destRect, srcRect, invalidRect, imgAttributes, tile, ColorRenderMode.Color);
         }
 
-        public static void DrawImage(Graphics g, Image image, short alphaLevel, Rectangle destRect, Rectangle srcRect, Rectangle invalidRect, ImageAttributes imgAttributes, bool tile, ColorRenderMode colorRenderMode)
+        public static void DrawImage(Graphics g, Image image, short alphaLevel, System.Drawing.Rectangle destRect, System.Drawing.Rectangle srcRect, System.Drawing.Rectangle invalidRect, ImageAttributes imgAttributes, bool tile, ColorRenderMode colorRenderMode)
         {
             if (image == null)
                 return;
@@ -574,7 +571,7 @@ namespace Infragistics.Win.DataVisualization
             DrawImage(g, image, destRect, srcRect, alphaLevel, imgAttributes, tile, colorRenderMode);
         }
 
-        private static void DrawImage(Graphics g, Image image, Rectangle destRect, Rectangle srcRect, short alphaLevel, ImageAttributes imgAttributes, bool tile, ColorRenderMode colorRenderMode)
+        private static void DrawImage(Graphics g, Image image, System.Drawing.Rectangle destRect, System.Drawing.Rectangle srcRect, short alphaLevel, ImageAttributes imgAttributes, bool tile, ColorRenderMode colorRenderMode)
         {
             if (image == null)
                 return;
@@ -588,7 +585,7 @@ namespace Infragistics.Win.DataVisualization
             if (alphaLevel > 255)
                 alphaLevel = 255;
 
-            Rectangle imageRect = new Rectangle(Point.Empty, image.Size);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, image.Size);
 
             if (!srcRect.IntersectsWith(imageRect))
                 return;
@@ -731,7 +728,7 @@ namespace Infragistics.Win.DataVisualization
         {
             GraphicsUnit unit = GraphicsUnit.Pixel;
             RectangleF boundsF = bitmap.GetBounds(ref unit);
-            Rectangle bounds = new Rectangle((int)boundsF.Left, (int)boundsF.Top, (int)boundsF.Width, (int)boundsF.Height);
+            System.Drawing.Rectangle bounds = new System.Drawing.Rectangle((int)boundsF.Left, (int)boundsF.Top, (int)boundsF.Width, (int)boundsF.Height);
 
             Color transparent = Color.FromArgb(0);
             // This is 0, so only pixels whose ARGB is all zero are left out of the region. A pixel
@@ -774,7 +771,7 @@ namespace Infragistics.Win.DataVisualization
 
                         // Each run becomes a rectangle one pixel high. The region is the union of
                         // these rectangles.
-                        path.AddRectangle(new Rectangle(runStart, y, x - runStart, 1));
+                        path.AddRectangle(new System.Drawing.Rectangle(runStart, y, x - runStart, 1));
                     }
                 }
 
@@ -799,9 +796,9 @@ namespace Infragistics.Win.DataVisualization
             return bitmap;
         }
 
-        public static void DrawImageBackground(Graphics g, Size controlSize, Image image, ImageLayout layout, Rectangle zoomedRect)
+        public static void DrawImageBackground(Graphics g, Size controlSize, Image image, ImageLayout layout, System.Drawing.Rectangle zoomedRect)
         {
-            if (zoomedRect != Rectangle.Empty)
+            if (zoomedRect != System.Drawing.Rectangle.Empty)
             {
                 // The background is rendered at full control size into a bitmap, and only the
                 // zoomedRect part of it is then stretched over the whole control.
@@ -813,7 +810,7 @@ namespace Infragistics.Win.DataVisualization
                     if (!DrawImageBackgroundHelper(bitmapGraphics, controlSize, image, layout, zoomedRect, true))
                         return;
 
-                    Rectangle controlRect = new Rectangle(Point.Empty, controlSize);
+                    System.Drawing.Rectangle controlRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, controlSize);
 
                     // A zero width or height would make DrawImage skip the source, so each is
                     // raised to 1.
@@ -832,11 +829,11 @@ namespace Infragistics.Win.DataVisualization
         /// Returns false only when checkForIntersection is set and the laid-out image misses
         /// zoomedRect. Layouts not listed here draw nothing and return true.
         /// </summary>
-        private static bool DrawImageBackgroundHelper(Graphics g, Size controlSize, Image image, ImageLayout layout, Rectangle zoomedRect, bool checkForIntersection)
+        private static bool DrawImageBackgroundHelper(Graphics g, Size controlSize, Image image, ImageLayout layout, System.Drawing.Rectangle zoomedRect, bool checkForIntersection)
         {
             Size imageSize = image.Size;
-            Rectangle imageRect = new Rectangle(Point.Empty, image.Size);
-            Rectangle controlRect = new Rectangle(Point.Empty, controlSize);
+            System.Drawing.Rectangle imageRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, image.Size);
+            System.Drawing.Rectangle controlRect = new System.Drawing.Rectangle(System.Drawing.Point.Empty, controlSize);
 
             switch (layout)
             {
@@ -862,7 +859,7 @@ namespace Infragistics.Win.DataVisualization
                         left = left < 0 ? 0 : left;
                         top = top < 0 ? 0 : top;
 
-                        Rectangle centeredRect = new Rectangle(left, top, imageSize.Width, imageSize.Height);
+                        System.Drawing.Rectangle centeredRect = new System.Drawing.Rectangle(left, top, imageSize.Width, imageSize.Height);
 
                         if (checkForIntersection && !centeredRect.IntersectsWith(zoomedRect))
                             return false;
@@ -881,19 +878,19 @@ namespace Infragistics.Win.DataVisualization
                         // image has ratio 2. In a 300x100 control, 300 / 2 = 150 > 100, so the
                         // image fits by height at 200x100 with left = 50.
                         double aspectRatio = (double)imageSize.Width / (double)image.Height;
-                        Rectangle zoomRect;
+                        System.Drawing.Rectangle zoomRect;
 
                         if (controlSize.Width / aspectRatio > controlSize.Height)
                         {
                             Size zoomSize = new Size((int)(controlSize.Height * aspectRatio), controlSize.Height);
                             int left = (controlSize.Width - zoomSize.Width) / 2;
-                            zoomRect = new Rectangle(new Point(left, 0), zoomSize);
+                            zoomRect = new System.Drawing.Rectangle(new System.Drawing.Point(left, 0), zoomSize);
                         }
                         else
                         {
                             Size zoomSize = new Size(controlSize.Width, (int)(controlSize.Width / aspectRatio));
                             int top = (controlSize.Height - zoomSize.Height) / 2;
-                            zoomRect = new Rectangle(new Point(0, top), zoomSize);
+                            zoomRect = new System.Drawing.Rectangle(new System.Drawing.Point(0, top), zoomSize);
                         }
 
                         if (checkForIntersection && !zoomRect.IntersectsWith(zoomedRect))

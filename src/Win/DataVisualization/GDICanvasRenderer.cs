@@ -5,12 +5,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 using Pen = System.Drawing.Pen;
-using Brush = System.Drawing.Brush;
 using Color = System.Drawing.Color;
-using Rectangle = System.Drawing.Rectangle;
 using Image = System.Drawing.Image;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Shapes;
@@ -66,7 +63,7 @@ namespace Infragistics.Win.DataVisualization
         /// <summary>
         /// The cache for all brushes used by the GDIRenderer
         /// </summary>
-        internal Dictionary<DrawingBrushType, Brush> BrushCache { get; set; }
+        internal Dictionary<DrawingBrushType, System.Drawing.Brush> BrushCache { get; set; }
 
         /// <summary>
         /// The cache for all pens used by the GDIRenderer
@@ -108,19 +105,19 @@ namespace Infragistics.Win.DataVisualization
         // Normally, brushes are cached on a per node. This would create more memory, and be more time consuming
         // upon serialization.
         #region CreateDrawingBrush
-        private Brush CreateDrawingBrush(DrawingBrushType drawingBrushType, BrushSettings settings)
+        private System.Drawing.Brush CreateDrawingBrush(DrawingBrushType drawingBrushType, BrushSettings settings)
         {
             // The cache is created lazily and holds at most one brush per DrawingBrushType. Every
             // shape with a solid fill reuses the same SolidBrush, and only its colour is changed.
             if (this.BrushCache == null)
-                this.BrushCache = new Dictionary<DrawingBrushType, Brush>(4);
+                this.BrushCache = new Dictionary<DrawingBrushType, System.Drawing.Brush>(4);
 
             // Opacity is stored as 0..255 and is scaled here to 0..1, then multiplied by the
             // renderer-wide opacity. For example, 128/255 ≈ 0.502 × 0.5 gives ≈ 0.251.
             double pathOpacity = (double)settings.Opacity / (double)255;
             pathOpacity *= this.opacity;
 
-            Brush brush = null;
+            System.Drawing.Brush brush = null;
             // Only the Solid case reuses a cached brush. A cached LinearGradient entry is never
             // added, so it is never found here, and each gradient request builds a new brush.
             if (this.BrushCache.TryGetValue(drawingBrushType, out brush))
@@ -210,13 +207,13 @@ namespace Infragistics.Win.DataVisualization
         // Create drawing brushes on a per renderer basis, so it is shared by all nodes that use this renderer
         // Normally, brushes are cached on a per node. This would create more memory, and be more time consuming
         // upon serialization.
-        private Brush GetDrawingFillBrush(Infragistics.Portable.Graphics.Media.Brush brush, short pathOpacity)
+        private System.Drawing.Brush GetDrawingFillBrush(Infragistics.Portable.Graphics.Media.Brush brush, short pathOpacity)
         {
             // A null brush means there is no fill, and the caller skips drawing.
             if (brush == null)
                 return null;
 
-            Brush drawingBrush = null;
+            System.Drawing.Brush drawingBrush = null;
 
             if (brush.IsGradient)
             {
@@ -924,7 +921,7 @@ namespace Infragistics.Win.DataVisualization
 
                     // The filled body of a normal rectangle uses 255, so rectangle.Opacity does
                     // not affect it here. Only the renderer-wide opacity applies.
-                    Brush brush = GetDrawingFillBrush(rectangle.Fill, 255);
+                    System.Drawing.Brush brush = GetDrawingFillBrush(rectangle.Fill, 255);
                     if (brush != null)
                     {
                         // Rounded corners are used when either radius is non-zero. GetRoundedRect
@@ -1003,7 +1000,7 @@ namespace Infragistics.Win.DataVisualization
 
                 // Fill and stroke both use the path's Opacity, unlike rectangles, whose fill
                 // ignores it.
-                Brush brush = GetDrawingFillBrush(path.Fill, (short)(255 * path.Opacity));
+                System.Drawing.Brush brush = GetDrawingFillBrush(path.Fill, (short)(255 * path.Opacity));
 
                 if (brush != null)
                 {
@@ -1109,7 +1106,7 @@ namespace Infragistics.Win.DataVisualization
                 if (polygon.Fill.IsGradient)
                     this.currentGradientBounds = RendererUtilities.GetDrawingRectangle(polygon);
 
-                Brush brush = GetDrawingFillBrush(polygon.Fill, (short)(255 * polygon.Opacity));
+                System.Drawing.Brush brush = GetDrawingFillBrush(polygon.Fill, (short)(255 * polygon.Opacity));
                 if (brush != null)
                 {
                     this.graphics.FillPolygon(brush, pointList);
@@ -1188,7 +1185,7 @@ namespace Infragistics.Win.DataVisualization
                 // Create drawing brushes on a per renderer basis, so it is shared by all nodes that use this renderer
                 // Normally, brushes are cached on a per node. This would create more memory, and be more time consuming
                 // upon serialization.
-                Brush brush = GetDrawingFillBrush(polyline.Fill, 255);
+                System.Drawing.Brush brush = GetDrawingFillBrush(polyline.Fill, 255);
                 if (brush != null)
                 {
                     // A polyline's fill closes the shape implicitly between its last and first
@@ -1447,8 +1444,8 @@ namespace Infragistics.Win.DataVisualization
                 opacity = 0;
 
             // Every coordinate is truncated to int, so sub-pixel placement and scaling are lost.
-            Rectangle destRect = new Rectangle((int)left, (int)top, (int)width, (int)height);
-            Rectangle srcRect = new Rectangle((int)sourceLeft, (int)sourceTop, (int)sourceWidth, (int)sourceHeight);
+            System.Drawing.Rectangle destRect = new System.Drawing.Rectangle((int)left, (int)top, (int)width, (int)height);
+            System.Drawing.Rectangle srcRect = new System.Drawing.Rectangle((int)sourceLeft, (int)sourceTop, (int)sourceWidth, (int)sourceHeight);
             RendererUtilities.DrawImage(this.graphics, img, (short)(opacity * 255), destRect, srcRect, destRect, null, false);
         }
 
@@ -1568,7 +1565,7 @@ namespace Infragistics.Win.DataVisualization
 
             // An empty family falls back to Verdana, and a NaN or zero size falls back to 12. The
             // font size is then read as pixels, not points.
-            string fontFamily = APIConverters.GetFontFamily(font, null);
+            string fontFamily = DVAPIConverters.GetFontFamily(font, null);
 
 
             // In case we do not retrieve a valid entry back, we need to provide a default fall back font.
@@ -1576,11 +1573,11 @@ namespace Infragistics.Win.DataVisualization
                 fontFamily = "Verdana";
 
             // This needs to be a non-zero font size, so a fallback measurement is provided.
-            double fontSize = APIConverters.GetFontSize(font, null);
+            double fontSize = DVAPIConverters.GetFontSize(font, null);
             if (double.IsNaN(fontSize) || fontSize == 0)
                 fontSize = 12;
 
-            System.Drawing.FontStyle fontStyle = APIConverters.GetFontStyle(font, null);
+            System.Drawing.FontStyle fontStyle = DVAPIConverters.GetFontStyle(font, null);
 
             // The previous Font is replaced without being disposed here.
             DrawCache.Font = new System.Drawing.Font(fontFamily, (float)fontSize, fontStyle, System.Drawing.GraphicsUnit.Pixel);
@@ -1698,7 +1695,7 @@ namespace Infragistics.Win.DataVisualization
 		/// </summary>
 		/// <param name="shape">The shape.</param>
 		/// <param name="style">The style.</param>
-		public void ApplyStyle(Shape shape, Style style)
+		public void ApplyStyle(Shape shape, Infragistics.Portable.Components.UI.Style style)
         {
             // Only the members of the style that are set overwrite the shape. A null brush or a
             // NaN number leaves the shape's value as it is.
@@ -1833,7 +1830,7 @@ namespace Infragistics.Win.DataVisualization
             {
                 // Only the brushes and pens held in the caches are released here. Gradient brushes
                 // made in CreateDrawingBrush are not among them.
-                foreach (Brush brush in this.BrushCache.Values)
+                foreach (System.Drawing.Brush brush in this.BrushCache.Values)
                     brush.Dispose();
 
                 this.BrushCache.Clear();
@@ -1883,7 +1880,7 @@ namespace Infragistics.Win.DataVisualization
         #region PenSettings class
         private class PenSettings
         {
-            internal Brush Brush { get; set; }
+            internal System.Drawing.Brush Brush { get; set; }
             internal float PenThickness { get; set; }
         }
         #endregion //PenSettings class

@@ -115,14 +115,14 @@ namespace Infragistics.Win.DataVisualization
             // parent only the normal paint runs.
             if (this.Parent != null)
             {
-                GraphicsContainer gContext = null;
+                System.Drawing.Drawing2D.GraphicsContainer gContext = null;
                 try
                 {
                     gContext = pevent.Graphics.BeginContainer();
                     // Shifts the graphics into parent coordinates; a control at Left 10, Top 5
                     // with clip (0,0) draws the parent region starting at (10,5).
                     pevent.Graphics.TranslateTransform(-this.Left, -this.Top);
-                    Rectangle rc = pevent.ClipRectangle;
+                    System.Drawing.Rectangle rc = pevent.ClipRectangle;
                     // The clip rectangle is offset the opposite way so it names the same pixels in
                     // parent space.
                     rc.Offset(this.Left, this.Top);

@@ -48,7 +48,7 @@ namespace Infragistics.Win.DataVisualization
 					return;
 				}
 
-				Rectangle client = control.ClientRectangle;
+				System.Drawing.Rectangle client = control.ClientRectangle;
 				double iconWidth = (double)bridge.GetValue(control, NativeUIBuiltInProperties.IconWidth);
 				double iconHeight = (double)bridge.GetValue(control, NativeUIBuiltInProperties.IconHeight);
 				float width = iconWidth > 0 ? (float)iconWidth : client.Width;

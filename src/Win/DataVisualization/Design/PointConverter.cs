@@ -26,7 +26,7 @@ namespace Infragistics.Win.DataVisualization.Design
 			// Text that does not parse as two numbers gives null here, which ends up as
 			// Point.Empty, so bad text never throws. A null or non-string value also becomes
 			// Point.Empty.
-			Point? pt = ParsePoint(value as string, DoubleBasedStructConverter.RegexNum);
+			Point? pt = ParsePoint(value as string, this.RegexNum);
 			return pt == null ? Point.Empty : pt.Value; 
 		}
 			#endregion //ConvertFrom

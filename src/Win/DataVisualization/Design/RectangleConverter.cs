@@ -47,7 +47,7 @@ namespace Infragistics.Win.DataVisualization.Design
 			{
 				// Empty text gives Rectangle.Empty. Text without four numbers gives null and is
 				// handed to the base converter, which decides whether to throw.
-				Rectangle? rt = s.Length == 0 ? Rectangle.Empty : ParseRectangle(s, DoubleBasedStructConverter.RegexNum);
+				Rectangle? rt = s.Length == 0 ? Rectangle.Empty : ParseRectangle(s, this.RegexNum);
 
 				if (rt == null)
 					return base.ConvertFrom(context, culture, value);

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.Design.Serialization;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Infragistics;
+using Infragistics.Portable.Components.UI.Controls;
+using Infragistics.Portable.Graphics.Media;
+using Infragistics.Win.DataVisualization;
+using Infragistics.Win.DataVisualization.Design;
+using Xunit;
+using Brush = Infragistics.Portable.Graphics.Media.Brush;
+using Shapes = Infragistics.Portable.Graphics.Shapes;
+using P = Infragistics.Portable;
+using WDV = Infragistics.Win.DataVisualization;
+
+namespace Fensarix.Tests
+{
+	/// <summary>
+	/// The WinForms control host: drawing through the rendering context, saving and capturing the
+	/// image, input, design converters, resources and the trial watermark. Runs under Xvfb.
+	/// </summary>
+	public class HostTests
+	{
+		/// <summary>
+		/// The in-tree host control, with its paint and input entry points opened for the tests.
+		/// </summary>
+		private class ProbeControl : RenderingControl
+		{
+			public void PaintOn(Graphics g)
+			{
+				this.OnPaint(new PaintEventArgs(g, this.ClientRectangle));
+			}
+
+			public void Press(MouseEventArgs e)
+			{
+				this.OnMouseDown(e);
+			}
+
+			public void Move(MouseEventArgs e)
+			{
+				this.OnMouseMove(e);
+			}
+
+			public void Release(MouseEventArgs e)
+			{
+				this.OnMouseUp(e);
+			}
+
+			public void Type(KeyEventArgs e)
+			{
+				this.OnKeyDown(e);
+			}
+
+			public void Wheel(MouseEventArgs e)
+			{
+				this.OnMouseWheel(e);
+			}
+		}
+
+		private static Brush Solid(System.Drawing.Color c)
+		{
+			return new Brush { Color = c };
+		}
+
+		private static ProbeControl NewControl(int width, int height)
+		{
+			var control = new ProbeControl();
+			// Creating the handle runs Initialize, after which paints render.
+			IntPtr handle = control.Handle;
+			control.ChangeSize(width, height);
+			return control;
+		}
+
+		/// <summary>
+		/// Draws a red rectangle, a green path, a blue polyline and black text into one layer.
+		/// </summary>
+		private static void DrawScene(RenderingContext ctx)
+		{
+			ctx.RenderRectangle(new Shapes.Rectangle { CanvasLeft = 10, CanvasTop = 10, Width = 40, Height = 30, Fill = Solid(System.Drawing.Color.Red) });
+
+			var figure = new PathFigure { StartPoint = new P.Point(60, 10), IsClosed = true, IsFilled = true };
+			var segment = new PolyLineSegment();
+			segment.Points.Add(new P.Point(100, 10));
+			segment.Points.Add(new P.Point(100, 40));
+			segment.Points.Add(new P.Point(60, 40));
+			figure.Segments.Add(segment);
+			var geometry = new PathGeometry();
+			geometry.Figures.Add(figure);
+			ctx.RenderPath(new Shapes.Path { Data = geometry, Fill = Solid(System.Drawing.Color.Lime) });
+
+			var line = new Shapes.Polyline { Stroke = Solid(System.Drawing.Color.Blue), StrokeThickness = 5 };
+			line.Points.Add(new P.Point(10, 80));
+			line.Points.Add(new P.Point(190, 80));
+			ctx.RenderPolyline(line);
+
+			ctx.SetFont("FontFamily;Verdana;FontSize;16;FontStyle;Bold");
+			ctx.RenderTextBlock(new TextBlock { Text = "WWWW", Fill = Solid(System.Drawing.Color.Black), CanvasLeft = 120, CanvasTop = 8 });
+		}
+
+		private static bool Near(System.Drawing.Color actual, System.Drawing.Color expected)
+		{
+			return Math.Abs(actual.R - expected.R) < 40 && Math.Abs(actual.G - expected.G) < 40 && Math.Abs(actual.B - expected.B) < 40;
+		}
+
+		private static int DarkPixels(Bitmap bmp, System.Drawing.Rectangle area)
+		{
+			int dark = 0;
+			for (int x = area.Left; x < area.Right; x++)
+				for (int y = area.Top; y < area.Bottom; y++)
+				{
+					var c = bmp.GetPixel(x, y);
+					if (c.A > 128 && c.R < 90 && c.G < 90 && c.B < 90)
+						dark++;
+				}
+			return dark;
+		}
+
+		private static void AssertScene(Bitmap bmp)
+		{
+			Assert.True(Near(bmp.GetPixel(30, 25), System.Drawing.Color.Red), "rectangle: " + bmp.GetPixel(30, 25));
+			Assert.True(Near(bmp.GetPixel(80, 25), System.Drawing.Color.Lime), "path: " + bmp.GetPixel(80, 25));
+			Assert.True(Near(bmp.GetPixel(100, 80), System.Drawing.Color.Blue), "polyline: " + bmp.GetPixel(100, 80));
+			Assert.True(DarkPixels(bmp, new System.Drawing.Rectangle(115, 5, 80, 30)) > 10, "text");
+			// Nothing is drawn outside the shapes.
+			Assert.Equal(0, DarkPixels(bmp, new System.Drawing.Rectangle(60, 95, 120, 20)));
+		}
+
+		[Fact]
+		public void ControlPaintsShapesAndTextDrawnThroughTheRenderingContext()
+		{
+			using (var control = NewControl(200, 120))
+			using (var bmp = new Bitmap(200, 120))
+			{
+				DrawScene(control.GetRenderingContext());
+				using (var g = Graphics.FromImage(bmp))
+					control.PaintOn(g);
+
+				AssertScene(bmp);
+			}
+		}
+	}
+}

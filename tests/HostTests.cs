@@ -142,5 +142,71 @@ namespace Fensarix.Tests
 				AssertScene(bmp);
 			}
 		}
+
+		[Fact]
+		public void SaveToWritesTheControlImageAsPngToAFileAndAStream()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "host-save-" + Guid.NewGuid().ToString("N") + ".png");
+			try
+			{
+				using (var control = NewControl(200, 120))
+				using (var stream = new MemoryStream())
+				{
+					DrawScene(control.GetRenderingContext());
+					control.SaveTo(file, ImageFormat.Png);
+					control.SaveTo(stream, ImageFormat.Png);
+
+					byte[] png = File.ReadAllBytes(file);
+					Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new[] { png[0], png[1], png[2], png[3] });
+					using (var fromFile = new Bitmap(file))
+					{
+						Assert.Equal(new System.Drawing.Size(200, 120), fromFile.Size);
+						AssertScene(fromFile);
+					}
+
+					stream.Position = 0;
+					using (var fromStream = new Bitmap(stream))
+						AssertScene(fromStream);
+				}
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		[Fact]
+		public void CaptureImageRaisesImageCapturedWithTheImageDataAfterTheNextRender()
+		{
+			using (var control = NewControl(200, 120))
+			using (var bmp = new Bitmap(200, 120))
+			{
+				DrawScene(control.GetRenderingContext());
+				var captured = new List<WDV.ImageCapturedEventArgs>();
+				control.ImageCaptured += (sender, e) =>
+				{
+					Assert.Same(control, sender);
+					captured.Add(e);
+				};
+
+				control.CaptureImage(new WDV.CaptureImageSettings { Format = WDV.CaptureImageFormat.Png });
+				Assert.Empty(captured);
+				Assert.True(control.Pending);
+
+				using (var g = Graphics.FromImage(bmp))
+					control.PaintOn(g);
+
+				var args = Assert.Single(captured);
+				Assert.StartsWith("data:image/png;base64,", args.Base64Data);
+				Assert.Equal(WDV.CaptureImageFormat.Png, args.Settings.Format);
+				using (var image = (Bitmap)args.GetImage())
+					AssertScene(image);
+
+				// One request gives one image: the next render captures nothing.
+				using (var g = Graphics.FromImage(bmp))
+					control.PaintOn(g);
+				Assert.Single(captured);
+			}
+		}
 	}
 }

@@ -56,9 +56,9 @@ namespace Infragistics.Portable
                 switch (this.Format)
                 {
                     case CaptureImageFormat.Jpeg:
-                        return "data:image/jpeg:base64,";
+                        return "data:image/jpeg;base64,";
                     default:
-                        return "data:image/png:base64,";
+                        return "data:image/png;base64,";
                 }
             }
         }

@@ -44,15 +44,11 @@ namespace Infragistics.Portable
             // index 1 throw.
             if (_imageDataUri != null)
             {
-                using (MemoryStream strm = new MemoryStream())
-                {
-                    byte[] bytes = System.Convert.FromBase64String(_imageDataUri.Split(',')[1]);
-                    strm.Write(bytes, 0, bytes.Length);
-                    strm.Position = 0;
-                    // The stream is disposed when the using block ends, while the image was loaded
-                    // from it. GDI+ images generally need their source stream to stay open.
-                    return Image.FromStream(strm);
-                }
+                byte[] bytes = System.Convert.FromBase64String(_imageDataUri.Split(',')[1]);
+                // The stream stays open with the image, because GDI+ reads from it for the image's
+                // whole lifetime.
+                MemoryStream strm = new MemoryStream(bytes);
+                return Image.FromStream(strm);
             }
             else return null;
         }

@@ -208,5 +208,73 @@ namespace Fensarix.Tests
 				Assert.Single(captured);
 			}
 		}
+
+		[Fact]
+		public void MouseAndKeyEventsOnTheControlReachThePortableEventProxy()
+		{
+			using (var control = NewControl(200, 120))
+			{
+				var proxy = control.Proxy.GetEventProxy();
+				proxy.Viewport = new P.Rect(10, 5, 180, 100);
+				var seen = new List<string>();
+				proxy.OnMouseDown += p => seen.Add("down " + p.X + "," + p.Y);
+				proxy.OnContactStarted += (p, finger) => seen.Add("contact " + p.X + "," + p.Y + " " + finger);
+				proxy.OnMouseEnter += p => seen.Add("enter " + p.X + "," + p.Y);
+				proxy.OnMouseOver += (p, onMove, finger) => seen.Add("over " + p.X + "," + p.Y);
+				proxy.OnMouseUp += p => seen.Add("up " + p.X + "," + p.Y);
+				proxy.OnMouseWheel += (p, delta) => { seen.Add("wheel " + delta); return true; };
+				proxy.OnKeyDown += key => { seen.Add("key " + key); return true; };
+
+				control.Press(new MouseEventArgs(MouseButtons.Right, 1, 30, 20, 0));
+				Assert.True(proxy.RightButton);
+				control.Move(new MouseEventArgs(MouseButtons.None, 0, 40, 25, 0));
+				control.Release(new MouseEventArgs(MouseButtons.Right, 1, 40, 25, 0));
+				Assert.False(proxy.RightButton);
+				control.Wheel(new MouseEventArgs(MouseButtons.None, 0, 40, 25, 240));
+				control.Type(new KeyEventArgs(Keys.Right | Keys.Shift));
+
+				// Mouse events carry control coordinates; contacts are relative to the viewport.
+				Assert.Equal(new[] { "down 30,20", "contact 20,15 False", "enter 40,25", "over 40,25", "up 40,25", "wheel 0.2", "key Right" }, seen);
+				Assert.Equal(P.Input.ModifierKeys.Shift, proxy.CurrentModifiers);
+			}
+		}
+
+		[Fact]
+		public void GestureWindowPassesMouseMessagesOnWhereTheTouchApiIsMissing()
+		{
+			using (var control = new ProbeControl())
+			{
+				// The event proxy exists before the handle, so handle creation subclasses the
+				// window for gestures.
+				var proxy = control.Proxy.GetEventProxy();
+				IntPtr handle = control.Handle;
+				var window = (NativeWindow)typeof(WFEventProxy).GetField("gestureNativeWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(proxy);
+				Assert.NotNull(window);
+
+				var moves = new List<System.Drawing.Point>();
+				control.MouseMove += (sender, e) => moves.Add(e.Location);
+
+				// WM_MOUSEMOVE at (33, 17), x in the low word and y in the high word, sent through
+				// the toolkit's own message dispatch (Mono's XplatUI), which hands it to every
+				// window that subclasses the handle.
+				var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+				var msgType = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+				var send = xplat.GetMethod("SendMessage", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new[] { typeof(IntPtr), msgType, typeof(IntPtr), typeof(IntPtr) }, null);
+				var failures = new List<Exception>();
+				System.Threading.ThreadExceptionEventHandler onFailure = (sender, e) => failures.Add(e.Exception);
+				Application.ThreadException += onFailure;
+				try
+				{
+					send.Invoke(null, new object[] { handle, Enum.ToObject(msgType, 0x0200), IntPtr.Zero, (IntPtr)((17 << 16) | 33) });
+				}
+				finally
+				{
+					Application.ThreadException -= onFailure;
+				}
+
+				Assert.Empty(failures);
+				Assert.Equal(new[] { new System.Drawing.Point(33, 17) }, moves);
+			}
+		}
 	}
 }

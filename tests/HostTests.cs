@@ -10,7 +10,6 @@ using Infragistics;
 using Infragistics.Portable.Components.UI.Controls;
 using Infragistics.Portable.Graphics.Media;
 using Infragistics.Win.DataVisualization;
-using Infragistics.Win.DataVisualization.Design;
 using Xunit;
 using Brush = Infragistics.Portable.Graphics.Media.Brush;
 using Shapes = Infragistics.Portable.Graphics.Shapes;
@@ -275,6 +274,51 @@ namespace Fensarix.Tests
 				Assert.Empty(failures);
 				Assert.Equal(new[] { new System.Drawing.Point(33, 17) }, moves);
 			}
+		}
+
+		[Fact]
+		public void DesignConvertersTurnPointRectangleBrushAndTextOrientationToAndFromStrings()
+		{
+			var points = TypeDescriptor.GetConverter(typeof(WDV.Point));
+			Assert.IsType<WDV.Design.PointConverter>(points);
+			Assert.Equal(new WDV.Point(3, 4.5), points.ConvertFromInvariantString("3, 4.5"));
+			Assert.Equal("(X=3, Y=4.5)", points.ConvertToInvariantString(new WDV.Point(3, 4.5)));
+			// Negative coordinates survive the round trip.
+			Assert.Equal(new WDV.Point(-2.5, 7), points.ConvertFromInvariantString(new WDV.Point(-2.5, 7).ToString()));
+			// Text that is not two numbers gives the empty point, shown as the resource token.
+			Assert.Equal(WDV.Point.Empty, points.ConvertFromInvariantString("1, 2, 3"));
+			Assert.Equal("Empty", points.ConvertToInvariantString(WDV.Point.Empty));
+
+			var rectangles = TypeDescriptor.GetConverter(typeof(WDV.Rectangle));
+			Assert.IsType<WDV.Design.RectangleConverter>(rectangles);
+			var rect = new WDV.Rectangle(1, -2, 30, 40);
+			Assert.Equal("(X=1, Y=-2, Width=30, Height=40)", rectangles.ConvertToInvariantString(rect));
+			Assert.Equal(rect, rectangles.ConvertFromInvariantString(rectangles.ConvertToInvariantString(rect)));
+			Assert.Throws<NotSupportedException>(() => rectangles.ConvertFromInvariantString("1, 2, 3"));
+
+			var brushes = new WDV.Design.BrushConverter();
+			var solid = (SolidColorBrush)brushes.ConvertFrom(System.Drawing.Color.Red);
+			Assert.Equal(System.Drawing.Color.Red.ToArgb(), solid.Color.ToArgb());
+			Assert.Equal("Solid Color", brushes.ConvertToInvariantString(solid));
+			Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Color)brushes.ConvertTo(solid, typeof(System.Drawing.Color))).ToArgb());
+			Assert.Throws<NotSupportedException>(() => brushes.ConvertFromInvariantString("Solid Color"));
+
+			var orientations = TypeDescriptor.GetConverter(typeof(TextOrientationInfo));
+			Assert.Equal("Horizontal, 45 degrees", orientations.ConvertToInvariantString(TextOrientationInfo.Horizontal45Degrees));
+			Assert.Equal("Vertical", orientations.ConvertToInvariantString(TextOrientationInfo.Vertical));
+			var descriptor = (InstanceDescriptor)orientations.ConvertTo(TextOrientationInfo.HorizontalNegative90Degrees, typeof(InstanceDescriptor));
+			Assert.Equal(TextOrientationInfo.HorizontalNegative90Degrees, descriptor.Invoke());
+			Assert.Throws<NotSupportedException>(() => orientations.ConvertFromInvariantString("Vertical"));
+		}
+
+		[Fact]
+		public void TextOrientationRejectsAnglesOutOfRangeAndRotatedVerticalTextWithResourceMessages()
+		{
+			var range = Assert.Throws<ArgumentOutOfRangeException>(() => new TextOrientationInfo(361, TextFlowDirection.Horizontal));
+			Assert.StartsWith("The angle must be between -360 and 360 degrees.", range.Message);
+			var vertical = Assert.Throws<NotSupportedException>(() => new TextOrientationInfo(10, TextFlowDirection.Vertical));
+			Assert.Equal("Only horizontally oriented text can be rotated.", vertical.Message);
+			Assert.Equal(270, new TextOrientationInfo(-90, TextFlowDirection.Horizontal).DegreesNormalized);
 		}
 	}
 }

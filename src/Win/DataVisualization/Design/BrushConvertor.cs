@@ -189,9 +189,10 @@ namespace Infragistics.Win.DataVisualization.Design
 			{
 				if (regexNum == null)
 				{
-					// Matches unsigned decimals only; a minus sign or exponent is not part of a
-					// match, so "-1.5" reads as 1.5.
-					regexNum = new System.Text.RegularExpressions.Regex(@"(\d+(\.\d+)?)");
+					// Matches decimals with an optional leading minus, so "-1.5" reads as -1.5 and
+					// a negative coordinate survives the round trip through ToString; an exponent is
+					// not part of a match.
+					regexNum = new System.Text.RegularExpressions.Regex(@"(-?\d+(\.\d+)?)");
 				}
 
 				return regexNum;

@@ -320,5 +320,62 @@ namespace Fensarix.Tests
 			Assert.Equal("Only horizontally oriented text can be rotated.", vertical.Message);
 			Assert.Equal(270, new TextOrientationInfo(-90, TextFlowDirection.Horizontal).DegreesNormalized);
 		}
+
+		[Fact]
+		public void SrReturnsTheResourceTextsAndTheWatermarkImage()
+		{
+			Assert.Equal("Trial Version", SR.GetString("TRIAL_VERSION"));
+			Assert.Equal("Stroke Thickness", SR.GetString("Style_StrokeThickness_Property"));
+			Assert.Equal("About Charts", SR.GetString("AboutDialogDialogTitle", "Charts"));
+			Assert.Equal("Appearance", new LocalizedCategoryAttribute("LC_Appearance").Category);
+			// A key that no resource holds gives an empty string rather than an exception.
+			Assert.Equal(string.Empty, SR.GetString("No_Such_Key"));
+			Assert.IsAssignableFrom<Image>(SR.GetObject("LargeWatermark"));
+			Assert.Equal("Opacity", Infragistics.WindowsForms.WindowsForms.Strings.Style_Opacity_Property);
+		}
+
+		/// <summary>
+		/// The watermark decision is cached per thread, so each case runs on a thread of its own.
+		/// </summary>
+		private static T OnNewThread<T>(Func<T> work)
+		{
+			T result = default(T);
+			Exception failure = null;
+			var thread = new System.Threading.Thread(() =>
+			{
+				try { result = work(); }
+				catch (Exception e) { failure = e; }
+			});
+			thread.SetApartmentState(System.Threading.ApartmentState.STA);
+			thread.Start();
+			thread.Join();
+			if (failure != null)
+				throw new Exception("Failed on the worker thread", failure);
+			return result;
+		}
+
+		[Fact]
+		public void WatermarkIsAskedForOnAnUnsignedFormAndSkippedInDesignMode()
+		{
+			Func<bool, bool[]> draw = designMode =>
+			{
+				using (var form = new Form())
+				using (var control = new ProbeControl())
+				using (var bmp = new Bitmap(400, 300))
+				using (var g = Graphics.FromImage(bmp))
+				{
+					form.Controls.Add(control);
+					bool before = WatermarkUtils.ShouldCallDrawWatermark;
+					bool drawn = WatermarkUtils.DrawWatermark(g, new System.Drawing.Size(400, 300), designMode, control);
+					// A control too small for the image still asks for the watermark.
+					bool small = WatermarkUtils.DrawWatermark(g, new System.Drawing.Size(10, 10), designMode, control);
+					return new[] { before, drawn, small, WatermarkUtils.ShouldCallDrawWatermark };
+				}
+			};
+
+			Assert.Equal(new[] { true, true, true, true }, OnNewThread(() => draw(false)));
+			// Design mode decides once for the thread: no watermark, and none later either.
+			Assert.Equal(new[] { true, false, false, false }, OnNewThread(() => draw(true)));
+		}
 	}
 }

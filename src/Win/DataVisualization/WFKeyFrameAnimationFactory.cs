@@ -35,17 +35,17 @@ namespace Infragistics.Win.DataVisualization
 		}
 
 		/// <summary>
-		/// Registers a Windows Forms factory as <see cref="KeyFrameAnimationFactory.Instance"/>, unless one is
-		/// registered already. It uses <see cref="DoubleAnimator.TickProvider"/> (set up here when missing) and a
-		/// <see cref="WFExecutionContext"/> over <paramref name="container"/>.
+		/// Registers a Windows Forms factory as <see cref="KeyFrameAnimationFactory.Instance"/>. It uses
+		/// <see cref="DoubleAnimator.TickProvider"/> (set up here when missing) and a <see cref="WFExecutionContext"/>
+		/// over <paramref name="container"/>.
 		/// </summary>
+		/// <remarks>
+		/// The latest container wins, so new animations run their deferred steps on a live control; animations
+		/// already created keep the timeline they were created with.
+		/// </remarks>
 		/// <param name="container">The container whose render queue runs the deferred animation steps.</param>
 		public static void Register(ComponentContainer container)
 		{
-			if (KeyFrameAnimationFactory.Instance != null)
-			{
-				return;
-			}
 			if (DoubleAnimator.TickProvider == null)
 			{
 				DoubleAnimator.TickProvider = new WFTickProvider();

@@ -4,7 +4,9 @@ using Infragistics;
 using Infragistics.Controls;
 using Infragistics.Portable;
 using Infragistics.Portable.Controls;
+using Infragistics.Win.DataVisualization;
 using Xunit;
+using Forms = System.Windows.Forms;
 
 namespace Fensarix.Tests
 {
@@ -253,6 +255,87 @@ namespace Fensarix.Tests
 			var fourth = new TestLabel { X = 66, Y = 50, Positions = new[] { SmartPosition.CenterTop } };
 			placer.Place(fourth);
 			Assert.Equal(0.64, fourth.Opacity, 6);
+		}
+
+		[Fact]
+		public void NativeUiComponentsAreCreatedOnAWinFormsContainer()
+		{
+			WFNativeUIElementFactory.Register();
+			using (var form = new Forms.Form())
+			{
+				var types = new[] { NativeUIComponentBuiltInType.Button, NativeUIComponentBuiltInType.Checkbox, NativeUIComponentBuiltInType.DropDown,
+					NativeUIComponentBuiltInType.Icon, NativeUIComponentBuiltInType.IconButton, NativeUIComponentBuiltInType.Content, NativeUIComponentBuiltInType.Renderer };
+				var created = new Dictionary<NativeUIComponentBuiltInType, NativeUIComponent>();
+				foreach (var type in types)
+				{
+					NativeUIComponent.CreateComponent(form, type, c => created[type] = (NativeUIComponent)c);
+				}
+				Assert.Equal(types, new List<NativeUIComponentBuiltInType>(created.Keys).ToArray());
+				foreach (var type in types)
+				{
+					Assert.Equal(type, created[type].Type);
+					Assert.Same(form, ((Forms.Control)created[type].NativeElement).Parent);
+				}
+				form.Show();
+
+				// button: label, size, colour and the click event reach the Button
+				var button = (NativeUIButton)created[NativeUIComponentBuiltInType.Button];
+				var nativeButton = (Forms.Button)button.NativeElement;
+				button.Label = "OK";
+				button.Width = 120;
+				button.BackgroundColor = new Infragistics.Portable.Graphics.Media.Brush { Color = Infragistics.Portable.Graphics.Media.Color.FromArgb(255, 200, 10, 10) };
+				Assert.Equal("OK", nativeButton.Text);
+				Assert.Equal(120, nativeButton.Width);
+				Assert.Equal(System.Drawing.Color.FromArgb(255, 200, 10, 10).ToArgb(), nativeButton.BackColor.ToArgb());
+				int clicks = 0;
+				button.Clicked = (sender, e) => { Assert.Same(button, sender); clicks++; };
+				nativeButton.PerformClick();
+				button.Clicked = null;
+				nativeButton.PerformClick();
+				Assert.Equal(1, clicks);
+
+				// checkbox and drop-down report their changes with the new value
+				var checkbox = (NativeUICheckbox)created[NativeUIComponentBuiltInType.Checkbox];
+				bool? isChecked = null;
+				checkbox.Change = (sender, value) => isChecked = value;
+				((Forms.CheckBox)checkbox.NativeElement).Checked = true;
+				Assert.True(isChecked);
+				Assert.True(checkbox.IsChecked);
+
+				var dropDown = (NativeUIDropDown)created[NativeUIComponentBuiltInType.DropDown];
+				string selected = null;
+				dropDown.DataSource = new[] { "a", "b", "c" };
+				dropDown.SelectedValueChanged = (sender, value) => selected = value;
+				dropDown.Value = "b";
+				Assert.Equal("b", selected);
+				Assert.Equal(1, ((Forms.ComboBox)dropDown.NativeElement).SelectedIndex);
+
+				// content hosts one component; removing the component empties it
+				var content = (NativeUIContent)created[NativeUIComponentBuiltInType.Content];
+				content.Content = checkbox;
+				Assert.Same(content.NativeElement, ((Forms.Control)checkbox.NativeElement).Parent);
+				Assert.Same(content, checkbox.Parent);
+				checkbox.Remove();
+				Assert.Null(content.Content);
+				Assert.Empty(((Forms.Control)content.NativeElement).Controls);
+
+				// the icon draws the registered path in its fore colour
+				var icon = (NativeUIIcon)created[NativeUIComponentBuiltInType.Icon];
+				var picture = (Forms.PictureBox)icon.NativeElement;
+				SvgIconRegistry.Instance.AddSvgPathString("tests", "square", "M0,0 L10,0 L10,10 L0,10 Z");
+				picture.Size = new System.Drawing.Size(20, 20);
+				picture.ForeColor = System.Drawing.Color.Blue;
+				icon.CollectionName = "tests";
+				icon.IconName = "square";
+				using (var bitmap = new System.Drawing.Bitmap(20, 20))
+				{
+					picture.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, 20, 20));
+					Assert.Equal(System.Drawing.Color.Blue.ToArgb(), bitmap.GetPixel(10, 10).ToArgb());
+				}
+
+				var renderer = (NativeUIRenderer)created[NativeUIComponentBuiltInType.Renderer];
+				Assert.NotNull(renderer.GetRenderingContext());
+			}
 		}
 	}
 }

@@ -337,5 +337,55 @@ namespace Fensarix.Tests
 				Assert.NotNull(renderer.GetRenderingContext());
 			}
 		}
+
+		private static bool Pump(Func<bool> until)
+		{
+			var watch = System.Diagnostics.Stopwatch.StartNew();
+			while (!until() && watch.ElapsedMilliseconds < 3000)
+			{
+				Forms.Application.DoEvents();
+				System.Threading.Thread.Sleep(5);
+			}
+			return until();
+		}
+
+		[Fact]
+		public void KeyFrameEffectPlaysPausesAndFinishesThroughTheFactory()
+		{
+			using (var form = new Forms.Form())
+			{
+				var host = new RenderingControl { Width = 40, Height = 40 };
+				var panel = new Forms.Panel { Width = 100 };
+				form.Controls.Add(host);
+				form.Controls.Add(panel);
+				form.Show();
+				WFNativeUIElementFactory.Register();
+				WFKeyFrameAnimationFactory.Register(host.Proxy);
+
+				var timing = new AnimationKeyFrameEffectTiming { Duration = 400, Fill = KeyFrameAnimationFill.Forwards, Easing = KeyFrameEffectEasing.CubicInOut };
+				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing)
+					.AddFrame(new AnimationKeyFrameProperty(UIElementPropertyId.Width, 100.0))
+					.AddFrame(new AnimationKeyFrameProperty(UIElementPropertyId.Width, 200.0));
+				var animation = (KeyFrameAnimationDirect)KeyFrameAnimationFactory.Instance.CreateAnimation(effect);
+
+				animation.Play();
+				Assert.True(Pump(() => animation.PlayState == KeyFrameAnimationPlayState.Running && panel.Width > 100));
+
+				// paused, the width holds
+				animation.Pause();
+				Assert.True(Pump(() => animation.Ready.IsCompleted));
+				Assert.Equal(KeyFrameAnimationPlayState.Paused, animation.PlayState);
+				int pausedWidth = panel.Width;
+				System.Threading.Thread.Sleep(100);
+				Forms.Application.DoEvents();
+				Assert.Equal(pausedWidth, panel.Width);
+				Assert.InRange(pausedWidth, 101, 199);
+
+				// resumed, it runs to the end value and resolves its finished task
+				animation.Play();
+				Assert.True(Pump(() => animation.PlayState == KeyFrameAnimationPlayState.Finished && animation.Finished.IsCompleted));
+				Assert.Equal(200, panel.Width);
+			}
+		}
 	}
 }

@@ -465,6 +465,7 @@ namespace Infragistics.Portable {
                 // is dropped. Paused state is therefore hold time without start time.
                 if (_hasStartTime && !_hasHoldTime) {
                     _holdTime = (currentTimeLocal - _startTime) * this.PlaybackRate;
+                    _hasHoldTime = true;
                 }
                 ApplyPendingPlaybackRate();
 

@@ -377,5 +377,75 @@ namespace Fensarix.Tests
 			// Design mode decides once for the thread: no watermark, and none later either.
 			Assert.Equal(new[] { true, false, false, false }, OnNewThread(() => draw(true)));
 		}
+
+		[Fact]
+		public void PendingActionsRunBeforeTheNextRenderAndReleasedLayersAreDropped()
+		{
+			using (var control = NewControl(200, 120))
+			using (var bmp = new Bitmap(200, 120))
+			{
+				var scene = control.GetRenderingContext();
+				var cover = control.GetRenderingContext();
+				int runs = 0;
+				Action drawScene = () => { runs++; DrawScene(scene); };
+				control.Proxy.MakePending(drawScene, scene, true);
+				control.Proxy.MakePending(drawScene, scene, true);
+				Assert.Equal(0, runs);
+				// The later layer lies on top: a black cover over the whole control.
+				cover.RenderRectangle(new Shapes.Rectangle { Width = 200, Height = 120, Fill = Solid(System.Drawing.Color.Black) });
+
+				using (var g = Graphics.FromImage(bmp))
+					control.PaintOn(g);
+				Assert.Equal(1, runs);
+				Assert.True(Near(bmp.GetPixel(30, 25), System.Drawing.Color.Black));
+
+				control.Proxy.ReleaseRenderingContext(cover);
+				using (var g = Graphics.FromImage(bmp))
+				{
+					g.Clear(System.Drawing.Color.White);
+					control.PaintOn(g);
+				}
+				Assert.Equal(1, runs);
+				AssertScene(bmp);
+			}
+		}
+
+		[Fact]
+		public void SaveToRendersAtTheRequestedSizeAndFormatAndRestoresTheControlSize()
+		{
+			using (var control = NewControl(200, 120))
+			{
+				var ctx = control.GetRenderingContext();
+				var sizes = new List<string>();
+				// A component redraws its layer whenever the container is invalidated.
+				control.Proxy.Invalidated += renderer =>
+				{
+					sizes.Add(control.Proxy.Width + "x" + control.Proxy.Height);
+					DrawScene(ctx);
+				};
+
+				using (var stream = new MemoryStream())
+				{
+					control.SaveTo(stream, ImageFormat.Jpeg, new System.Drawing.Size(240, 130));
+					byte[] jpeg = stream.ToArray();
+					Assert.Equal(new byte[] { 0xFF, 0xD8 }, new[] { jpeg[0], jpeg[1] });
+					stream.Position = 0;
+					using (var image = new Bitmap(stream))
+						Assert.Equal(new System.Drawing.Size(240, 130), image.Size);
+				}
+
+				// A format without an encoder falls back to PNG.
+				using (var stream = new MemoryStream())
+				{
+					control.SaveTo(stream, ImageFormat.MemoryBmp);
+					Assert.Equal((byte)'P', stream.ToArray()[1]);
+				}
+
+				Assert.Equal(new[] { "240x130", "200x120" }, sizes);
+				Assert.Equal(200, control.Proxy.Width);
+				Assert.Equal(120, control.Proxy.Height);
+				Assert.Throws<ArgumentNullException>(() => control.SaveTo(new MemoryStream(), null));
+			}
+		}
 	}
 }

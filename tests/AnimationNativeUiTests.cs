@@ -375,9 +375,11 @@ namespace Fensarix.Tests
 				animation.Pause();
 				Assert.True(Pump(() => animation.Ready.IsCompleted));
 				Assert.Equal(KeyFrameAnimationPlayState.Paused, animation.PlayState);
+				// the timeline applies the held value once more, then drops the animation
+				var start = System.Diagnostics.Stopwatch.StartNew();
+				Pump(() => start.ElapsedMilliseconds > 100);
 				int pausedWidth = panel.Width;
-				System.Threading.Thread.Sleep(100);
-				Forms.Application.DoEvents();
+				Pump(() => start.ElapsedMilliseconds > 250);
 				Assert.Equal(pausedWidth, panel.Width);
 				Assert.InRange(pausedWidth, 101, 199);
 
@@ -385,6 +387,35 @@ namespace Fensarix.Tests
 				animation.Play();
 				Assert.True(Pump(() => animation.PlayState == KeyFrameAnimationPlayState.Finished && animation.Finished.IsCompleted));
 				Assert.Equal(200, panel.Width);
+			}
+		}
+
+		private static AnimationKeyFrameProperty Width(double value)
+		{
+			return new AnimationKeyFrameProperty(UIElementPropertyId.Width, value);
+		}
+
+		[Fact]
+		public void KeyFrameTimingSpacesFramesAndAlternatesIterations()
+		{
+			WFNativeUIElementFactory.Register();
+			using (var panel = new Forms.Panel())
+			{
+				var timing = new AnimationKeyFrameEffectTiming { Duration = 1000, Iterations = 2, Direction = KeyFrameEffectTimingDirection.Alternate };
+				// offsets auto, 0.2, auto, auto resolve to 0, 0.2, 0.6, 1
+				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing)
+					.AddFrame(Width(0)).AddFrameWithOffset(0.2, Width(20)).AddFrame(Width(60)).AddFrame(Width(100));
+				var animation = new KeyFrameAnimationDirect(effect, null);
+
+				animation.CurrentTime = 400;
+				animation.CommitStyles();
+				Assert.Equal(40, panel.Width);
+
+				// the second iteration runs backwards: 100 ms into it is progress 0.9
+				animation.CurrentTime = 1100;
+				animation.CommitStyles();
+				Assert.Equal(90, panel.Width);
+				Assert.Equal(2000, effect.EndTime);
 			}
 		}
 	}

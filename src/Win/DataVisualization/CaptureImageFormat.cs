@@ -1,0 +1,13 @@
+namespace Infragistics.Win.DataVisualization
+{
+	/// <summary>
+	/// The image format of a captured image; the values match the portable CaptureImageFormat.
+	/// </summary>
+	public enum CaptureImageFormat
+	{
+		/// <summary>PNG.</summary>
+		Png,
+		/// <summary>JPEG.</summary>
+		Jpeg
+	}
+}

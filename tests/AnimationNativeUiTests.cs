@@ -418,5 +418,42 @@ namespace Fensarix.Tests
 				Assert.Equal(2000, effect.EndTime);
 			}
 		}
+
+		private static bool Overlap(LabelCollisionInfo a, LabelCollisionInfo b)
+		{
+			return Math.Abs(a.ActualCenterX - b.ActualCenterX) < a.LabelHalfWidth + b.LabelHalfWidth &&
+				Math.Abs(a.ActualCenterY - b.ActualCenterY) < a.LabelHalfHeight + b.LabelHalfHeight;
+		}
+
+		[Fact]
+		public void LabelCollisionManagerMovesOverlappingLabelsApart()
+		{
+			var manager = new LabelCollisionManager(200, 200, new Rect(0, 0, 200, 200), new ManualExecutionContext(), 1,
+				LabelCollisionManagerCollisionMode.Greedy, new LabelCollisionPlacementPositions[0], 10, 150, false, null);
+			var labels = new List<LabelCollisionInfo>();
+			for (int i = 0; i < 3; i++)
+			{
+				var label = new LabelCollisionInfo { TargetX = 100 + 4 * i, TargetY = 100, TargetHalfWidth = 1, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 };
+				manager.AddLabel(label);
+				labels.Add(label);
+			}
+			List<LabelCollisionInfo> moved = null;
+			manager.LabelsMoved += list => moved = new List<LabelCollisionInfo>(list);
+			manager.StartCollision();
+
+			Assert.Equal(3, moved.Count);
+			// the first label takes the preferred place; the others move aside (the last one can
+			// only find a place that touches another label, which still counts as colliding)
+			Assert.Equal(LabelCollisionPlacementPositions.Top, labels[0].ActualPosition);
+			Assert.False(labels[0].Colliding || labels[1].Colliding);
+			Assert.True(labels[2].Colliding);
+			for (int i = 0; i < 3; i++)
+			{
+				for (int j = i + 1; j < 3; j++)
+				{
+					Assert.False(Overlap(labels[i], labels[j]));
+				}
+			}
+		}
 	}
 }

@@ -455,5 +455,20 @@ namespace Fensarix.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void CreateComponentsLeavesUnsupportedTypesEmpty()
+		{
+			WFNativeUIElementFactory.Register();
+			object[] result = null;
+			NativeUIComponent.CreateComponents(null, new[] { NativeUIComponentBuiltInType.Button, NativeUIComponentBuiltInType.External, NativeUIComponentBuiltInType.Checkbox }, r => result = r);
+			Assert.IsType<NativeUIButton>(result[0]);
+			Assert.Null(result[1]);
+			Assert.IsType<NativeUICheckbox>(result[2]);
+
+			bool called = false;
+			NativeUIComponent.CreateComponent(null, NativeUIComponentBuiltInType.External, c => called = true);
+			Assert.False(called);
+		}
 	}
 }

@@ -11,7 +11,7 @@ using Forms = System.Windows.Forms;
 namespace Fensarix.Tests
 {
 	/// <summary>
-	/// An execution context with a hand-driven clock: queued actions wait until Run is called.
+	/// An execution context with a hand-driven clock whose queued actions never run.
 	/// </summary>
 	internal class ManualExecutionContext : IExecutionContext
 	{
@@ -23,13 +23,6 @@ namespace Fensarix.Tests
 		public void EnqueueAnimationAction(ExecutionContextExecuteCallback callback) { Queued.Add(callback); }
 		public void ExecuteDelayed(ExecutionContextExecuteCallback callback, int delayMilliseconds) { }
 		public long GetCurrentRelativeTime() { return Now; }
-
-		public void Run()
-		{
-			var toRun = Queued.ToArray();
-			Queued.Clear();
-			foreach (var action in toRun) action();
-		}
 	}
 
 	/// <summary>

@@ -28,6 +28,10 @@ namespace Infragistics.Win.DataVisualization
             // reuses the existing one.
             if (DoubleAnimator.TickProvider == null)
                 DoubleAnimator.TickProvider = new WFTickProvider();
+            // The WinForms side starts here: native UI elements and key-frame animations run through
+            // the WinForms factories.
+            WFNativeUIElementFactory.Register();
+            WFKeyFrameAnimationFactory.Register(this);
 
             this.Control = control;
             this.Control.Proxy = this;

@@ -7,6 +7,7 @@ using Infragistics.Portable.Graphics.Media;
 using Infragistics.Portable.Graphics.Shapes;
 using Infragistics.Portable.VisualData;
 using Xunit;
+using Win = Infragistics.Win.DataVisualization;
 
 namespace Fensarix.Tests
 {
@@ -201,6 +202,72 @@ namespace Fensarix.Tests
 			// Lightening moves toward white by the given fraction; darkening toward black.
 			Assert.Equal(Color.FromArgb(128, 255, 255, 255), Color.FromArgb(128, 255, 0, 0).GetLightened(1));
 			Assert.Equal(Color.FromArgb(128, 128, 0, 0), Color.FromArgb(128, 255, 0, 0).GetLightened(-0.5));
+		}
+
+		// Job: the public value types and brushes to and from the portable types.
+		[Fact]
+		public void PublicValueTypesAndBrushesConvertToAndFromThePortableModel()
+		{
+			var point = new Win.Point(1.5, -2);
+			Point portablePoint = Win.DVAPIConverters.ConvertPoint(point);
+			Assert.Equal(new Point(1.5, -2), portablePoint);
+			Assert.Equal(point, Win.DVAPIConverters.ConvertPoint(portablePoint));
+
+			var rect = new Win.Rectangle(1, 2, 3, 4);
+			Assert.Equal(new Rect(1, 2, 3, 4), Win.DVAPIConverters.ConvertRect(rect));
+			Assert.Equal(rect, Win.DVAPIConverters.ConvertRect(new Rect(1, 2, 3, 4)));
+			Assert.True(Win.DVAPIConverters.ConvertRect(Win.Rectangle.Empty).IsEmpty);
+			Assert.True(Win.DVAPIConverters.ConvertRect(Rect.Empty).IsEmpty);
+
+			var solid = new Win.SolidColorBrush(System.Drawing.Color.FromArgb(10, 20, 30, 40));
+			Brush portableSolid = Win.Brush.ToBrush(solid);
+			Assert.Equal(Color.FromArgb(10, 20, 30, 40), portableSolid.Color);
+			var solidBack = Assert.IsType<Win.SolidColorBrush>(Win.Brush.FromBrush(portableSolid));
+			Assert.True(solid.IsEquivalentTo(solidBack));
+
+			var gradient = new Win.LinearGradientBrush(System.Drawing.Color.Red, System.Drawing.Color.Blue, new Win.Point(0, 0), new Win.Point(1, 0));
+			var portableGradient = (LinearGradientBrush)Win.Brush.ToBrush(gradient);
+			Assert.True(portableGradient.IsGradient);
+			Assert.True(portableGradient.UseCustomDirection);
+			Assert.Equal(new[] { 0.0, 1.0 }, portableGradient.GradientStops.Select(g => g.Offset));
+			Assert.Equal(Color.FromArgb(255, 0, 0, 255), portableGradient.GradientStops[1].Color);
+			var gradientBack = Assert.IsType<Win.LinearGradientBrush>((Win.Brush)(Brush)portableGradient);
+			Assert.True(gradient.IsEquivalentTo(gradientBack));
+			Assert.False(gradient.IsEquivalentTo(solid));
+
+			var brushes = new Win.BrushCollection { solid, gradient };
+			Assert.Equal(2, brushes.Target.Count);
+			Assert.Same(portableGradient.GetType(), brushes.Target[1].GetType());
+			brushes.RemoveAt(0);
+			Assert.True(brushes.Target[0].IsGradient);
+			var synced = new Win.BrushCollection(brushes.Target);
+			Assert.True(Win.BrushCollection.IsSameAs(brushes, synced));
+
+			var style = new Win.Style { Fill = solid, Opacity = 0.5 };
+			var portableStyle = style.ToStyle();
+			Assert.Equal(Color.FromArgb(10, 20, 30, 40), portableStyle.Fill.Color);
+			Assert.Null(portableStyle.Stroke);
+			Assert.True(double.IsNaN(portableStyle.StrokeThickness));
+			var styleBack = Win.Style.FromStyle(portableStyle);
+			Assert.True(solid.IsEquivalentTo(styleBack.Fill));
+			Assert.Equal(0.5, styleBack.Opacity);
+		}
+
+		[Fact]
+		public void FontStringsRoundTripThroughTheConverters()
+		{
+			string font = Win.DVAPIConverters.GetFontString("Segoe UI", 13.5, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+			Assert.Equal("FontFamily;Segoe UI;FontSize;13.5;FontStyle;Bold, Italic", font);
+			Assert.Equal("Segoe UI", Win.DVAPIConverters.GetFontFamily(font, null));
+			Assert.Equal(13.5, Win.DVAPIConverters.GetFontSize(font, null));
+			Assert.Equal(System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, Win.DVAPIConverters.GetFontStyle(font, null));
+
+			// CSS shorthand: points become pixels, and the first family is taken.
+			string css = "italic 12pt \"Times New Roman\", serif";
+			Assert.Equal("Times New Roman", Win.DVAPIConverters.GetFontFamily(css, null));
+			Assert.Equal(16, Win.DVAPIConverters.GetFontSize(css, null), 9);
+			Assert.Equal(System.Drawing.FontStyle.Italic, Win.DVAPIConverters.GetFontStyle(css, null));
+			Assert.Equal("Verdana", Win.DVAPIConverters.GetFontFamily("", "Verdana"));
 		}
 	}
 }

@@ -70,7 +70,8 @@ namespace Infragistics.Win.DataVisualization
 		}
 
 		/// <summary>
-		/// True when both are null, or both hold stops of equal colour and offset in the same order.
+		/// True when both are null, or both hold stops of equal ARGB colour and offset in the same
+		/// order (a named colour equals the same unnamed ARGB value).
 		/// </summary>
 		internal static bool IsSameAs( GradientStopCollection a, GradientStopCollection b )
 		{
@@ -86,7 +87,7 @@ namespace Infragistics.Win.DataVisualization
 
 			for ( int i = 0; i < a.Count; i++ )
 			{
-				if ( a[i].Color != b[i].Color || a[i].Offset != b[i].Offset )
+				if ( a[i].Color.ToArgb() != b[i].Color.ToArgb() || a[i].Offset != b[i].Offset )
 				{
 					return false;
 				}

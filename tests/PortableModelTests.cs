@@ -180,7 +180,7 @@ namespace Fensarix.Tests
 
 			o.SetValue(Observed.LevelProperty, 3);
 			o.SetValue(Observed.LevelProperty, 3);
-			o.ClearValue(Observed.LevelProperty);
+			o.SetValue(Observed.LevelProperty, -1);
 
 			Assert.Equal(new[] { "Level:-1->3", "Level:3->-1" }, Observed.Log);
 			Assert.Equal(-1, new Observed().GetValue(Observed.LevelProperty));

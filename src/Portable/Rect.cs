@@ -134,10 +134,7 @@ namespace Infragistics.Portable
 			return Contains( point.X, point.Y );
 		}
 
-		/// <summary>
-		/// True when (x, y) lies inside or on the edge of this rectangle.
-		/// </summary>
-		public bool Contains( double x, double y )
+		private bool Contains( double x, double y )
 		{
 			if ( IsEmpty )
 			{

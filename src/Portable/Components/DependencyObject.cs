@@ -46,24 +46,6 @@ namespace Infragistics.Portable.Components
 		}
 
 		/// <summary>
-		/// Returns the property to its default value, with a change callback when that differs.
-		/// </summary>
-		public void ClearValue( DependencyProperty property )
-		{
-			object oldValue = GetValue( property );
-			if ( _values != null )
-			{
-				_values.Remove( property );
-			}
-
-			object newValue = property.Metadata.DefaultValue;
-			if ( !object.Equals( oldValue, newValue ) )
-			{
-				RaiseChangeCallback( new DependencyPropertyChangedEventArgs( property, oldValue, newValue ) );
-			}
-		}
-
-		/// <summary>
 		/// Runs the property's change callback.
 		/// </summary>
 		private void RaiseChangeCallback( DependencyPropertyChangedEventArgs e )

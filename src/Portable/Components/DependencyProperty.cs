@@ -7,11 +7,9 @@ namespace Infragistics.Portable.Components
 	/// </summary>
 	public sealed class DependencyProperty
 	{
-		private DependencyProperty( string name, Type propertyType, Type ownerType, PropertyMetadata metadata )
+		private DependencyProperty( string name, PropertyMetadata metadata )
 		{
 			Name = name;
-			PropertyType = propertyType;
-			OwnerType = ownerType;
 			Metadata = metadata ?? new PropertyMetadata( null );
 		}
 
@@ -19,7 +17,7 @@ namespace Infragistics.Portable.Components
 		/// Creates the identifier of a property.
 		/// </summary>
 		/// <param name="name">The property name.</param>
-		/// <param name="propertyType">The type of its values.</param>
+		/// <param name="propertyType">The type of its values (not checked).</param>
 		/// <param name="ownerType">The type declaring it.</param>
 		/// <param name="typeMetadata">Its default value and change callback; null for neither.</param>
 		public static DependencyProperty Register( string name, Type propertyType, Type ownerType, PropertyMetadata typeMetadata )
@@ -29,7 +27,7 @@ namespace Infragistics.Portable.Components
 				throw new ArgumentNullException( "name" );
 			}
 
-			return new DependencyProperty( name, propertyType, ownerType, typeMetadata );
+			return new DependencyProperty( name, typeMetadata );
 		}
 
 		/// <summary>
@@ -38,27 +36,9 @@ namespace Infragistics.Portable.Components
 		public string Name { get; private set; }
 
 		/// <summary>
-		/// The type of its values.
-		/// </summary>
-		public Type PropertyType { get; private set; }
-
-		/// <summary>
-		/// The type that registered it.
-		/// </summary>
-		public Type OwnerType { get; private set; }
-
-		/// <summary>
 		/// The default value and change callback.
 		/// </summary>
 		public PropertyMetadata Metadata { get; private set; }
-
-		/// <summary>
-		/// The default value for a given object type (the same for every type here).
-		/// </summary>
-		public PropertyMetadata GetMetadata( Type forType )
-		{
-			return Metadata;
-		}
 
 		/// <summary>
 		/// Returns the property name.

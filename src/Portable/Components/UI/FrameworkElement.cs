@@ -38,10 +38,5 @@ namespace Infragistics.Portable.Components.UI
 		/// The style applied when the element is drawn; null for none.
 		/// </summary>
 		public Style Style { get; set; }
-
-		/// <summary>
-		/// Any object the caller attaches.
-		/// </summary>
-		public object Tag { get; set; }
 	}
 }

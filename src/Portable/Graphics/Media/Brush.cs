@@ -55,27 +55,5 @@ namespace Infragistics.Portable.Graphics.Media
 		{
 			get { return false; }
 		}
-
-		/// <summary>
-		/// True when obj is a brush of the same kind with the same colour.
-		/// </summary>
-		public override bool Equals( object obj )
-		{
-			Brush other = obj as Brush;
-			if ( other == null || other.GetType() != GetType() )
-			{
-				return false;
-			}
-
-			return other._color == _color;
-		}
-
-		/// <summary>
-		/// The colour's hash code.
-		/// </summary>
-		public override int GetHashCode()
-		{
-			return _color.GetHashCode();
-		}
 	}
 }

@@ -76,45 +76,5 @@ namespace Infragistics.Portable.Graphics.Media
 
 			return result;
 		}
-
-		/// <summary>
-		/// True when obj is a linear gradient with the same direction and stops.
-		/// </summary>
-		public override bool Equals( object obj )
-		{
-			LinearGradientBrush other = obj as LinearGradientBrush;
-			if ( other == null || other.StartX != StartX || other.StartY != StartY || other.EndX != EndX || other.EndY != EndY || other.UseCustomDirection != UseCustomDirection )
-			{
-				return false;
-			}
-
-			if ( other.GradientStops == null || GradientStops == null )
-			{
-				return other.GradientStops == GradientStops;
-			}
-
-			if ( other.GradientStops.Length != GradientStops.Length )
-			{
-				return false;
-			}
-
-			for ( int i = 0; i < GradientStops.Length; i++ )
-			{
-				if ( GradientStops[i].Color != other.GradientStops[i].Color || GradientStops[i].Offset != other.GradientStops[i].Offset )
-				{
-					return false;
-				}
-			}
-
-			return true;
-		}
-
-		/// <summary>
-		/// A hash code from the stop count and direction.
-		/// </summary>
-		public override int GetHashCode()
-		{
-			return ( GradientStops == null ? 0 : GradientStops.Length ) ^ StartX.GetHashCode() ^ EndY.GetHashCode();
-		}
 	}
 }

@@ -193,7 +193,11 @@ namespace Fensarix.Tests
 			Assert.Equal("#800AC81E", ColorUtil.ColorToString(c, false));
 			Assert.Equal("rgba(10, 200, 30, 0.502)", ColorUtil.ColorToString(c, true));
 			Assert.Equal(c, CSSColorUtil.StringToColor(ColorUtil.ColorToString(c, false)));
-			Assert.Equal(c, CSSColorUtil.StringToColor(ColorUtil.ColorToString(c, true)));
+			for (int a = 0; a < 256; a++)
+			{
+				var translucent = Color.FromArgb((byte)a, 1, 2, 3);
+				Assert.Equal(translucent, CSSColorUtil.StringToColor(ColorUtil.ColorToString(translucent, true)));
+			}
 
 			var brush = new Brush { Fill = "transparent" };
 			Assert.Equal(0, brush.Color.A);

@@ -273,5 +273,29 @@ namespace Fensarix.Tests
 			Assert.Equal(System.Drawing.FontStyle.Italic, Win.DVAPIConverters.GetFontStyle(css, null));
 			Assert.Equal("Verdana", Win.DVAPIConverters.GetFontFamily("", "Verdana"));
 		}
+
+		[Fact]
+		public void BrushBlendsFadeMissingEndsAndPairExtraGradientStops()
+		{
+			var red = new Brush { Color = Color.FromArgb(255, 255, 0, 0) };
+			Assert.Equal(Color.FromArgb(128, 255, 0, 0), BrushUtil.GetInterpolation(null, 0.5, red, InterpolationMode.RGB).Color);
+			Assert.Equal(0, BrushUtil.GetInterpolation(null, 0.5, null, InterpolationMode.RGB).Color.A);
+
+			var two = (LinearGradientBrush)CSSColorUtil.StringToBrush("linear-gradient(black, white)");
+			var three = (LinearGradientBrush)CSSColorUtil.StringToBrush("linear-gradient(black, black 50%, rgb(100, 100, 100))");
+			var mixed = (LinearGradientBrush)BrushUtil.GetInterpolation(two, 0.5, three, InterpolationMode.RGB);
+			Assert.Equal(new[] { 0.0, 0.75, 1.0 }, mixed.GradientStops.Select(g => g.Offset));
+			// The shorter gradient's last stop pairs with each extra stop of the longer one.
+			Assert.Equal(Color.FromArgb(255, 178, 178, 178), mixed.GradientStops[2].Color);
+
+			// Solid against gradient keeps the gradient's stops and blends each with the solid.
+			var toward = (LinearGradientBrush)BrushUtil.GetInterpolation(three, 1, red, InterpolationMode.RGB);
+			Assert.All(toward.GradientStops, g => Assert.Equal(red.Color, g.Color));
+
+			// Recolouring works on a copy.
+			var lighter = (LinearGradientBrush)two.GetLightened(0.5);
+			Assert.Equal(Color.FromArgb(255, 128, 128, 128), lighter.GradientStops[0].Color);
+			Assert.Equal(Color.FromArgb(255, 0, 0, 0), two.GradientStops[0].Color);
+		}
 	}
 }

@@ -9,10 +9,12 @@ namespace Infragistics.Portable.Graphics.Shapes
 	public abstract class Shape : FrameworkElement
 	{
 		/// <summary>
-		/// Creates a shape with flat caps, miter joins and a miter limit of 10.
+		/// Creates a shape with a stroke thickness of 1, flat caps, miter joins and a miter limit of
+		/// 10, as in WPF.
 		/// </summary>
 		protected Shape()
 		{
+			StrokeThickness = 1.0;
 			StrokeMiterLimit = 10.0;
 			StrokeLineJoin = PenLineJoin.Miter;
 		}

@@ -15,6 +15,17 @@ using Win = Infragistics.Win.DataVisualization;
 
 namespace Fensarix.Tests
 {
+	/// <summary>
+	/// Downloads finish through Platform.RunOnUIThread, which hands the work to the first open
+	/// form; a form that a test of another class opens meanwhile on its own thread would get it,
+	/// so these tests run alone.
+	/// </summary>
+	[CollectionDefinition("Maps downloads", DisableParallelization = true)]
+	public class MapsDownloadsCollection
+	{
+	}
+
+	[Collection("Maps downloads")]
 	public class MapsTests : IDisposable
 	{
 		private readonly string _dir = Path.Combine(Path.GetTempPath(), "maps-tests-" + Guid.NewGuid().ToString("N"));
@@ -128,6 +139,197 @@ namespace Fensarix.Tests
 		}
 
 		#endregion
+
+		[Fact]
+		public void ShapefileConverterReadsShapesFieldsHeaderAndWorldRect()
+		{
+			var shp = Shp(5, new[] { -1.0, -2.0, 31.0, 32.0 },
+				PointContent(1, 10, 20),
+				PartsContent(3, new double[] { 0, 0, 5, 5, 10, 0 }, new double[] { 20, 20, 30, 30 }),
+				PartsContent(5, new double[] { 0, 0, 0, 10, 10, 10, 10, 0, 0, 0 }));
+			var fields = new[] { ("NAME", 'C', (byte)10), ("POP", 'N', (byte)8), ("AREA", 'F', (byte)10), ("FOUNDED", 'D', (byte)8) };
+			var dbf = Dbf(fields,
+				new[] { "Alpha".PadRight(10), "120", "12.5000", "20200115" },
+				new[] { "Beta".PadRight(10), "-3", "0.2500", "19991231" },
+				new[] { "Gamma".PadRight(10), "", "", "" });
+
+			var converter = new Win.ShapefileConverter();
+			int calls = 0;
+			// Each added handler attaches one more relay, so both handlers run twice.
+			converter.ImportCompleted += (s, e) => Interlocked.Increment(ref calls);
+			converter.ImportCompleted += (s, e) => Interlocked.Increment(ref calls);
+			converter.ShapefileSource = WriteFile("map.shp", shp);
+			converter.DatabaseSource = WriteFile("map.dbf", dbf);
+			Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref calls) == 4, TimeSpan.FromSeconds(10)));
+
+			Assert.Equal(Win.ShapeType.Polygon, converter.ShapeType);
+			Assert.Equal(new[] { "NAME:Character:10", "POP:Number:8", "AREA:FloatingPoint:10", "FOUNDED:Date:8" },
+				converter.ShapeHeader.dbfBaseFields.Select(f => f.Name + ":" + f.Type + ":" + f.Length));
+			var world = converter.WorldRect;
+			Assert.Equal(new[] { -1.0, -2.0, 32.0, 34.0 }, new[] { world.X, world.Y, world.Width, world.Height });
+
+			Assert.Equal(3, converter.Count);
+			Assert.Equal(new[] { Win.ShapeType.Point, Win.ShapeType.PolyLine, Win.ShapeType.Polygon }, converter.Select(r => r.ShapeType).ToArray());
+			Assert.Equal(new[] { "10,20" }, converter[0].Points.SelectMany(p => p).Select(p => p.X + "," + p.Y));
+			Assert.Equal(new[] { 3, 2 }, converter[1].Points.Select(p => p.Count));
+			// A polygon part drops its first point.
+			Assert.Equal(new[] { "0,10", "10,10", "10,0", "0,0" }, converter[2].Points[0].Select(p => p.X + "," + p.Y));
+
+			var first = converter[0];
+			Assert.Equal("Alpha", first.GetFieldValue("NAME"));
+			Assert.Equal(120.0, first.GetFieldValue("POP"));
+			Assert.Equal(12.5f, first.GetFieldValue("AREA"));
+			Assert.Equal(new DateTime(2020, 1, 15), first.GetFieldValue("FOUNDED"));
+			Assert.Equal(new[] { "string", "double", "float", "date" }, first.FieldsTypes);
+			Assert.Equal(-3.0, converter[1].GetFieldValue("POP"));
+			// Blank numbers and dates do not parse and are left out of the values.
+			Assert.Equal(new[] { "NAME" }, converter[2].Fields.Keys);
+			Assert.Equal(4, converter[2].FieldsNames.Count);
+
+			// The computed bounds cover the shapes, not the header box.
+			var computed = converter.Implementation.ComputedWorldRect;
+			Assert.Equal(new[] { 0.0, 0.0, 30.0, 30.0 }, new[] { computed.X, computed.Y, computed.Width, computed.Height });
+		}
+
+		[Fact]
+		public void ShapefileReaderRejectsMalformedInputAndKeepsItsRecordLayout()
+		{
+			var dbfFields = new[] { ("NAME", 'C', (byte)4) };
+
+			// A wrong file code stops at the header.
+			var badCode = Shp(1, new double[4], PointContent(1, 1, 2));
+			badCode[3] = 0;
+			var ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadHeader(Reader(badCode), null));
+			Assert.Equal("Corrupt Shp file - incorrect file code", ex.Message);
+
+			// A dbf that is not version 3 is refused.
+			var badDbf = Dbf(dbfFields, new[] { "a" });
+			badDbf[0] = 4;
+			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadHeader(Reader(Shp(1, new double[4])), Reader(badDbf)));
+			Assert.Equal("Corrupt Dbf file - wrong version number", ex.Message);
+
+			// Null and multipoint shapes have no reader.
+			foreach (var type in new[] { 0, 8 })
+			{
+				var shp = Reader(Shp(1, new double[4], PointContent(type, 1, 2)));
+				var header = ShapeFileUtil.ReadHeader(shp, null);
+				ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(header, shp, null));
+				Assert.StartsWith("Corrupt Shp file - failed to read", ex.Message);
+			}
+
+			// Part and point counts larger than what is left of the file are refused before reading.
+			var tooMany = PartsContent(3, new double[] { 0, 0, 1, 1 });
+			BitConverter.GetBytes(1000).CopyTo(tooMany, 4 + 32 + 4);
+			var longShp = Reader(Shp(3, new double[4], tooMany));
+			var longHeader = ShapeFileUtil.ReadHeader(longShp, null);
+			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(longHeader, longShp, null));
+			Assert.Equal("Corrupt Shp file - part or point count exceeds file length", ex.Message);
+
+			// Only C, N, F and D fields are read; a logical field stops the record.
+			var logical = Dbf(new[] { ("OK", 'L', (byte)1) }, new[] { "T" });
+			var pointShp = Reader(Shp(1, new double[4], PointContent(1, 1, 2)));
+			var logicalDbf = Reader(logical);
+			var logicalHeader = ShapeFileUtil.ReadHeader(pointShp, logicalDbf);
+			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(logicalHeader, pointShp, logicalDbf));
+			Assert.Equal("Unrecognized field type: Logical", ex.Message);
+
+			// PointZ records are read as Z and M first, then X and Y.
+			var zShp = Reader(Shp(11, new double[4], PointContent(11, 1, 2, 3, 4)));
+			var zHeader = ShapeFileUtil.ReadHeader(zShp, null);
+			var zRecord = ShapeFileUtil.ReadShape(zHeader, zShp, null);
+			Assert.Equal(ShapeType.PointZ, zRecord.ShapeType);
+			Assert.Equal(3.0, zRecord.Points[0][0].X);
+			Assert.Equal(4.0, zRecord.Points[0][0].Y);
+		}
+
+		[Fact]
+		public void ShapefileImportWithMissingDatabaseNeverCompletes()
+		{
+			var converter = new Win.ShapefileConverter();
+			var done = new ManualResetEventSlim();
+			converter.ImportCompleted += (s, e) => done.Set();
+			converter.ShapefileSource = WriteFile("only.shp", Shp(1, new double[4], PointContent(1, 1, 2)));
+			converter.DatabaseSource = new Uri(Path.Combine(_dir, "missing.dbf"));
+			Assert.False(done.Wait(TimeSpan.FromSeconds(1)));
+			Assert.Equal(0, converter.Count);
+		}
+
+		private static BinaryReader Reader(byte[] bytes)
+		{
+			return new BinaryReader(new MemoryStream(bytes));
+		}
+
+		[Fact]
+		public void ItfConverterLoadsAnItfFileAndTriangulationSourceWritesItBack()
+		{
+			var ms = new MemoryStream();
+			var w = new BinaryWriter(ms);
+			w.Write(Encoding.ASCII.GetBytes("tin01"));
+			w.Write(4); w.Write(2); w.Write(31); w.Write(10);
+			w.Write(Encoding.ASCII.GetBytes("LOCAL_CS[]"));
+			double[][] points = { new[] { 0.0, 0.0 }, new[] { 10.0, 0.0 }, new[] { 10.0, 5.0 }, new[] { 0.0, 5.0 } };
+			for (int i = 0; i < points.Length; i++)
+			{
+				w.Write(points[i][0]); w.Write(points[i][1]); w.Write(1.5f * i);
+			}
+			foreach (var v in new[] { 0, 1, 2, 0, 2, 3 })
+				w.Write(v);
+			byte[] file = ms.ToArray();
+
+			var converter = new Win.ItfConverter();
+			var done = new ManualResetEventSlim();
+			converter.ImportCompleted += (s, e) => done.Set();
+			converter.Source = WriteFile("mesh.itf", file);
+			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+
+			var source = converter.TriangulationSource;
+			Assert.Equal(new[] { "0,0:0", "10,0:1.5", "10,5:3", "0,5:4.5" }, source.Points.Select(p => p.Point.X + "," + p.Point.Y + ":" + p.Value));
+			Assert.Equal(new[] { "0 1 2", "0 2 3" }, source.Triangles.Select(t => t.V1 + " " + t.V2 + " " + t.V3));
+
+			var saved = new MemoryStream();
+			source.SaveItf(saved);
+			Assert.Equal(file, saved.ToArray());
+			Assert.Equal(file, SaveAgain(Win.TriangulationSource.LoadItf(Reader(file))));
+		}
+
+		private static byte[] SaveAgain(Win.TriangulationSource source)
+		{
+			var stream = new MemoryStream();
+			source.SaveItf(stream);
+			return stream.ToArray();
+		}
+
+		[Fact]
+		public void TriangulationSourceCreateBuildsADelaunayTriangulation()
+		{
+			var random = new Random(7);
+			var xy = new List<double[]> { new[] { 0.0, 0.0 }, new[] { 100.0, 0.0 }, new[] { 100.0, 100.0 }, new[] { 0.0, 100.0 } };
+			for (int i = 0; i < 40; i++)
+				xy.Add(new[] { 1 + random.NextDouble() * 98, 1 + random.NextDouble() * 98 });
+
+			var source = Win.TriangulationSource.Create(xy.Count, i => new Win.Point(xy[i][0], xy[i][1]), i => i);
+			Assert.Equal(xy.Count, source.Points.Count);
+			Assert.Equal(7f, source.Points[7].Value);
+
+			// With 4 hull points, a triangulation of n points has 2n - 2 - 4 triangles.
+			var triangles = source.Triangles;
+			Assert.Equal(2 * xy.Count - 6, triangles.Count);
+			Assert.Equal(xy.Count, triangles.SelectMany(t => new[] { t.V1, t.V2, t.V3 }).Distinct().Count());
+			foreach (var t in triangles)
+			{
+				double[] a = xy[t.V1], b = xy[t.V2], c = xy[t.V3];
+				double d = 2 * (a[0] * (b[1] - c[1]) + b[0] * (c[1] - a[1]) + c[0] * (a[1] - b[1]));
+				double ux = ((a[0] * a[0] + a[1] * a[1]) * (b[1] - c[1]) + (b[0] * b[0] + b[1] * b[1]) * (c[1] - a[1]) + (c[0] * c[0] + c[1] * c[1]) * (a[1] - b[1])) / d;
+				double uy = ((a[0] * a[0] + a[1] * a[1]) * (c[0] - b[0]) + (b[0] * b[0] + b[1] * b[1]) * (a[0] - c[0]) + (c[0] * c[0] + c[1] * c[1]) * (b[0] - a[0])) / d;
+				double r2 = (a[0] - ux) * (a[0] - ux) + (a[1] - uy) * (a[1] - uy);
+				// Delaunay: no point lies inside the circumcircle of any triangle.
+				Assert.DoesNotContain(xy, p => (p[0] - ux) * (p[0] - ux) + (p[1] - uy) * (p[1] - uy) < r2 * (1 - 1e-9));
+			}
+
+			// Duplicates and NaN are dropped; under three distinct points there is no triangle.
+			double[] few = { 1, 1, double.NaN, 2 };
+			Assert.Null(Win.TriangulationSource.Create(4, i => new Win.Point(few[i], 5), i => 0).Triangles);
+		}
 
 		[Fact]
 		public void TriangulationEdgeSetAndCircleTestKeepTheirRules()

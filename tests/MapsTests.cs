@@ -290,6 +290,12 @@ namespace Fensarix.Tests
 			source.SaveItf(saved);
 			Assert.Equal(file, saved.ToArray());
 			Assert.Equal(file, SaveAgain(Win.TriangulationSource.LoadItf(Reader(file))));
+
+			// A failed download still reports completion and keeps the loaded source.
+			done.Reset();
+			converter.Source = new Uri(Path.Combine(_dir, "missing.itf"));
+			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.Same(source, converter.TriangulationSource);
 		}
 
 		private static byte[] SaveAgain(Win.TriangulationSource source)
@@ -329,6 +335,34 @@ namespace Fensarix.Tests
 			// Duplicates and NaN are dropped; under three distinct points there is no triangle.
 			double[] few = { 1, 1, double.NaN, 2 };
 			Assert.Null(Win.TriangulationSource.Create(4, i => new Win.Point(few[i], 5), i => 0).Triangles);
+		}
+
+		[Fact]
+		public void TriangulatorSplitsLargeInputsIntoStepsWithTheSameResult()
+		{
+			// Above 3000 points the work runs in twenty steps, each raising the status by 5.
+			var random = new Random(3);
+			int count = 3200;
+			var xs = Enumerable.Range(0, count).Select(i => random.NextDouble() * 1000).ToArray();
+			var ys = Enumerable.Range(0, count).Select(i => random.NextDouble() * 1000).ToArray();
+
+			var stepped = new Triangulator(count, xs, ys);
+			var statuses = new List<int>();
+			var done = new ManualResetEventSlim();
+			stepped.TriangulationStatusChanged += (s, e) =>
+			{
+				lock (statuses) statuses.Add(e.CurrentStatus);
+				if (e.CurrentStatus == 100) done.Set();
+			};
+			stepped.TriangulateAsync();
+			Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
+			Assert.Equal(Enumerable.Range(0, 20).Select(i => i * 5).Concat(new[] { 100 }), statuses);
+
+			var whole = new Triangulator(count, xs, ys);
+			whole.Triangulate();
+			Func<List<Triangle>, string[]> keys = list => list.Select(t => string.Join(" ", new[] { t.V1, t.V2, t.V3 }.OrderBy(v => v))).OrderBy(k => k).ToArray();
+			Assert.Equal(keys(whole.GetResult()), keys(stepped.GetResult()));
+			Assert.InRange(stepped.GetResult().Count, 2 * count - 100, 2 * count - 5);
 		}
 
 		[Fact]
@@ -533,6 +567,19 @@ namespace Fensarix.Tests
 			Assert.Equal(PenLineJoin.Bevel, line.StrokeLineJoin);
 
 			Assert.Null(SVGParser.Parse("<html></html>"));
+		}
+
+		[Fact]
+		public void SvgParserReadsRotateAndMatrixTransformsAndShortViewBoxes()
+		{
+			var root = (SVGRoot)SVGParser.Parse("<svg viewBox=\"5 40\"><g transform=\"rotate(30 4 6) matrix(1 2 3 4 5 6)\"></g></svg>");
+			// Two values repeat into a square box at (5, 5).
+			Assert.Equal(new[] { 5.0, 5.0, 40.0, 40.0 }, new[] { root.ViewBox.X, root.ViewBox.Y, root.ViewBox.Width, root.ViewBox.Height });
+			var transforms = ((TransformGroup)root.Children.Single().Transform).Children;
+			var matrix = Assert.IsType<MatrixTransform>(transforms[0]).Matrix;
+			Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0 }, new[] { matrix.M11, matrix.M12, matrix.M21, matrix.M22, matrix.OffsetX, matrix.OffsetY });
+			var rotate = Assert.IsType<RotateTransform>(transforms[1]);
+			Assert.Equal(new[] { 30.0, 4.0, 6.0 }, new[] { rotate.Angle, rotate.CenterX, rotate.CenterY });
 		}
 	}
 }

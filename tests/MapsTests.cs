@@ -171,6 +171,9 @@ namespace Fensarix.Tests
 			Assert.Equal(3, converter.Count);
 			Assert.Equal(new[] { Win.ShapeType.Point, Win.ShapeType.PolyLine, Win.ShapeType.Polygon }, converter.Select(r => r.ShapeType).ToArray());
 			Assert.Equal(new[] { "10,20" }, converter[0].Points.SelectMany(p => p).Select(p => p.X + "," + p.Y));
+			// A point record is bounded by its point, with zero size.
+			var pointBounds = converter[0].Bounds;
+			Assert.Equal(new[] { 10.0, 20.0, 0.0, 0.0 }, new[] { pointBounds.X, pointBounds.Y, pointBounds.Width, pointBounds.Height });
 			Assert.Equal(new[] { 3, 2 }, converter[1].Points.Select(p => p.Count));
 			// A polygon part drops its first point.
 			Assert.Equal(new[] { "0,10", "10,10", "10,0", "0,0" }, converter[2].Points[0].Select(p => p.X + "," + p.Y));

@@ -263,6 +263,24 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void BinaryFileDownloaderHandsOverTheBytesOrTheError()
+		{
+			string content = null, error = null;
+			var done = new ManualResetEventSlim();
+			Infragistics.BinaryFileDownloader.DownloadFile(WriteFile("data.bin", new byte[] { 0, 200, 65 }).ToString(), c => { content = c; done.Set(); }, e => { error = e; done.Set(); });
+			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.Equal("\u0000\u00c8A", content);
+			Assert.Null(error);
+
+			done.Reset();
+			content = null;
+			Infragistics.BinaryFileDownloader.DownloadFile(new Uri(Path.Combine(_dir, "none.bin")).ToString(), c => { content = c; done.Set(); }, e => { error = e; done.Set(); });
+			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.Null(content);
+			Assert.Equal("BAD RESPONSE", error);
+		}
+
+		[Fact]
 		public void ItfConverterLoadsAnItfFileAndTriangulationSourceWritesItBack()
 		{
 			var ms = new MemoryStream();

@@ -4,31 +4,27 @@ using System.Windows.Forms;
 namespace Infragistics.Portable
 {
 	/// <summary>
-	/// Runs work on the UI thread of the host application when there is one.
+	/// Services of the platform the portable code runs on; here, Windows Forms.
 	/// </summary>
 	internal static class Platform
 	{
 		/// <summary>
-		/// Runs the action through the first open form's Invoke, so it runs on that form's UI
-		/// thread and this call returns once it has run. With no open form whose handle exists, or
-		/// when called on the form's own thread, the action runs directly on the calling thread.
+		/// Runs <paramref name="action"/> on the UI thread: queued to the thread that owns the
+		/// application's first open form when called from another thread, and at once when called
+		/// on that thread or when no form is open.
 		/// </summary>
+		/// <param name="action">The work to run.</param>
 		public static void RunOnUIThread(Action action)
 		{
-			Form form = null;
-			FormCollection openForms = Application.OpenForms;
-			if (openForms.Count > 0)
-			{
-				form = openForms[0];
-			}
+			Form owner = null;
+			FormCollection forms = Application.OpenForms;
+			if (forms.Count > 0)
+				owner = forms[0];
 
-			if (form == null || form.IsDisposed || !form.IsHandleCreated || !form.InvokeRequired)
-			{
+			if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
+				owner.BeginInvoke(action);
+			else
 				action();
-				return;
-			}
-
-			form.Invoke(action);
 		}
 	}
 }

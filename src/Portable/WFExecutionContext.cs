@@ -51,9 +51,9 @@ namespace Infragistics.Portable
 
 		public long GetCurrentRelativeTime( )
 		{
-			// Result is in 100-ns ticks since construction. It follows the wall clock, so clock
-			// changes shift it.
-			return DateTime.Now.Ticks - _startTime;
+			// Result is in milliseconds since construction, the unit DelayManager compares with its
+			// delays. It follows the wall clock, so clock changes shift it.
+			return (DateTime.Now.Ticks - _startTime) / TimeSpan.TicksPerMillisecond;
 		}
 	}
 }

@@ -19,6 +19,15 @@ namespace Infragistics.Controls.Charts
     [JsonAPIMarshalByValue]
     internal class DataContext : IWidgetInternalObject, IExternalizable, ILegendContext, INotifyPropertyChanged
     {
+        /// <summary>
+        /// The Win wrapper supplies the conversion to the external type that ToExternalContext
+        /// uses.
+        /// </summary>
+        static DataContext()
+        {
+            Win.DataVisualization.DataContext.RegisterExternalConversions();
+        }
+
         #region IWidgetInternalObject
         internal Win.DataVisualization.DataContext ExternalObject;
 

@@ -32,7 +32,7 @@ namespace Infragistics.Controls.Inputs
 
         public bool Alt { get { return (this._modifiers & ModifierKeys.Alt) == ModifierKeys.Alt; } }
 
-        public bool Ctrl { get { return (this._modifiers & ModifierKeys.Control) == ModifierKeys.Control; } }
+        public bool Ctrl { get { return (this._modifiers & ModifierKeys.Ctrl) == ModifierKeys.Ctrl; } }
 
         public int KeyCode { get { return this._keyCode; } }
 
@@ -100,7 +100,7 @@ namespace Infragistics.Controls.Inputs
             }
             if (ctrlKey)
             {
-                ret |= ModifierKeys.Control;
+                ret |= ModifierKeys.Ctrl;
             }
             return ret;
         }

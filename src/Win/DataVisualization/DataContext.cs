@@ -551,6 +551,31 @@ namespace Infragistics.Win.DataVisualization
 		#endregion // Public
 
 		#endregion // Thickness
+		#region External Conversions
+		/// <summary>
+		/// Makes engine data contexts convert to this wrapper type. The engine DataContext calls
+		/// this from its static constructor, so the hook is in place before its first conversion.
+		/// </summary>
+		internal static void RegisterExternalConversions()
+		{
+			if (DataContextExternalConversions.Implementation == null)
+			{
+				DataContextExternalConversions.Implementation = new ExternalConversions();
+			}
+		}
+
+		/// <summary>
+		/// Returns the wrapper linked to the engine context, creating it when there is none yet.
+		/// </summary>
+		private class ExternalConversions : IDataContextExternalConversions
+		{
+			public object GetExternalDataContext(Infragistics.Controls.Charts.DataContext internalDataContext)
+			{
+				return WidgetUtilities.ToExternalObject(internalDataContext);
+			}
+		}
+		#endregion // External Conversions
+
 		object IExternalizable.ToExternalObject()
 		{
 			// Conversion is handed to the engine object's own IExternalizable implementation, so

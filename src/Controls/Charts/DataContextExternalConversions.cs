@@ -11,8 +11,8 @@ using Infragistics.Portable.Graphics.Media;
 namespace Infragistics.Controls.Charts
 {
 	/// <summary>
-	/// Static hook to turn an internal DataContext into its external object; Implementation must be
-	/// assigned before the first call, or GetExternalDataContext throws a NullReferenceException.
+	/// Static hook to turn an internal DataContext into its external object. The Win DataContext
+	/// wrapper assigns Implementation when the engine DataContext type is first used.
 	/// </summary>
 	internal static class DataContextExternalConversions
 	{
@@ -32,16 +32,4 @@ namespace Infragistics.Controls.Charts
 		#endregion //GetExternalDataContext
 
 	}
-	#region IDataContextExternalConversions
-
-	/// <summary>
-	/// Supplied by the external layer so this assembly can produce external data contexts without
-	/// referring to those types directly.
-	/// </summary>
-	internal interface IDataContextExternalConversions
-	{
-		object GetExternalDataContext(DataContext internalDataContext);
-	}
-
-	#endregion //IDataContextExternalConversions
 }

@@ -1,0 +1,9 @@
+namespace Infragistics.Controls.Charts
+{
+    /// <summary>
+    /// A series whose values are shown in a data legend.
+    /// </summary>
+    internal interface IDataLegendSeries
+    {
+    }
+}

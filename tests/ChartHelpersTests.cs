@@ -1,12 +1,139 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Infragistics.Controls;
+using Infragistics.Win.DataVisualization.DataAdapters;
+using Infragistics.Win.DataVisualization.DataAdapters.Rules;
 using Xunit;
+using WinAdapter = Infragistics.Win.DataVisualization.DataSeriesAdapter;
+using WinNumberFormat = Infragistics.Win.DataVisualization.NumberFormatSpecifier;
+using WinDateFormat = Infragistics.Win.DataVisualization.DateTimeFormatSpecifier;
 
 namespace Fensarix.Tests
 {
+	public class ChartSale
+	{
+		public string Region { get; set; }
+		public double Sales { get; set; }
+		public double Profit { get; set; }
+	}
+
+	public class ChartPoint
+	{
+		public double X { get; set; }
+		public double Y { get; set; }
+	}
+
+	public class ChartQuote
+	{
+		public DateTime Date { get; set; }
+		public double Open { get; set; }
+		public double High { get; set; }
+		public double Low { get; set; }
+		public double Close { get; set; }
+		public double Volume { get; set; }
+	}
+
+	public class ChartNote
+	{
+		public string Name { get; set; }
+		public string Text { get; set; }
+	}
+
 	public class ChartHelpersTests
 	{
+		private static List<DataSeries> Suggest(object items, DataSeriesType[] supported = null, IDataSeriesAdapterRule extraRule = null)
+		{
+			var adapter = new WinAdapter();
+			adapter.SupportedSeriesTypes = supported;
+			if (extraRule != null)
+			{
+				adapter.Implementation.Rules.Add(extraRule);
+			}
+			adapter.ItemsSource = items;
+			return adapter.Implementation.DataSeries.ToList();
+		}
+
+		private static string[] Hints(DataSeries series)
+		{
+			return Enumerable.Range(0, series.GetMemberPathHintCount()).Select(i => series.GetMemberPathHintAt(i).Intent + "=" + series.GetMemberPathHintAt(i).Path).ToArray();
+		}
+
+		[Fact]
+		public void AdapterSuggestsCategorySeriesForEachNumericMember()
+		{
+			var items = new List<ChartSale>
+			{
+				new ChartSale { Region = "North", Sales = 10, Profit = 2 },
+				new ChartSale { Region = "South", Sales = 20, Profit = 5 },
+				new ChartSale { Region = "East", Sales = 15, Profit = 3 },
+			};
+			var series = Suggest(items);
+
+			// The scatter pair Sales/Profit plots the same paths with a lower priority, so only the
+			// category series remain.
+			Assert.Equal(new[] { "Sales", "Profit" }, series.Select(s => s.Title));
+			Assert.All(series, s =>
+			{
+				Assert.Equal(DataSeriesType.Column, s.SuggestedSeries);
+				Assert.Equal(DataSeriesAxisType.Category, s.SuggestedPrimaryAxis);
+				Assert.Equal(DataSeriesAxisType.Linear, s.SuggestedSecondaryAxis);
+				Assert.Same(items, s.Data);
+			});
+			Assert.Equal(new[] { "PrimarySeriesValue=Sales", "AxisLabelValue=Region" }, Hints(series[0]));
+		}
+
+		[Fact]
+		public void AdapterSuggestsScatterSeriesForXAndYMembers()
+		{
+			var items = new List<ChartPoint> { new ChartPoint { X = 1, Y = 5 }, new ChartPoint { X = 2, Y = 3 }, new ChartPoint { X = 4, Y = 8 } };
+			var series = Suggest(items, new[] { DataSeriesType.ScatterPoint, DataSeriesType.ScatterLine });
+
+			var scatter = Assert.Single(series);
+			Assert.Equal(DataSeriesType.ScatterLine, scatter.SuggestedSeries);
+			Assert.Equal("X_Y", scatter.Name);
+			Assert.Equal("X - Y", scatter.Title);
+			Assert.Equal(DataSeriesAxisType.Linear, scatter.SuggestedPrimaryAxis);
+			Assert.Equal(new[] { "SeriesX=X", "SeriesY=Y" }, Hints(scatter));
+		}
+
+		[Fact]
+		public void AdapterSuggestsAFinancialPriceSeriesThroughItsRule()
+		{
+			var day = new DateTime(2024, 1, 1);
+			var items = new List<ChartQuote>
+			{
+				new ChartQuote { Date = day, Open = 1, High = 2, Low = 0.5, Close = 1.5, Volume = 100 },
+				new ChartQuote { Date = day.AddDays(1), Open = 1.5, High = 3, Low = 1, Close = 2, Volume = 200 },
+			};
+			var series = Suggest(items, new[] { DataSeriesType.FinancialPrice }, new SimpleFinancialPriceSeriesRule());
+
+			var price = Assert.Single(series);
+			Assert.Equal(DataSeriesType.FinancialPrice, price.SuggestedSeries);
+			Assert.Equal("Open_High_Low_Close", price.Name);
+			Assert.Equal(new[] { "OpenSeriesValue=Open", "HighSeriesValue=High", "LowSeriesValue=Low", "CloseSeriesValue=Close", "VolumeSeriesValue=Volume", "AxisDateValue=Date", "AxisLabelValue=Date" }, Hints(price));
+		}
+
+		[Fact]
+		public void AdapterDescendsIntoSubCollections()
+		{
+			var first = new List<ChartSale> { new ChartSale { Region = "A", Sales = 1, Profit = 2 } };
+			var second = new List<ChartSale> { new ChartSale { Region = "B", Sales = 3, Profit = 4 }, new ChartSale { Region = "C", Sales = 5, Profit = 1 } };
+			var series = Suggest(new List<List<ChartSale>> { first, second });
+
+			Assert.Equal(new[] { "[0]:Sales", "[0]:Profit", "[1]:Sales", "[1]:Profit" }, series.Select(s => s.DataPath + ":" + s.Name));
+			Assert.Same(first, series[0].Data);
+			Assert.Same(second, series[2].Data);
+		}
+
+		[Fact]
+		public void AdapterSuggestsNothingWithoutNumericMembers()
+		{
+			Assert.Empty(Suggest(new List<ChartNote> { new ChartNote { Name = "a", Text = "b" } }));
+			Assert.Empty(Suggest(new List<ChartSale>()));
+			Assert.Empty(Suggest(null));
+		}
+
 		/// <summary>
 		/// An execution context on a simulated clock: delayed callbacks run when Advance passes
 		/// their due time, in due order.

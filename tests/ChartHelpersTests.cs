@@ -34,6 +34,13 @@ namespace Fensarix.Tests
 		public double Volume { get; set; }
 	}
 
+	public class ItemWithX
+	{
+		public double X { get; set; }
+		public string Name { get; set; }
+		public override string ToString() { return Name; }
+	}
+
 	public class ChartNote
 	{
 		public string Name { get; set; }
@@ -132,6 +139,78 @@ namespace Fensarix.Tests
 			Assert.Empty(Suggest(new List<ChartNote> { new ChartNote { Name = "a", Text = "b" } }));
 			Assert.Empty(Suggest(new List<ChartSale>()));
 			Assert.Empty(Suggest(null));
+		}
+
+		[Fact]
+		public void AdapterFiltersTypesAndMembersAndLetsHandlersKeepDuplicates()
+		{
+			var items = new List<ChartSale>
+			{
+				new ChartSale { Region = "North", Sales = 10, Profit = 2 },
+				new ChartSale { Region = "South", Sales = 20, Profit = 5 },
+			};
+			// Column is not allowed, so the category rule falls back to the next allowed type.
+			var areas = Suggest(items, new[] { DataSeriesType.Area });
+			Assert.Equal(new[] { DataSeriesType.Area, DataSeriesType.Area }, areas.Select(s => s.SuggestedSeries).ToArray());
+
+			var adapter = new WinAdapter();
+			adapter.ExcludedProperties = new[] { "Prof*" };
+			adapter.ItemsSource = items;
+			Assert.Equal(new[] { "Sales" }, adapter.Implementation.DataSeries.Select(s => s.Name));
+
+			var duplicates = new List<string>();
+			adapter = new WinAdapter();
+			adapter.RemovingDuplicates += (sender, e) => { duplicates.Add(e.DuplicatePath); e.Handled = true; };
+			adapter.ItemsSource = items;
+			Assert.Equal(new[] { ".Sales", ".Profit" }, duplicates);
+			Assert.Equal(new[] { DataSeriesType.Column, DataSeriesType.Column, DataSeriesType.ScatterLine }, adapter.Implementation.DataSeries.Select(s => s.SuggestedSeries).ToArray());
+		}
+
+		private static string Format(string template, object item, params object[] specifiers)
+		{
+			var formatter = new BindingFormatter();
+			formatter.FormatString = template;
+			formatter.FormatSpecifiers = specifiers;
+			return formatter.Format(item);
+		}
+
+		[Fact]
+		public void BindingFormatterFormatsMembersThroughNumberAndDateSpecifiers()
+		{
+			var number = new WinNumberFormat { Locale = "en-US", Style = "decimal", UseGrouping = true, MinimumFractionDigits = 2, MaximumFractionDigits = 2 };
+			var date = new WinDateFormat { Locale = "en-US", DateStyle = "short" };
+			var quote = new ChartQuote { Date = new DateTime(2024, 3, 5), Close = 1234.5 };
+
+			Assert.Equal("Close 1,234.50 on 3/5/2024.", Format("Close {Close} on {Date}.", quote, number, date));
+		}
+
+		[Fact]
+		public void NumberSpecifierAppliesSignDisplayDigitsAndCurrency()
+		{
+			var point = new ChartPoint { X = 7.5, Y = -7.5 };
+			var zero = new ChartPoint();
+			Func<string, WinNumberFormat> signed = sign => new WinNumberFormat { Locale = "en-US", SignDisplay = sign, MinimumIntegerDigits = 3, MaximumFractionDigits = 1 };
+
+			Assert.Equal("+007.5|-007.5", Format("{X}|{Y}", point, signed("always"), signed("always")));
+			Assert.Equal("+000", Format("{X}", zero, signed("always")));
+			Assert.Equal("000", Format("{X}", zero, signed("exceptZero")));
+			Assert.Equal("007.5", Format("{Y}", point, signed("never")));
+
+			var currency = new WinNumberFormat { Locale = "en-US", Style = "currency", MinimumFractionDigits = 2, SignDisplay = "never" };
+			Assert.Equal("$7.50|$7.50", Format("{X}|{Y}", point, currency, currency));
+		}
+
+		[Fact]
+		public void BindingFormatterParsesPlaceholdersAndKeepsTheLastGoodTemplate()
+		{
+			var formatter = new BindingFormatter();
+			Assert.Equal("", formatter.Format("x"));
+
+			formatter.FormatString = "[{.}] {X:ignored} {Missing}";
+			Assert.Equal("[item] 1 ", formatter.Format(new ItemWithX { X = 1, Name = "item" }));
+
+			formatter.FormatString = "{X";
+			Assert.Equal("[item] 2 ", formatter.Format(new ItemWithX { X = 2, Name = "item" }));
 		}
 
 		/// <summary>

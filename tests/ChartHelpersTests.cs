@@ -166,6 +166,27 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { DataSeriesType.Column, DataSeriesType.Column, DataSeriesType.ScatterLine }, adapter.Implementation.DataSeries.Select(s => s.SuggestedSeries).ToArray());
 		}
 
+		[Fact]
+		public void AdapterSortsThroughADataSourceAndGoesBackToThePlainItems()
+		{
+			var items = new List<ChartSale>
+			{
+				new ChartSale { Region = "North", Sales = 10, Profit = 2 },
+				new ChartSale { Region = "South", Sales = 20, Profit = 5 },
+				new ChartSale { Region = "East", Sales = 15, Profit = 3 },
+			};
+			var adapter = new WinAdapter();
+			adapter.SortDescriptions.Add(new Infragistics.Win.DataVisualization.DataSource.SortDescription { PropertyName = "Sales", Direction = Infragistics.Win.DataVisualization.DataSource.ListSortDirection.Descending });
+			adapter.ItemsSource = items;
+
+			var sorted = adapter.Implementation.DataSeries[0];
+			Assert.Equal("Sales", sorted.Name);
+			Assert.Equal(new[] { "South", "East", "North" }, ((System.Collections.IEnumerable)sorted.Data).Cast<ChartSale>().Select(i => i.Region));
+
+			adapter.SortDescriptions.Clear();
+			Assert.Same(items, adapter.Implementation.DataSeries[0].Data);
+		}
+
 		private static string Format(string template, object item, params object[] specifiers)
 		{
 			var formatter = new BindingFormatter();

@@ -234,6 +234,18 @@ namespace Fensarix.Tests
 			Assert.Equal("[item] 2 ", formatter.Format(new ItemWithX { X = 2, Name = "item" }));
 		}
 
+		[Fact]
+		public void DataContextConvertsToItsPublicWrapper()
+		{
+			var context = new Infragistics.Controls.Charts.DataContext { Item = "item" };
+			var external = ((Infragistics.IExternalizable)context).ToExternalObject();
+
+			var wrapper = Assert.IsType<Infragistics.Win.DataVisualization.DataContext>(external);
+			Assert.Same(context, wrapper.Implementation);
+			Assert.Equal("item", wrapper.Item);
+			Assert.Same(wrapper, ((Infragistics.IExternalizable)wrapper).ToExternalObject());
+		}
+
 		/// <summary>
 		/// An execution context on a simulated clock: delayed callbacks run when Advance passes
 		/// their due time, in due order.

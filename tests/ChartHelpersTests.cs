@@ -306,6 +306,15 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void WindowsFormsContextReportsTimeInMilliseconds()
+		{
+			var context = new Infragistics.Portable.WFExecutionContext(null);
+			System.Threading.Thread.Sleep(60);
+			long elapsed = context.GetCurrentRelativeTime();
+			Assert.InRange(elapsed, 50, 5000);
+		}
+
+		[Fact]
 		public void DelayManagerCancelStopsTheRunAndAFinishedCallbackCanStartAgain()
 		{
 			var context = new ManualExecutionContext();

@@ -4,15 +4,13 @@ namespace Infragistics.Controls
 {
     /// <summary>
     /// Describes how a number is formatted: style ("decimal", "currency" or "percent"), locale,
-    /// grouping, sign display and digit limits. A negative digit limit means unset.
+    /// grouping, sign display and digit limits. A negative maximum of fraction digits means unset.
     /// </summary>
     [Widget]
     internal class NumberFormatSpecifier : FormatSpecifier
     {
         public NumberFormatSpecifier()
         {
-            this.MinimumIntegerDigits = -1;
-            this.MinimumFractionDigits = -1;
             this.MaximumFractionDigits = -1;
         }
 

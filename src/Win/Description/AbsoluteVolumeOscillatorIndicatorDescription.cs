@@ -1,6 +1,5 @@
 using System;
 using System.Dynamic;
-using Infragistics.Collections;
 namespace Infragistics.Win.Description
 {
 	using System;

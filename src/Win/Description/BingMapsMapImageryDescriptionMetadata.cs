@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Infragistics.Collections;
 
 namespace Infragistics.Win.Description
 {

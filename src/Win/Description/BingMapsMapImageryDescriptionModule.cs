@@ -1,4 +1,3 @@
-using  Infragistics.Collections;
 
 
 namespace Infragistics.Win.Description { 

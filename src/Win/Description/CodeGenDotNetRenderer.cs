@@ -228,7 +228,7 @@ namespace Infragistics.Win.Description {
         {
             base.StartData(refName, propertyNames, propertyTypes, typeWriter, importsWriter);
 
-            CodeGeneratingComponentRendererDataEmitterItemType[] subClasses = this.GetItemTypes(ToTypeName(refName, true), ToTypeName(refName, false), propertyNames, propertyTypes);
+            var subClasses = this.GetItemTypes(ToTypeName(refName, true), ToTypeName(refName, false), propertyNames, propertyTypes);
             foreach (var subCls in subClasses)
             {
                 EmitItemType(subCls, typeWriter, importsWriter);

@@ -365,7 +365,7 @@ namespace Infragistics.Win.Description
         /// </summary>
         internal static string GetItemTypeHelper(Infragistics.Win.Description.CodeGenerationTargetPlatforms platform, string type, Infragistics.Win.Description.TypeDescriptionContext context, string componentPrefix, string componentSuffix)
         {
-            if (((platform == Infragistics.Win.Description.CodeGenerationTargetPlatforms.Xaml) 
+            if (((platform == Infragistics.Win.Description.CodeGenerationTargetPlatforms.WPF) 
                         || (platform == Infragistics.Win.Description.CodeGenerationTargetPlatforms.WindowsForms)))
             {
                 Infragistics.Win.Description.TypeDescriptionMetadata nameMeta = context.GetMetadata(type, "_qualifiedName");

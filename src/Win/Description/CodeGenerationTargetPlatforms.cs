@@ -31,6 +31,10 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// Indicates that we are creating Razor code to create render descriptions.
         /// </summary>
-        Blazor
+        Blazor,
+        /// <summary>
+        /// Indicates that the target platform is not known; Desktop and Win library items match it.
+        /// </summary>
+        Unknown
     }
 }

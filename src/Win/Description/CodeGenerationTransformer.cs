@@ -24,7 +24,7 @@ namespace Infragistics.Win.Description
             // (case-insensitive) becomes false; a null value throws because ToString is called on
             // it.
             this._transforms["VisibilityToBooleanTransform"] = new System.Func<object, Infragistics.Win.Description.DescriptionTreeAction, object>((l, m) => ((l.ToString().ToLower() == "visible") ? true : false));
-            if ((platform == Infragistics.Win.Description.CodeGenerationTargetPlatforms.Xaml))
+            if ((platform == Infragistics.Win.Description.CodeGenerationTargetPlatforms.WPF))
             {
                 // Wraps a plain label in braces for the XAML target, e.g. "Name" becomes "{Name}".
                 // Text that already contains "{" anywhere is passed through as it is.

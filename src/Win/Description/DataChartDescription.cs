@@ -582,7 +582,7 @@ public class DataChartDescriptionMetadata
 		metadata["Height"]="(w:Height/DimensionTransform,xam:Height/DimensionTransform)String";
 	}
 
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		// Fill the shared dictionary only on the first call; later calls reuse the same instance.
 		if (_metadata == null)
@@ -650,7 +650,7 @@ public class DataChartDescriptionMetadata
 	/// Registers the factory and then the metadata under the same type name. EnsureMetadata must
 	/// run first, because _metadata is null until it does.
 	/// </summary>
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataChart", () => {

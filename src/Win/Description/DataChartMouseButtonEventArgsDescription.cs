@@ -103,7 +103,7 @@ public class DataChartMouseButtonEventArgsDescriptionMetadata
 	/// Unlike the plain chart metadata, this also registers the Series and SeriesViewer
 	/// descriptions that the Series and Chart properties refer to.
 	/// </summary>
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -133,7 +133,7 @@ public class DataChartMouseButtonEventArgsDescriptionMetadata
 		metadata["Chart"]="ExportedType:SeriesViewer";
 	}
 
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataChartMouseButtonEventArgs", () => {

@@ -153,7 +153,7 @@ public class DataContextDescriptionMetadata
 	/// Fills the shared dictionary on first use and marks it as seen in each context. This type has
 	/// no dependencies that need registering.
 	/// </summary>
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -178,7 +178,7 @@ public class DataContextDescriptionMetadata
 		metadata["LegendLabelRef"]="(w:LegendLabel,wf:LegendLabel)DataRef";
 	}
 
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataContext", () => {

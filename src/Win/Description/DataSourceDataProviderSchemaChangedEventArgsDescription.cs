@@ -35,7 +35,7 @@ public class DataSourceDataProviderSchemaChangedEventArgsDescriptionMetadata
 	/// The dictionary stays empty, but it is still created and marked as seen, so a second
 	/// registration in the same context returns early.
 	/// </summary>
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -60,7 +60,7 @@ public class DataSourceDataProviderSchemaChangedEventArgsDescriptionMetadata
 	/// <summary>
 	/// Registers the factory and an empty metadata dictionary under the type name.
 	/// </summary>
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataSourceDataProviderSchemaChangedEventArgs", () => {

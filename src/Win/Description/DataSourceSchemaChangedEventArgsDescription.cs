@@ -34,7 +34,7 @@ public class DataSourceSchemaChangedEventArgsDescriptionMetadata
 	/// <summary>
 	/// Even with no entries, the empty dictionary serves as the identity checked by HasMetadata.
 	/// </summary>
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -55,7 +55,7 @@ public class DataSourceSchemaChangedEventArgsDescriptionMetadata
 	/// <summary>
 	/// Registers the factory and the empty metadata under "DataSourceSchemaChangedEventArgs".
 	/// </summary>
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataSourceSchemaChangedEventArgs", () => {

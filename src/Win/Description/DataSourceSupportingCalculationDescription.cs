@@ -35,7 +35,7 @@ public class DataSourceSupportingCalculationDescriptionMetadata
 	/// Uses the same lazy fill and seen-check as the other metadata classes, here with an empty
 	/// dictionary.
 	/// </summary>
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -57,7 +57,7 @@ public class DataSourceSupportingCalculationDescriptionMetadata
 	/// Registers the factory and an empty metadata dictionary under
 	/// "DataSourceSupportingCalculation".
 	/// </summary>
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DataSourceSupportingCalculation", () => {

@@ -141,7 +141,7 @@ public class DateTimeCellInfoDescriptionMetadata
 {
 	private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-	private static void EnsureMetadata(Infragistics.Framework.Json.TypeDescriptionContext context)
+	private static void EnsureMetadata(TypeDescriptionContext context)
 	{
 		if (_metadata == null)
 		{
@@ -170,7 +170,7 @@ public class DateTimeCellInfoDescriptionMetadata
 		metadata["IsOffsetValue"]="Boolean";
 	}
 
-	public static void Register(Infragistics.Framework.Json.TypeDescriptionContext context)
+	public static void Register(TypeDescriptionContext context)
 	{
 		EnsureMetadata(context);
 		context.RegisterDescriptionConstructor("DateTimeCellInfo", () => {

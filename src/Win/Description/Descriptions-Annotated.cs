@@ -661,7 +661,7 @@ namespace Infragistics.Win.Description
         /// it only records that the table has been seen: when the context already knows this table
         /// it returns at once, so MarkSeen runs at most once per context.
         /// </summary>
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             // The static table is filled once. Later calls and other contexts reuse the same
             // dictionary instance, so code must not mutate it after FillMetadata.
@@ -733,7 +733,7 @@ namespace Infragistics.Win.Description
         /// NumericAxisBaseDescription is abstract. Concrete axes register their own constructor
         /// under their own type name.
         /// </summary>
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The key "NumericAxisBase" matches the Type property of NumericAxisBaseDescription.
@@ -1067,7 +1067,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -1099,7 +1099,7 @@ namespace Infragistics.Win.Description
             metadata["ShowGroupingSeparator"] = "Boolean";
         }
 
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The constructor is registered under the same name as the metadata and as Type, so a
@@ -1504,7 +1504,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -1544,7 +1544,7 @@ namespace Infragistics.Win.Description
             metadata["EditorTextField"] = "String";
             metadata["EditorValueField"] = "String";
         }
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The constructor and the metadata share the name "NumericColumn", which is also the
@@ -1557,7 +1557,7 @@ namespace Infragistics.Win.Description
     [DontObfuscate]
     public class NumericColumnDescriptionModule
     {
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             NumericColumnDescriptionMetadata.Register(context);
         }
@@ -1634,7 +1634,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -1656,7 +1656,7 @@ namespace Infragistics.Win.Description
             metadata["InnerRadiusExtentScale"] = "Number:double";
         }
 
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The concrete type, so a constructor is registered here, unlike for the abstract
@@ -1669,7 +1669,7 @@ namespace Infragistics.Win.Description
     [DontObfuscate]
     public class NumericRadiusAxisDescriptionModule
     {
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             NumericRadiusAxisDescriptionMetadata.Register(context);
         }
@@ -1693,7 +1693,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -1716,7 +1716,7 @@ namespace Infragistics.Win.Description
             StraightNumericAxisBaseDescriptionMetadata.FillMetadata(metadata);
         }
 
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The name must match NumericXAxisDescription.Type, "NumericXAxis".
@@ -1728,7 +1728,7 @@ namespace Infragistics.Win.Description
     [DontObfuscate]
     public class NumericXAxisDescriptionModule
     {
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             NumericXAxisDescriptionMetadata.Register(context);
         }
@@ -1751,7 +1751,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -1769,7 +1769,7 @@ namespace Infragistics.Win.Description
             StraightNumericAxisBaseDescriptionMetadata.FillMetadata(metadata);
         }
 
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The name must match NumericYAxisDescription.Type, "NumericYAxis".
@@ -1781,7 +1781,7 @@ namespace Infragistics.Win.Description
     [DontObfuscate]
     public class NumericYAxisDescriptionModule
     {
-        public static void Register(Infragistics.Portable.Framework.Serialization.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             NumericYAxisDescriptionMetadata.Register(context);
         }

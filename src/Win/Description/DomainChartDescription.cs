@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Infragistics.Portable.Runtime;
 using Infragistics.Controls.Charts;
-using Infragistics.Collections;
 namespace Infragistics.Win.Description
 {
     /// <summary>

@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridRowEditEndedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridRowEditEndedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridRowEditEndedEventArgsDescription : Description
 	{
 		private int _row;
 		private string _itemRef;

@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridRowEditStartedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridRowEditStartedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridRowEditStartedEventArgsDescription : Description
 	{
 		private int _row;
 		private string _itemRef;

@@ -10,7 +10,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSelectedCellRangesChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSelectedCellRangesChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSelectedCellRangesChangedEventArgsDescription : Description
 	{
 		private CellRangeDescription[] _currentRanges;
 		private CellRangeDescription[] _addedRanges;

@@ -10,7 +10,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSelectedCellsChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSelectedCellsChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSelectedCellsChangedEventArgsDescription : Description
 	{
 		private CellKeyDescription[] _currentCells;
 		private CellKeyDescription[] _addedCells;

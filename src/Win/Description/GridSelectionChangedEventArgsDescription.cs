@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSelectionChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSelectionChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSelectionChangedEventArgsDescription : Description
 	{
 
 		

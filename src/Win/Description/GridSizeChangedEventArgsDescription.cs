@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSizeChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSizeChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSizeChangedEventArgsDescription : Description
 	{
 		private double _width;
 		private double _height;

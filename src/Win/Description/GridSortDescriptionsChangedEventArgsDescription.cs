@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSortDescriptionsChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSortDescriptionsChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSortDescriptionsChangedEventArgsDescription : Description
 	{
 		private ColumnSortDescriptionDescription[] _sortDescriptions;
 		

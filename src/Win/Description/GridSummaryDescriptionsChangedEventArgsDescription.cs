@@ -9,7 +9,7 @@ namespace Infragistics.Win.Description
 	/// <summary>Represents Infragistics.Win.UltraDataGridView.GridSummaryDescriptionsChangedEventArgs on client-side.</summary>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class GridSummaryDescriptionsChangedEventArgsDescription : global::Infragistics.Controls.Description
+	public class GridSummaryDescriptionsChangedEventArgsDescription : Description
 	{
 		private ColumnSummaryDescriptionDescription[] _summaryDescriptions;
 		

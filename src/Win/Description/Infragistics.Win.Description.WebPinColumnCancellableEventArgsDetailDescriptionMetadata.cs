@@ -16,7 +16,7 @@ namespace Infragistics.Win.Description
         /// Builds the shared dictionary on first use, then marks it seen on this context. A context
         /// that already holds it returns early, so repeated calls do nothing further.
         /// </summary>
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -45,9 +45,11 @@ namespace Infragistics.Win.Description
             metadata[ "__importTypesWebComponents" ] = "String:igniteui-webcomponents-grids/grids";
             metadata[ "__isPlainObject" ] = "Boolean";
             metadata[ "__skipSuffix" ] = "Boolean";  
+            // Value gives the Angular module name and its import path, separated by a colon.
+            metadata[ "ParentModuleNameAngular" ] = "String:IgxCombinedGrid:igniteui-angular-grids-combined/public_api";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The key string must equal the one passed to Register below, or the factory and

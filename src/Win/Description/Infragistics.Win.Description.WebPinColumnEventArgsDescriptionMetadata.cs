@@ -15,7 +15,7 @@ namespace Infragistics.Win.Description
         /// The dictionary is filled once per process and shared by every context. Only the
         /// seen-mark is per context.
         /// </summary>
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -43,7 +43,7 @@ namespace Infragistics.Win.Description
             metadata[ "Detail" ] = "ExportedType:WebPinColumnEventArgsDetail";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // EnsureMetadata runs first, so dependent types are already registered before this

@@ -11,7 +11,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -49,7 +49,7 @@ namespace Infragistics.Win.Description
             metadata[ "IsPinned" ] = "Boolean";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // Registered under the same key that the Detail entry of

@@ -10,7 +10,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -38,7 +38,7 @@ namespace Infragistics.Win.Description
             metadata[ "Detail" ] = "ExportedType:WebPinRowEventArgsDetail";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor( "WebPinRowEventArgs", () => { return new Infragistics.Win.Description.WebPinRowEventArgsDescription(); } );

@@ -14,7 +14,7 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// Nothing further is registered after MarkSeen, because both properties are plain strings.
         /// </summary>
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -49,7 +49,7 @@ namespace Infragistics.Win.Description
             metadata[ "Rows@names" ] = "Top;Bottom";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The factory and the metadata share the key "WebPinningConfig". Renaming one without

@@ -11,7 +11,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -48,7 +48,7 @@ namespace Infragistics.Win.Description
             metadata[ "AggregatorRef" ] = "EventRef::aggregator";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor( "WebPivotAggregator", () => { return new Infragistics.Win.Description.WebPivotAggregatorDescription(); } );

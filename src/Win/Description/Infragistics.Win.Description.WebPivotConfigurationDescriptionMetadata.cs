@@ -11,7 +11,7 @@ namespace Infragistics.Win.Description
     {
         private static Dictionary<string, string> _metadata;
 
-        private static void  EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void  EnsureMetadata(TypeDescriptionContext context)
         {
             if ( _metadata == null )
             {
@@ -53,7 +53,7 @@ namespace Infragistics.Win.Description
             metadata[ "PivotKeys" ] = "ExportedType:WebPivotKeys";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor( "WebPivotConfiguration", () => { return new Infragistics.Win.Description.WebPivotConfigurationDescription(); } );

@@ -100,7 +100,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             // The dictionary is built once per process and shared by every context; only the first
             // call fills it.
@@ -133,7 +133,7 @@ namespace Infragistics.Win.Description
             metadata["TriangleVertexMemberPath3"] = "String";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // No constructor is registered because the description class is abstract and cannot be
@@ -164,7 +164,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -185,7 +185,7 @@ namespace Infragistics.Win.Description
             global::Infragistics.Win.Description.GeographicMapSeriesHostDescriptionMetadata.FillMetadata(metadata);
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.Register("GeographicXYTriangulatingSeriesBase", _metadata);

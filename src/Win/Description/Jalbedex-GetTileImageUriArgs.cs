@@ -70,7 +70,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -94,7 +94,7 @@ namespace Infragistics.Win.Description
             metadata["TileImageUri"] = "String";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             // The constructor is registered before the metadata, so the context can create this

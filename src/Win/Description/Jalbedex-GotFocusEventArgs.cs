@@ -22,7 +22,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -44,7 +44,7 @@ namespace Infragistics.Win.Description
         {
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GotFocusEventArgs", () => new global::Infragistics.Win.Description.GotFocusEventArgsDescription());

@@ -45,7 +45,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -70,7 +70,7 @@ namespace Infragistics.Win.Description
             metadata["OldActiveCell"] = "ExportedType:GridCellPosition";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridActiveCellChangedEventArgs", () => new global::Infragistics.Win.Description.GridActiveCellChangedEventArgsDescription());

@@ -57,7 +57,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -82,7 +82,7 @@ namespace Infragistics.Win.Description
             metadata["ItemRef"] = "(w:Item,wf:Item)DataRef";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridCellEditEndedEventArgs", () => new global::Infragistics.Win.Description.GridCellEditEndedEventArgsDescription());

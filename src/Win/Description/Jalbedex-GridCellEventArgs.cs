@@ -70,7 +70,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -101,7 +101,7 @@ namespace Infragistics.Win.Description
             metadata["IsDoubleClick"] = "Boolean";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridCellEventArgs", () => new global::Infragistics.Win.Description.GridCellEventArgsDescription());

@@ -54,7 +54,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -74,7 +74,7 @@ namespace Infragistics.Win.Description
             metadata["ColumnUniqueKey"] = "String";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridCellPosition", () => new global::Infragistics.Win.Description.GridCellPositionDescription());
@@ -88,7 +88,7 @@ namespace Infragistics.Win.Description
     [Infragistics.Portable.Runtime.DontObfuscateAttribute]
     public  class GridCellPositionDescriptionModule
     {
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             global::Infragistics.Win.Description.GridCellPositionDescriptionMetadata.Register(context);
         }

@@ -93,7 +93,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -122,7 +122,7 @@ namespace Infragistics.Win.Description
             metadata["NewValue"] = "Unknown";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridCellValueChangingEventArgs", () => new global::Infragistics.Win.Description.GridCellValueChangingEventArgsDescription());

@@ -74,7 +74,7 @@ namespace Infragistics.Win.Description
         }
         private static System.Collections.Generic.Dictionary<string, string> _metadata;
 
-        private static void EnsureMetadata(Infragistics.TypeDescriptionContext context)
+        private static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {
@@ -105,7 +105,7 @@ namespace Infragistics.Win.Description
             metadata["CancelButtonClickRef"] = "EventRef::cancelButtonClick";
         }
 
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             EnsureMetadata(context);
             context.RegisterDescriptionConstructor("GridColumnButtonOptions", () => new global::Infragistics.Win.Description.GridColumnButtonOptionsDescription());
@@ -119,7 +119,7 @@ namespace Infragistics.Win.Description
     [Infragistics.Portable.Runtime.DontObfuscateAttribute]
     public  class GridColumnButtonOptionsDescriptionModule
     {
-        public static void Register(Infragistics.TypeDescriptionContext context)
+        public static void Register(TypeDescriptionContext context)
         {
             global::Infragistics.Win.Description.GridColumnButtonOptionsDescriptionMetadata.Register(context);
         }

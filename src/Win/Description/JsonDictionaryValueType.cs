@@ -8,6 +8,9 @@ namespace Infragistics.Win.Description
         NumberValue,
         BooleanValue,
         StringValue,
-        NullValue
+        NullValue,
+        ArrayValue,
+        ObjectValue,
+        Invalid
     }
 }

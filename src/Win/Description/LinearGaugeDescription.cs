@@ -1670,7 +1670,7 @@ namespace Infragistics.Win.Description
 
 		#region EnsureMetadata
 
-		private static void EnsureMetadata(Infragistics.Win.Serialization.TypeDescriptionContext context)
+		private static void EnsureMetadata(TypeDescriptionContext context)
 		{
 			// The dictionary is built lazily on first use and then reused by every context. No
 			// lock is taken, so two threads that arrive here first at the same time may each build
@@ -1813,7 +1813,7 @@ namespace Infragistics.Win.Description
 		/// Registers a description and it's metadata in the specified context.
 		/// </summary>
 		/// <param name="context">Context in which to register.</param>
-		public static void Register(Infragistics.Win.Serialization.TypeDescriptionContext context)
+		public static void Register(TypeDescriptionContext context)
 		{
 			// Metadata must be ensured first, because it creates the shared dictionary on first
 			// use; registering before this would pass a null dictionary to context.Register.

@@ -218,7 +218,7 @@ namespace Infragistics.Win.Description
         {
             if (typeName.EndsWith("Component"))
                 typeName = typeName.Substring(0, typeName.Length - "Component".Length);
-            return Controls.CodeGeneratingComponentRenderer.Pascalify(typeName);
+            return CodeGeneratingComponentRenderer.Pascalify(typeName);
         }
         /// <summary>
         /// Closes the opening tag. An unnamed child element gets a generated, collision-free name
@@ -242,7 +242,7 @@ namespace Infragistics.Win.Description
         /// </summary>
         private string GetAnonName()
         {
-            string n = Controls.CodeGeneratingComponentRenderer.Camelify(CurrentTypeName.Replace(this.Prefix, "").Replace("Component", ""));
+            string n = CodeGeneratingComponentRenderer.Camelify(CurrentTypeName.Replace(this.Prefix, "").Replace("Component", ""));
             n = Result.Decollide(n);
             return n;
         }
@@ -257,9 +257,9 @@ namespace Infragistics.Win.Description
                 TrackBinding(val);
                 if (!this._boundItems.Contains(val.SourceRef.Name))
                 {
-                    BindingInitCodeWriter.WriteLine("this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + " = this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + ".bind(this);");
+                    BindingInitCodeWriter.WriteLine("this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + " = this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + ".bind(this);");
                 }
-                return "this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+                return "this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
             }
             return this.GetNullString();
         }
@@ -279,11 +279,11 @@ namespace Infragistics.Win.Description
         /// </summary>
         public override void EmitProperty(int simplePropCount, string prop, CodeGenerationItemBuilderPropertyInfo val, TypeDescriptionContext context)
         {
-            string propCamel = Controls.CodeGeneratingComponentRenderer.Camelify(prop); ;
+            string propCamel = CodeGeneratingComponentRenderer.Camelify(prop); ;
             string value = this.GetValueAsString(context, val, true);
             // For name-bound properties, the target's name is emitted in a "<prop>Name" attribute
             // instead of the object itself.
-            if (val.MetaData != null && context.HasNameBinding(val.MetaData.OwningType, Controls.CodeGeneratingComponentRenderer.Pascalify(val.MetaData.PropertyName)) && this.IsBinding(context, val))
+            if (val.MetaData != null && context.HasNameBinding(val.MetaData.OwningType, CodeGeneratingComponentRenderer.Pascalify(val.MetaData.PropertyName)) && this.IsBinding(context, val))
             {
                 this.TrackBinding(val);
                 if(simplePropCount > 0)
@@ -326,7 +326,7 @@ namespace Infragistics.Win.Description
             {
                 if (simplePropCount > 0)
                     Writer.WriteLine("");
-                Writer.Write("ref={this." + Controls.CodeGeneratingComponentRenderer.Camelify(GetValueAsString(context, val, true)) + "Ref}");
+                Writer.Write("ref={this." + CodeGeneratingComponentRenderer.Camelify(GetValueAsString(context, val, true)) + "Ref}");
             }
 
         }
@@ -363,12 +363,12 @@ namespace Infragistics.Win.Description
         /// </summary>
         protected override string GetElementBinding(CodeGenerationItemBuilderPropertyInfo val)
         {
-            return "this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+            return "this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
         }
 
         protected override string GetRefBinding(CodeGenerationItemBuilderPropertyInfo val)
         {
-            return "this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+            return "this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
         }
 
         /// <summary>

@@ -142,35 +142,6 @@ namespace Infragistics.Win.Description
 		#endregion
 	}
 
-	/// <summary>
-	/// A description for a web rating
-	/// </summary>
-	[Infragistics.Portable.Runtime.DontHide]
-	[Infragistics.Portable.Runtime.DontObfuscate]
-	public class WebRatingDescription : Description
-	{
-		#region Members
-
-		#endregion //Members
-
-		#region Properties
-
-		#region Type
-
-		/// <summary>
-		/// This string is the key used with RegisterDescriptionConstructor and context.Register, so
-		/// the three must match exactly.
-		/// </summary>
-		[Infragistics.Portable.Runtime.DontObfuscate]
-		public virtual string Type
-		{
-			get { return "WebRating"; }
-		}
-		#endregion // Type
-
-		#endregion //Properties
-	}
-
 	#endregion
 
 	#region WebRatingSymbolDescription Class

@@ -1,6 +1,5 @@
 using System;
 using Infragistics.Portable.Runtime;
-using Infragistics.Collections;
 
 namespace Infragistics.Win.Description
 {

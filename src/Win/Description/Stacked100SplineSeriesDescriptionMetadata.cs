@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Infragistics.Portable.Runtime;
-using Infragistics.Collections;
 
 namespace Infragistics.Win.Description
 {

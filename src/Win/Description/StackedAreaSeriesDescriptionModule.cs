@@ -1,5 +1,4 @@
 using Infragistics.Portable.Runtime;
-using Infragistics.Collections;
 
 namespace Infragistics.Win.Description
 {

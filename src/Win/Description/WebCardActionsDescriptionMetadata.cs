@@ -16,7 +16,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// The map is filled only on first use, and it is then marked seen so a later call on the same
 /// context returns early.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -44,7 +44,7 @@ metadata["Orientation@stringUnion"] = @"WebComponents;React";
 metadata["Orientation@names"] = @"Vertical;Horizontal";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 // Lets tooling build the description by its type name without a direct reference to the class.

@@ -14,7 +14,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// The first call fills the map; MarkSeen then stops repeat work for the same context.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -37,7 +37,7 @@ metadata["__skipModuleRegisterWebComponents"] = @"Boolean";
 metadata["__importTypesWebComponents"] = @"String:igniteui-webcomponents";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 // Registers the factory by the same name that Type returns, so the two must stay equal.

@@ -11,7 +11,7 @@ namespace Infragistics.Win.Description
 /// <summary>
 /// Registers the card type through its metadata class.
 /// </summary>
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 WebCardDescriptionMetadata.Register(context);
 

@@ -15,7 +15,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// A context that already has this map returns before MarkSeen, so marking happens once per
 /// context.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -38,7 +38,7 @@ metadata["__skipModuleRegisterWebComponents"] = @"Boolean";
 metadata["__importTypesWebComponents"] = @"String:igniteui-webcomponents";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 // The factory name must match the Type string "WebCardHeader" so that lookups by name work.

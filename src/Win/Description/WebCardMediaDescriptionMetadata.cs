@@ -14,7 +14,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// Fills the shared map on first use and marks it seen on each new context.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -37,7 +37,7 @@ metadata["__skipModuleRegisterWebComponents"] = @"Boolean";
 metadata["__importTypesWebComponents"] = @"String:igniteui-webcomponents";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 // The name key here, the Type value and the Register key are all "WebCardMedia".

@@ -11,7 +11,7 @@ namespace Infragistics.Win.Description
 /// <summary>
 /// Entry point for the card media part.
 /// </summary>
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 WebCardMediaDescriptionMetadata.Register(context);
 

@@ -15,7 +15,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// The cell has no description-typed properties, so it registers no other types.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -46,7 +46,7 @@ metadata["PendingValue"] = @"Unknown";
 metadata["EditValue"] = @"Unknown";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 // Registers the factory under the same name as the metadata key.

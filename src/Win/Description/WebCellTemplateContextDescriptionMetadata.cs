@@ -14,7 +14,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// Dependent types are registered only when this context sees the map for the first time.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -48,7 +48,7 @@ metadata["AdditionalTemplateContext"] = @"Unknown";
 metadata["Cell"] = @"ExportedType:WebCellType";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 context.RegisterDescriptionConstructor("WebCellTemplateContext", ()=>{

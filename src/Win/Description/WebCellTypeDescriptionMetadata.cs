@@ -15,7 +15,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// The map is marked seen before dependents register, so a dependency that leads back here returns
 /// early instead of recursing.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -66,7 +66,7 @@ metadata["Width"] = @"String";
 metadata["VisibleColumnIndex"] = @"Number:double";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 context.RegisterDescriptionConstructor("WebCellType", ()=>{

@@ -14,7 +14,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// Event argument types are registered once per context, after the map is marked seen.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -55,7 +55,7 @@ metadata["FocusRef"] = @"EventRef::focus";
 metadata["BlurRef"] = @"EventRef::blur";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 context.RegisterDescriptionConstructor("WebCheckboxBase", ()=>{

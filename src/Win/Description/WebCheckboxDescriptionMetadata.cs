@@ -14,7 +14,7 @@ private static System.Collections.Generic.Dictionary<string, string> _metadata;
 /// <summary>
 /// The base's dependent event types are not registered here; the module registers the base first.
 /// </summary>
-private static void EnsureMetadata(Infragistics.Win.TypeDescriptionContext  context)
+private static void EnsureMetadata(TypeDescriptionContext  context)
 {
 if (_metadata == null) {
 _metadata = new System.Collections.Generic.Dictionary<string,string>();
@@ -42,7 +42,7 @@ metadata["__importTypesWebComponents"] = @"String:igniteui-webcomponents";
 metadata["Indeterminate"] = @"Boolean";
 }
 
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 EnsureMetadata(context);
 context.RegisterDescriptionConstructor("WebCheckbox", ()=>{

@@ -12,7 +12,7 @@ namespace Infragistics.Win.Description
 /// The base must be registered first so its types and event arguments are present before the
 /// checkbox adds its own.
 /// </summary>
-public static void Register(Infragistics.Win.TypeDescriptionContext  context)
+public static void Register(TypeDescriptionContext  context)
 {
 WebCheckboxBaseDescriptionModule.Register(context);
 WebCheckboxDescriptionMetadata.Register(context);

@@ -29,7 +29,7 @@ namespace Infragistics.Win.Description
                 return "Igc";
             }
         }
-        protected override void CollectImportsOverride(Infragistics.Portable.TypeDescriptionContext context, List<string> importedTypes, CodeGeneratingImportManager imports)
+        protected override void CollectImportsOverride(TypeDescriptionContext context, List<string> importedTypes, CodeGeneratingImportManager imports)
         {
             base.CollectImportsOverride(context, importedTypes, imports);
 

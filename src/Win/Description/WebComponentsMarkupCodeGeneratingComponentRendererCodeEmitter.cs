@@ -185,7 +185,7 @@ namespace Infragistics.Win.Description
         {
             if (typeName.EndsWith("Component"))
                 typeName = typeName.Substring(0, typeName.Length - "Component".Length);
-            return Controls.CodeGeneratingComponentRenderer.Spinalify(typeName);
+            return CodeGeneratingComponentRenderer.Spinalify(typeName);
         }
         public override void StartSubProperties()
         {
@@ -221,7 +221,7 @@ namespace Infragistics.Win.Description
         /// </summary>
         public override void EmitProperty(int simplePropCount, string prop, CodeGenerationItemBuilderPropertyInfo val, TypeDescriptionContext context)
         {
-            string propCamel = Controls.CodeGeneratingComponentRenderer.Camelify(prop);
+            string propCamel = CodeGeneratingComponentRenderer.Camelify(prop);
 
             if (IsBinding(context, val))
             {
@@ -266,7 +266,7 @@ namespace Infragistics.Win.Description
             if (simplePropCount > 0)
                 Writer.WriteLine("");
             // Plain values become quoted, spinal-cased attributes.
-            Writer.Write(Controls.CodeGeneratingComponentRenderer.Spinalify(propCamel));
+            Writer.Write(CodeGeneratingComponentRenderer.Spinalify(propCamel));
             Writer.Write("=");
             Writer.Write("\"");
             Writer.Write(GetValueAsString(context, val, true));
@@ -308,12 +308,12 @@ namespace Infragistics.Win.Description
         /// </summary>
         protected override string GetElementBinding(CodeGenerationItemBuilderPropertyInfo val)
         {
-            return Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+            return CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
         }
 
         protected override string GetRefBinding(CodeGenerationItemBuilderPropertyInfo val)
         {
-            return Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+            return CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
         }
         /// <summary>
         /// Works like the React version. Handlers that are not element fields are bound to "this"
@@ -326,9 +326,9 @@ namespace Infragistics.Win.Description
                 TrackBinding(val);
                 if (!this._boundItems.Contains(val.SourceRef.Name))
                 {
-                    BindingInitCodeWriter.WriteLine("this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + " = this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + ".bind(this);");
+                    BindingInitCodeWriter.WriteLine("this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + " = this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name) + ".bind(this);");
                 }
-                return "this." + Controls.CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
+                return "this." + CodeGeneratingComponentRenderer.Camelify(val.SourceRef.Name);
             }
             return this.GetNullString();
         }

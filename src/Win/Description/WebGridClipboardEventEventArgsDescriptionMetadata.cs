@@ -16,7 +16,7 @@ namespace Infragistics.Win.Description
         /// The static table is filled once and shared by every context. Each context registers the
         /// type's dependencies only the first time it sees this table.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

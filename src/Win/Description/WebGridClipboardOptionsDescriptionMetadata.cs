@@ -16,7 +16,7 @@ namespace Infragistics.Win.Description
         /// The table is built once for all contexts. Each context is marked when it first sees the
         /// table.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

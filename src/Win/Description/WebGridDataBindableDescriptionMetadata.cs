@@ -16,7 +16,7 @@ namespace Infragistics.Win.Description
         /// The table is filled once per process. After that, each context only records that it has
         /// seen it.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

@@ -14,7 +14,7 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// Fills the table once and registers the three types that the properties refer to.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

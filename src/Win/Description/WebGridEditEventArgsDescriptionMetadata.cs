@@ -15,7 +15,7 @@ namespace Infragistics.Win.Description
         /// Fills the table once, then registers the detail type on the first visit from each
         /// context.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

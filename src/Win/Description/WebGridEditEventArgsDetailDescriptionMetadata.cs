@@ -14,7 +14,7 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// The table is filled once. This type has no dependencies of its own to register.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

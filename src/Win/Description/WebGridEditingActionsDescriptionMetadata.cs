@@ -16,7 +16,7 @@ namespace Infragistics.Win.Description
         /// Fills the table once. Its dependencies are registered by
         /// WebGridEditingActionsDescriptionModule, not here.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

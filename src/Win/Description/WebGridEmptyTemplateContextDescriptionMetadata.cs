@@ -15,7 +15,7 @@ namespace Infragistics.Win.Description
         /// Fills the table once. Registration has nothing to do beyond marking the table in each
         /// context.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

@@ -15,7 +15,7 @@ namespace Infragistics.Win.Description
         /// Fills the table once. On the first visit from each context, it registers
         /// WebGridBaseDirective for Owner.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

@@ -14,7 +14,7 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// The table is filled once for every context.
         /// </summary>
-        static void EnsureMetadata(Infragistics.Portable.Runtime.TypeDescriptionContext context)
+        static void EnsureMetadata(TypeDescriptionContext context)
         {
             if (_metadata == null)
             {

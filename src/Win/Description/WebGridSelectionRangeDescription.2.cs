@@ -60,25 +60,4 @@ namespace Infragistics.Win.Description
 			context.Register("WebGridSelectionRange", _metadata);
 		}
 	}
-	#region WebGridSelectionRangeDescription
-
-	/// <summary>
-	/// WebGridSelectionRangeDescription
-	/// </summary>
-	[DontHide()]
-	[DontObfuscate()]
-	public class WebGridSelectionRangeDescription : Description
-	{
-		/// <summary>
-		/// The type name returned here must match the name used in Register.
-		/// </summary>
-		public virtual string Type
-		{
-			get
-			{
-				return "WebGridSelectionRange";
-			}
-		}
-	}
-	#endregion // WebGridSelectionRangeDescription
 }

@@ -2,7 +2,7 @@ using Infragistics.Win.DataVisualization;
 using Infragistics.Portable.Runtime;
 using Infragistics.Portable;
 
-namespace Infragistics.Win.DataVisualization.Description
+namespace Infragistics.Win.Description
 {
     [DontObfuscate]
 	public class AnnotationLayerProxyDescriptionModule 

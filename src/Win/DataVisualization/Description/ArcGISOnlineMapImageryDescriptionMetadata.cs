@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Infragistics.Portable;
 
-namespace Infragistics.Win.DataVisualization.Description
+namespace Infragistics.Win.Description
 {
 	/// <summary>
 	/// Contains metadata about the <see cref="ArcGISOnlineMapImageryDescription"/>.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Infragistics.Portable;
 
-namespace Infragistics.Win.DataVisualization.Description
+namespace Infragistics.Win.Description
 {
 	public class AssigningPolarStyleEventArgsDescriptionMetadata
 	{

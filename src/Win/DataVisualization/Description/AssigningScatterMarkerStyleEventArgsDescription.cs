@@ -3,7 +3,7 @@ using System;
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
 
-namespace Infragistics.Win.DataVisualization.Description
+namespace Infragistics.Win.Description
 {
 	/// <summary>
 	/// Represents a description of a <see cref="AssigningScatterMarkerStyleEventArgs"/> object.

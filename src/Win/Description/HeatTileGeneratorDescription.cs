@@ -44,7 +44,7 @@ namespace Infragistics.Win.Description
 		private string _webWorkerInstanceRef;
 		
 		/// <summary>Get type name that is represented on client-side by this class instance.</summary>
-		public virtual string Type
+		public override string Type
 		{
 			get
 			{

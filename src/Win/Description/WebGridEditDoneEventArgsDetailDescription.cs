@@ -162,26 +162,9 @@ namespace Infragistics.Win.Description
                 MarkDirty("Column");
             }
         }
-        /// <summary>
-        /// This refers to the grid directive that raised the event.
-        /// </summary>
-        private WebGridBaseDirectiveDescription _owner;
-        /// <summary>
-        /// Gets the grid.
-        /// </summary>
-        [ClientName("owner")]
-        public WebGridBaseDirectiveDescription Owner
-        {
-            get
-            {
-                return _owner;
-            }
-            set
-            {
-                _owner = value;
-                MarkDirty("Owner");
-            }
-        }
+        // Owner (the grid directive that raised the event, a WebGridBaseDirectiveDescription per
+        // the metadata) is the base class's object-typed Owner: a second Owner of another type
+        // here would give reflection two "Owner" properties.
         /// <summary>
         /// A bool defaults to false until it is set. MarkDirty runs even when the value does not
         /// change.

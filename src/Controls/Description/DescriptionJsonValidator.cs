@@ -130,9 +130,9 @@ namespace Infragistics.Controls.Description
             while (column <= pos && index < lines.Length)
             {
                 var line = lines[index];
-                // The +1 counts the removed newline, and the >= lets an offset on the newline
-                // itself report on the current line.
-                if (line.Length + 1 >= pos - column)
+                // The newline sits at offset line.Length of the line, so an offset on the newline
+                // itself reports on the current line and the next offset starts the next line.
+                if (line.Length >= pos - column)
                 {
                     return new Tuple<int, int>(index + 1, (pos - column) + 1);
                 }

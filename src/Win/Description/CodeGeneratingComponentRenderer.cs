@@ -627,9 +627,9 @@ namespace Infragistics.Win.Description
 
 		/// <summary>
 		/// Top-level files are added only on the first call, while the list is still empty. Every
-		/// directory whose full path contains \.vs, \bin, \obj or \node_modules is skipped together
-		/// with its subtree. Paths under rootPath are stored relative to it, with the separator
-		/// after the root removed.
+		/// directory whose full path contains .vs, bin, obj or node_modules after a directory
+		/// separator is skipped together with its subtree. Paths under rootPath are stored
+		/// relative to it, with the separator after the root removed.
 		/// </summary>
 		private void FindFiles(string rootPath, string targetPath, List<string> files)
 		{
@@ -654,7 +654,8 @@ namespace Infragistics.Win.Description
 			foreach (string dir in System.IO.Directory.GetDirectories(targetPath))
 			{
 				// Excluir archivos de Visual Studio, ejecutables o intermedios
-				if (!dir.Contains("\\.vs") && !dir.Contains("\\bin") && !dir.Contains("\\obj") && !dir.Contains("\\node_modules"))
+				string sep = System.IO.Path.DirectorySeparatorChar.ToString();
+				if (!dir.Contains(sep + ".vs") && !dir.Contains(sep + "bin") && !dir.Contains(sep + "obj") && !dir.Contains(sep + "node_modules"))
 				{
 					foreach (string file in System.IO.Directory.GetFiles(dir))
 					{

@@ -375,6 +375,17 @@ namespace Infragistics.Win.Description
                 }
                 return;
             }
+            // JSON arrays arrive as object[]; a typed array property gets a copy of its own type.
+            if (value is object[] && p.PropertyType.IsArray && !p.PropertyType.IsInstanceOfType(value))
+            {
+                var items = (object[])value;
+                var typed = Array.CreateInstance(p.PropertyType.GetElementType(), items.Length);
+                for (int i = 0; i < items.Length; i++)
+                {
+                    typed.SetValue(items[i], i);
+                }
+                value = typed;
+            }
             // Throws if the value's type is not assignable to the property type.
             p.SetValue(target, value, null);
         }

@@ -205,6 +205,10 @@ namespace Infragistics.Win.Description {
             if (v is System.Array) {
                 return true;
             }
+            // A nested JSON object is read into a dictionary, which is written back as one object.
+            if (v is System.Collections.IDictionary) {
+                return false;
+            }
             if (v is System.Collections.IEnumerable) {
                 return true;
             }
@@ -232,7 +236,7 @@ namespace Infragistics.Win.Description {
                         sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
                         break;
                     case DataSourceSchemaPropertyType.BooleanValue:
-                        sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                        sb.Append(v == null ? "null" : v.ToString().ToLower());
                         break;
                     case DataSourceSchemaPropertyType.IntValue:
                     case DataSourceSchemaPropertyType.LongValue:
@@ -241,7 +245,7 @@ namespace Infragistics.Win.Description {
                     case DataSourceSchemaPropertyType.DecimalValue:
                     case DataSourceSchemaPropertyType.SingleValue:
                     case DataSourceSchemaPropertyType.ByteValue:
-                        sb.Append(v == null ? "null" : v.ToString());
+                        sb.Append(v == null ? "null" : System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
                         break;
                     case DataSourceSchemaPropertyType.DateTimeValue:
                         sb.Append(v == null ? "null" : "\"" + ((System.DateTime)v).ToString("o") + "\"");

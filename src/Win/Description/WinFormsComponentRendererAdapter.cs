@@ -22,7 +22,7 @@ namespace Infragistics.Win.Description
         Dictionary<string, Type> _qualifiedNames = new Dictionary<string, Type>();
         /// <summary>
         /// Resolves a type name to a Type. With "_qualifiedName" metadata it matches the full
-        /// external name. Without it, it searches Infragistics assemblies in three passes, from
+        /// external name. Without it, it searches this library's assemblies in three passes, from
         /// most specific to least: by simple name in an Infragistics.Win namespace, then by simple
         /// name anywhere, then by simple name in a System namespace of any assembly. Assemblies
         /// whose name contains ".Excel" are always skipped, so a duplicate type name there is never
@@ -46,7 +46,7 @@ namespace Infragistics.Win.Description
                 {
                     foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                     {
-                        if (item.FullName.Contains("Infragistics") && !item.FullName.Contains(".Excel"))
+                        if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
                         {
                             // GetTypes can throw on assemblies that fail to load some types. Such
                             // assemblies are skipped silently so one bad assembly does not end the
@@ -74,16 +74,14 @@ namespace Infragistics.Win.Description
             {
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (item.FullName.Contains("Infragistics") && !item.FullName.Contains(".Excel"))
+                    if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
                     {
                         try
                         {
                             foreach (Type t in item.GetTypes())
                             {
-                                // Namespace can be null for types in the global namespace, and
-                                // StartsWith would then throw. That exception is swallowed with
-                                // the rest of the assembly, so later types in it are missed.
-                                if (t.Name == type &&
+                                // Namespace is null for types in the global namespace.
+                                if (t.Name == type && t.Namespace != null &&
                                     t.Namespace.StartsWith("Infragistics.Win"))
                                 {
                                     _qualifiedNames[type] = t;
@@ -96,7 +94,7 @@ namespace Infragistics.Win.Description
                 }
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (item.FullName.Contains("Infragistics") && !item.FullName.Contains(".Excel"))
+                    if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
                     {
                         try
                         {
@@ -112,8 +110,8 @@ namespace Infragistics.Win.Description
                         catch { }
                     }
                 }
-                // This last pass scans all assemblies, not just Infragistics ones, and needs a
-                // System namespace. For example, "Color" resolves here only if no Infragistics
+                // This last pass scans all assemblies, not just this library's, and needs a
+                // System namespace. For example, "Color" resolves here only if no library
                 // type named "Color" was found first.
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                 {

@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using Infragistics.Controls.Description;
 using Infragistics.Win.Description;
 using Xunit;

@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Infragistics.Controls.Description;
 using Infragistics.Win.Description;
 using Xunit;
@@ -104,6 +107,147 @@ namespace Fensarix.Tests
 			Assert.Contains("line 2, column 6", error.Message);
 			Assert.Throws<FormatException>(() => parser.Parse("{\"a\": bare}"));
 			Assert.Throws<FormatException>(() => parser.Parse("[1, 2"));
+		}
+
+		private const string ChartJson = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartType\": \"Line\", \"chartTitle\": \"Energy\","
+			+ " \"brushes\": [\"#FF0000\", \"rgba(0, 128, 0, 0.5)\"], \"dataSourceRef\": \"energy\"}},"
+			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5}, {\"country\": \"B\", \"coal\": 2}]}, \"modules\": [\"CategoryChartModule\"]}";
+
+		private static CodeGeneratingRendererResult Generate(CodeGenerationTargetPlatforms platform, bool codeBehind, Control owner, ICodeGenerationRendererTemplate template)
+		{
+			var renderer = new CodeGeneratingComponentRenderer(platform, new CodeGenerationRendererOptions { ForceCodeBehind = codeBehind }, owner);
+			CategoryChartDescriptionModule.Register(renderer.Context);
+			renderer.LoadCodeJson(ChartJson);
+			return renderer.EmitCode(template);
+		}
+
+		[Theory]
+		[InlineData(CodeGenerationTargetPlatforms.WPF, false, "<ig:UltraCategoryChart", "Brushes=\"#FFFF0000 #7F008000\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Angular, false, "<igx-category-chart", "[dataSource]=\"energy\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Angular, true, "new IgxCategoryChartComponent()", "chart.chartType = CategoryChartType.Line;")]
+		[InlineData(CodeGenerationTargetPlatforms.React, false, "<IgrCategoryChart", "brushes=\"rgba(255, 0, 0, 1) rgba(0, 128, 0, 0.4")]
+		[InlineData(CodeGenerationTargetPlatforms.React, true, "new IgrCategoryChart()", "chart.chartTitle = \"Energy\";")]
+		[InlineData(CodeGenerationTargetPlatforms.WebComponents, false, "<igc-category-chart", "chart-title=\"Energy\"")]
+		[InlineData(CodeGenerationTargetPlatforms.WebComponents, true, "new IgcCategoryChartComponent()", "chart.dataSource = energy;")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, false, "<IgbCategoryChart", "ChartType=\"CategoryChartType.Line\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, true, "new IgbCategoryChart()", "chart.DataSource = Energy;")]
+		public void CodeGeneratorEmitsMarkupOrCodeBehindAndDataForEachPlatform(CodeGenerationTargetPlatforms platform, bool codeBehind, string component, string property)
+		{
+			using (var owner = new Control())
+			{
+				var result = Generate(platform, codeBehind, owner, new CodeGenerationFolderTemplate());
+				string root = result.GetContentForKey("root");
+				Assert.Contains(component, root);
+				Assert.Contains(property, root);
+				string data = result.GetContentForKey("vmData");
+				Assert.Contains(platform == CodeGenerationTargetPlatforms.WPF || platform == CodeGenerationTargetPlatforms.Blazor ? "Coal = 1.5" : "coal: 1.5", data);
+			}
+		}
+
+		[Fact]
+		public void FolderTemplateFillsMarkersFromAResultAndSkipsBuildFolders()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "i4tpl" + Guid.NewGuid().ToString("N"));
+			string outDir = dir + "-out";
+			try
+			{
+				Directory.CreateDirectory(Path.Combine(dir, "src"));
+				Directory.CreateDirectory(Path.Combine(dir, "bin"));
+				File.WriteAllText(Path.Combine(dir, "bin", "old.txt"), "stale");
+				File.WriteAllText(Path.Combine(dir, "src", "App.tsx"),
+					"// title: $$heading\n"
+					+ "  // insert root\n  // end root\n"
+					+ "// ifdef eventHandlers\nhandlers here\n// endifdef eventHandlers\n"
+					+ "// ifdef vmData\ndata kept\n// endifdef vmData\n");
+
+				var template = new CodeGenerationFolderTemplate();
+				template.LoadTemplate(dir);
+				string appPath = Path.Combine("src", "App.tsx");
+				Assert.Equal(new[] { appPath }, template.GetFilePaths());
+
+				var copy = new CodeGenerationFolderTemplate();
+				copy.LoadTemplateFromJson(template.SaveTemplateToJson());
+				Assert.Equal(template.GetFilePaths(), copy.GetFilePaths());
+
+				using (var owner = new Control())
+				{
+					var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, new CodeGenerationRendererOptions(), owner);
+					CategoryChartDescriptionModule.Register(renderer.Context);
+					renderer.LoadCodeJson(ChartJson.Replace("\"modules\"", "\"strings\": {\"heading\": \"Coal\"}, \"modules\""));
+					renderer.EmitCode(template);
+				}
+
+				string output = template.GetFileOuutput(appPath);
+				Assert.StartsWith("// title: Coal\n  <IgrCategoryChart\n      ref={this.chartRef}\n", output);
+				Assert.DoesNotContain("handlers here", output);
+				Assert.Contains("data kept", output);
+				Assert.DoesNotContain("ifdef", output);
+
+				template.SaveOutput(outDir);
+				Assert.Equal(output, File.ReadAllText(Path.Combine(outDir, appPath)));
+			}
+			finally
+			{
+				if (Directory.Exists(dir)) Directory.Delete(dir, true);
+				if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+			}
+		}
+
+		private const string ChartState = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Energy\", \"isHorizontalZoomEnabled\": true,"
+			+ " \"thickness\": 2, \"noSuchProperty\": 5, \"dataSourceRef\": \"energy\"}},"
+			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5, \"open\": true, \"source\": {\"agency\": \"X\"}}, {\"country\": \"B\", \"coal\": 2}]}}";
+
+		[Fact]
+		public void RendererLoadsAppliesADeltaAndWritesTheStateBack()
+		{
+			using (var form = new Form())
+			using (var copyForm = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson(ChartState, name => form);
+
+				var chart = Assert.IsType<Infragistics.Win.DataVisualization.UltraCategoryChart>(Assert.Single(form.Controls.Cast<Control>()));
+				Assert.Equal("chart", chart.Name);
+				Assert.Equal("Energy", chart.Title);
+				Assert.True(chart.IsHorizontalZoomEnabled);
+				Assert.Equal(2.0, chart.Thickness);
+				Assert.Equal(2, ((object[])chart.DataSource).Length);
+
+				renderer.LoadJsonDelta("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Coal\", \"subtitle\": \"by country\"}}}", name => form, false);
+				Assert.Same(chart, form.Controls[0]);
+				Assert.Equal("Coal", chart.Title);
+				Assert.Equal("by country", chart.Subtitle);
+				Assert.Equal(2.0, chart.Thickness);
+
+				// The written state loads into a new form as the same chart, nested data included.
+				string state = renderer.ToJson(container => "root");
+				Assert.Contains("refs: {", state);
+				var copy = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(copy.Context);
+				copy.LoadJson(state, name => copyForm);
+				var chartCopy = (Infragistics.Win.DataVisualization.UltraCategoryChart)copyForm.Controls[0];
+				Assert.Equal("Coal", chartCopy.Title);
+				Assert.Equal("by country", chartCopy.Subtitle);
+				var first = (System.Collections.Generic.IDictionary<string, object>)((object[])chartCopy.DataSource)[0];
+				Assert.Equal(true, first["open"]);
+				Assert.Equal("X", ((System.Collections.Generic.IDictionary<string, object>)first["source"])["agency"]);
+			}
+		}
+
+		[Fact]
+		public void RendererSkipsAnUnknownType()
+		{
+			const string unknown = "{\"descriptions\": {\"root\": {\"type\": \"NoSuchChart\", \"title\": \"x\"}}}";
+			using (var form = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson(unknown, name => form);
+				Assert.Empty(form.Controls);
+
+				Assert.DoesNotContain("NoSuchChart", renderer.ToJson(container => "root"));
+			}
 		}
 	}
 }

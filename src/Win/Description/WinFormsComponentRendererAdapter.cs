@@ -180,10 +180,10 @@ namespace Infragistics.Win.Description
         /// <returns>An object to set as a brush collection onto a renderer object.</returns>
         public object CreateBrushCollection(object[] brushes)
         {
-            var cc = new BrushCollection();
+            var cc = new Infragistics.Win.DataVisualization.BrushCollection();
             for (int i = 0; i < brushes.Length; i++)
             {
-                cc.Add((Brush)brushes[i]);
+                cc.Add((Infragistics.Win.DataVisualization.Brush)brushes[i]);
             }
             return cc;
         }

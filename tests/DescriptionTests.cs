@@ -36,6 +36,28 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void SerializerRoundTripsNestedDescriptionsAndPrimitiveArrays()
+		{
+			var context = NewContext();
+			WebCalendarDescriptionModule.Register(context);
+			DataLegendDescriptionModule.Register(context);
+			var calendar = new WebCalendarDescription
+			{
+				ResourceStrings = new WebCalendarResourceStringsDescription { NextMonth = "Next" },
+				DisabledDates = new[] { new DateRangeDescriptorDescription { RangeType = "Weekends" } }
+			};
+			var legend = new DataLegendDescription { IncludedColumns = new[] { "High", "Low" } };
+
+			var serializer = new DescriptionSerializer();
+			var calendarBack = (WebCalendarDescription)serializer.Deserialize(context, serializer.Serialize(context, calendar)).Result;
+			var legendBack = (DataLegendDescription)serializer.Deserialize(context, serializer.Serialize(context, legend)).Result;
+
+			Assert.Equal("Next", calendarBack.ResourceStrings.NextMonth);
+			Assert.Equal("Weekends", Assert.Single(calendarBack.DisabledDates).RangeType);
+			Assert.Equal(new[] { "High", "Low" }, legendBack.IncludedColumns);
+		}
+
+		[Fact]
 		public void LibraryReadsPicksPlatformContentAndWritesBack()
 		{
 			string json = "{\"items\": [{\"name\": \"loadData\", \"type\": \"Data\", \"content\": ["

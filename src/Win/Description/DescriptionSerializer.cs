@@ -615,7 +615,8 @@ namespace Infragistics.Win.Description
 				case TypeDescriptionWellKnownType.BrushCollection:
 					builder.Append("[");
 					var items = (object[])item.Value;
-					string specificType = item.Metadata.SpecificType;
+					// A primitive array such as "Array:string" names its element type in the second part only.
+					string specificType = item.Metadata.SpecificType ?? item.Metadata.SpecificExternalType;
 					// Brushes and colors are written as strings regardless of the element type in
 					// the metadata.
 					if (item.Metadata.KnownType == TypeDescriptionWellKnownType.BrushCollection)

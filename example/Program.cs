@@ -28,7 +28,7 @@ namespace Fensarix.Example
 				CategoryChartDescriptionModule.Register(renderer.Context);
 
 				renderer.LoadJson(File.ReadAllText(args[0]), containerName => form);
-				Console.WriteLine("Loaded " + args[0] + " into a " + form.Controls[0].GetType().Name + ":");
+				Console.WriteLine("Loaded " + args[0] + " into " + form.Controls[0].GetType().Name + ":");
 				Console.WriteLine(renderer.ToJson(container => "root"));
 
 				if (args.Length == 2)

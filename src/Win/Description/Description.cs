@@ -15,7 +15,7 @@ namespace Infragistics.Win.Description
 	/// </remarks>
 	[DontHideAttribute]
 	[DontObfuscateAttribute]
-	public class Description
+	public abstract class Description
 	{
 		#region Members
 		private readonly List<string> _dirtyKeys = new List<string>();
@@ -29,7 +29,7 @@ namespace Infragistics.Win.Description
 		/// </summary>
 		/// <remarks>"Type" is marked dirty first, so that it leads the keys of a tree built in
 		/// preserved key order.</remarks>
-		public Description()
+		protected Description()
 		{
 			this.MarkDirty("Type");
 		}

@@ -20,14 +20,14 @@ namespace Fensarix.Tests
 		{
 			var context = NewContext();
 			DataChartCategoryDescriptionModule.Register(context);
-			var series = new AreaSeriesDescription { Title = "Sales", Thickness = 2.5, ValueMemberPath = "Value", Brush = "#FF112233", Name = "area1" };
+			var series = new AreaSeriesDescription { Title = "Sales \"Q1\" C:\\data\nnext", Thickness = 2.5, ValueMemberPath = "Value", Brush = "#FF112233", Name = "area1" };
 
 			string json = new DescriptionSerializer().Serialize(context, series);
 			var result = new DescriptionSerializer().Deserialize(context, json);
 
 			var back = Assert.IsType<AreaSeriesDescription>(result.Result);
 			Assert.Empty(result.Warnings);
-			Assert.Equal("Sales", back.Title);
+			Assert.Equal("Sales \"Q1\" C:\\data\nnext", back.Title);
 			Assert.Equal(2.5, back.Thickness);
 			Assert.Equal("Value", back.ValueMemberPath);
 			Assert.Equal("#FF112233", back.Brush);

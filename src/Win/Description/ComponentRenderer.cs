@@ -131,7 +131,7 @@ namespace Infragistics.Win.Description {
         private void SerializeRefValue(DescriptionSerializerBuilder sb, object v) {
             if (this.IsPrimitiveValue(v)) {
                 if (v is string) {
-                    sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                    sb.Append(v == null ? "null" : JsonDictionaryItem.Quote(v.ToString()));
                 } else if (v is int) {
                     sb.Append(v == null ? "null" : ((int)v).ToString(System.Globalization.CultureInfo.InvariantCulture));
                 } else if (v is double) {
@@ -233,7 +233,7 @@ namespace Infragistics.Win.Description {
                 object v = lds.GetItemValue(lds.GetItemAtIndex(index), schema.PropertyNames[j]);
                 switch (schema.PropertyTypes[j]) {
                     case DataSourceSchemaPropertyType.StringValue:
-                        sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                        sb.Append(v == null ? "null" : JsonDictionaryItem.Quote(v.ToString()));
                         break;
                     case DataSourceSchemaPropertyType.BooleanValue:
                         sb.Append(v == null ? "null" : v.ToString().ToLower());

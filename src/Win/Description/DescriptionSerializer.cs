@@ -839,9 +839,7 @@ namespace Infragistics.Win.Description
 						break;
 					}
 
-					// Only double quotes are escaped, so backslashes and control characters pass
-					// through unchanged.
-					builder.Append("\"" + ((string)v).Replace("\"", "\\\"") + "\"");
+					builder.Append(JsonDictionaryItem.Quote((string)v));
 					break;
 
 			}

@@ -27,6 +27,16 @@ namespace Infragistics.Win.Description
 		internal abstract void WriteJson(StringBuilder sb);
 
 		/// <summary>
+		/// Returns the JSON string literal of the value, quotes included.
+		/// </summary>
+		internal static string Quote(string value)
+		{
+			StringBuilder sb = new StringBuilder();
+			WriteString(sb, value);
+			return sb.ToString();
+		}
+
+		/// <summary>
 		/// Appends a JSON string literal, escaping quotes, backslashes and control characters.
 		/// </summary>
 		internal static void WriteString(StringBuilder sb, string value)

@@ -12,7 +12,7 @@ namespace Fensarix.Tests
 	{
 		private static TypeDescriptionContext NewContext()
 		{
-			return new TypeDescriptionContext(new WinFormsComponentRendererAdapter(), TypeDescriptionPlatform.WindowsForms);
+			return new ComponentRenderer().Context;
 		}
 
 		[Fact]

@@ -131,7 +131,7 @@ namespace Infragistics.Win.Description {
         private void SerializeRefValue(DescriptionSerializerBuilder sb, object v) {
             if (this.IsPrimitiveValue(v)) {
                 if (v is string) {
-                    sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                    sb.Append(v == null ? "null" : JsonDictionaryItem.Quote(v.ToString()));
                 } else if (v is int) {
                     sb.Append(v == null ? "null" : ((int)v).ToString(System.Globalization.CultureInfo.InvariantCulture));
                 } else if (v is double) {
@@ -205,6 +205,10 @@ namespace Infragistics.Win.Description {
             if (v is System.Array) {
                 return true;
             }
+            // A nested JSON object is read into a dictionary, which is written back as one object.
+            if (v is System.Collections.IDictionary) {
+                return false;
+            }
             if (v is System.Collections.IEnumerable) {
                 return true;
             }
@@ -229,10 +233,10 @@ namespace Infragistics.Win.Description {
                 object v = lds.GetItemValue(lds.GetItemAtIndex(index), schema.PropertyNames[j]);
                 switch (schema.PropertyTypes[j]) {
                     case DataSourceSchemaPropertyType.StringValue:
-                        sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                        sb.Append(v == null ? "null" : JsonDictionaryItem.Quote(v.ToString()));
                         break;
                     case DataSourceSchemaPropertyType.BooleanValue:
-                        sb.Append(v == null ? "null" : "\"" + v.ToString() + "\"");
+                        sb.Append(v == null ? "null" : v.ToString().ToLower());
                         break;
                     case DataSourceSchemaPropertyType.IntValue:
                     case DataSourceSchemaPropertyType.LongValue:
@@ -241,7 +245,7 @@ namespace Infragistics.Win.Description {
                     case DataSourceSchemaPropertyType.DecimalValue:
                     case DataSourceSchemaPropertyType.SingleValue:
                     case DataSourceSchemaPropertyType.ByteValue:
-                        sb.Append(v == null ? "null" : v.ToString());
+                        sb.Append(v == null ? "null" : System.Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
                         break;
                     case DataSourceSchemaPropertyType.DateTimeValue:
                         sb.Append(v == null ? "null" : "\"" + ((System.DateTime)v).ToString("o") + "\"");

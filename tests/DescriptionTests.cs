@@ -1,0 +1,275 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Controls.Description;
+using Infragistics.Win.Description;
+using Xunit;
+
+namespace Fensarix.Tests
+{
+	public class DescriptionTests
+	{
+		private static TypeDescriptionContext NewContext()
+		{
+			return new ComponentRenderer().Context;
+		}
+
+		[Fact]
+		public void SerializerRoundTripsADescriptionBuiltInCode()
+		{
+			var context = NewContext();
+			DataChartCategoryDescriptionModule.Register(context);
+			var series = new AreaSeriesDescription { Title = "Sales \"Q1\" C:\\data\nnext", Thickness = 2.5, ValueMemberPath = "Value", Brush = "#FF112233", Name = "area1" };
+
+			string json = new DescriptionSerializer().Serialize(context, series);
+			var result = new DescriptionSerializer().Deserialize(context, json);
+
+			var back = Assert.IsType<AreaSeriesDescription>(result.Result);
+			Assert.Empty(result.Warnings);
+			Assert.Equal("Sales \"Q1\" C:\\data\nnext", back.Title);
+			Assert.Equal(2.5, back.Thickness);
+			Assert.Equal("Value", back.ValueMemberPath);
+			Assert.Equal("#FF112233", back.Brush);
+			Assert.Equal("area1", back.Name);
+			Assert.False(back.IsDirty("MarkerType"));
+		}
+
+		[Fact]
+		public void SerializerRoundTripsNestedDescriptionsAndPrimitiveArrays()
+		{
+			var context = NewContext();
+			WebCalendarDescriptionModule.Register(context);
+			DataLegendDescriptionModule.Register(context);
+			var calendar = new WebCalendarDescription
+			{
+				ResourceStrings = new WebCalendarResourceStringsDescription { NextMonth = "Next" },
+				DisabledDates = new[] { new DateRangeDescriptorDescription { RangeType = "Weekends" } }
+			};
+			var legend = new DataLegendDescription { IncludedColumns = new[] { "High", "Low" } };
+
+			var serializer = new DescriptionSerializer();
+			var calendarBack = (WebCalendarDescription)serializer.Deserialize(context, serializer.Serialize(context, calendar)).Result;
+			var legendBack = (DataLegendDescription)serializer.Deserialize(context, serializer.Serialize(context, legend)).Result;
+
+			Assert.Equal("Next", calendarBack.ResourceStrings.NextMonth);
+			Assert.Equal("Weekends", Assert.Single(calendarBack.DisabledDates).RangeType);
+			Assert.Equal(new[] { "High", "Low" }, legendBack.IncludedColumns);
+		}
+
+		[Fact]
+		public void LibraryReadsPicksPlatformContentAndWritesBack()
+		{
+			string json = "{\"items\": [{\"name\": \"loadData\", \"type\": \"Data\", \"content\": ["
+				+ "{\"platform\": \"React\", \"content\": \"fetch(\\\"a\\\")\\nreturn;\", \"isAsync\": true, \"configs\": [{\"platform\": \"React\", \"location\": \"JsonFile\"}]},"
+				+ "{\"platform\": \"DotNet\", \"content\": \"Load();\"}]}]}";
+
+			var library = CodeGenerationLibrary.FromJson(json);
+			var item = library.GetItem("loadData");
+			Assert.Equal(CodeGenerationLibraryItemType.Data, item.Type);
+			var react = item.GetContentForPlatform(CodeGenerationTargetPlatforms.React);
+			Assert.Equal("fetch(\"a\")\nreturn;", react.Content);
+			Assert.True(react.IsAsync);
+			Assert.Equal(CodeGenerationLibraryItemContentLocation.JsonFile, item.GetConfigForPlatform(CodeGenerationTargetPlatforms.React).Location);
+			Assert.Equal("Load();", item.GetContentForPlatform(CodeGenerationTargetPlatforms.Blazor).Content);
+			Assert.Null(item.GetContentForPlatform(CodeGenerationTargetPlatforms.Angular));
+
+			var again = CodeGenerationLibrary.FromJson(library.ToJson());
+			Assert.Equal(library.ToJson(), again.ToJson());
+			Assert.Equal("fetch(\"a\")\nreturn;", again.GetItem("loadData").GetContentForPlatform(CodeGenerationTargetPlatforms.React).Content);
+		}
+
+		private const string Schema = "{\"types\": [\"CategoryChart\", \"Legend\"], \"containingModules\": {\"CategoryChart\": [\"CategoryChartModule\"], \"Legend\": [\"LegendModule\", \"ChartsModule\"]}}";
+
+		[Fact]
+		public void ValidatorWarnsWithPositionForAMissingModuleAndPassesARightInput()
+		{
+			var validator = DescriptionJsonValidator.FromJson(Schema);
+			string wrong = "{\n  \"modules\": [\"igniteui/CategoryChartModule\"],\n  \"descriptions\": {\"root\": {\"type\": \"CategoryChart\",\n    \"legend\": {\"type\": \"Legend\"}}}\n}";
+
+			var warnings = (JsonDictionaryArray)((JsonDictionaryObject)new JsonDictionaryParser().Parse(validator.Validate(wrong)))["warnings"];
+			var warning = (JsonDictionaryObject)Assert.Single(warnings.Items);
+			Assert.Equal(4.0, ((JsonDictionaryValue)warning["line"]).Value);
+			Assert.Equal(24.0, ((JsonDictionaryValue)warning["column"]).Value);
+			Assert.Equal(32.0, ((JsonDictionaryValue)warning["endColumn"]).Value);
+			Assert.Contains("LegendModule, ChartsModule", (string)((JsonDictionaryValue)warning["message"]).Value);
+
+			string right = wrong.Replace("\"igniteui/CategoryChartModule\"", "\"CategoryChartModule\", \"ChartsModule\"");
+			Assert.Null(validator.Validate(right));
+			Assert.Equal(Schema, DescriptionJsonValidator.FromJson(validator.ToJson()).ToJson());
+		}
+
+		[Fact]
+		public void ValidatorPlacesATypeThatStartsALineOnThatLine()
+		{
+			var validator = DescriptionJsonValidator.FromJson(Schema);
+			string json = "{\"modules\": [], \"descriptions\": {\"root\": {\"type\":\n\"Legend\"}}}";
+
+			var warnings = (JsonDictionaryArray)((JsonDictionaryObject)new JsonDictionaryParser().Parse(validator.Validate(json)))["warnings"];
+			var warning = (JsonDictionaryObject)Assert.Single(warnings.Items);
+			Assert.Equal(2.0, ((JsonDictionaryValue)warning["line"]).Value);
+			Assert.Equal(1.0, ((JsonDictionaryValue)warning["column"]).Value);
+		}
+
+		[Fact]
+		public void ParserKeepsKeyOrderReadsUnquotedKeysAndReportsWhereTextIsBad()
+		{
+			var parser = new JsonDictionaryParser();
+			var obj = (JsonDictionaryObject)parser.Parse("{ zeta: 1, \"alpha\": [true, null, -2.5e1], refs: {\"s\": \"a\\u0041\\\"\"} }");
+			Assert.Equal(new[] { "zeta", "alpha", "refs" }, obj.GetKeys());
+			Assert.IsType<double>(((JsonDictionaryValue)obj["zeta"]).Value);
+			var arr = ((JsonDictionaryArray)obj["alpha"]).Items;
+			Assert.Equal(true, ((JsonDictionaryValue)arr[0]).Value);
+			Assert.Equal(JsonDictionaryValueType.NullValue, ((JsonDictionaryValue)arr[1]).Type);
+			Assert.Equal(-25.0, ((JsonDictionaryValue)arr[2]).Value);
+			Assert.Equal("aA\"", ((JsonDictionaryValue)((JsonDictionaryObject)obj["refs"])["s"]).Value);
+			Assert.Equal(obj.ToJson(), parser.Parse(obj.ToJson()).ToJson());
+
+			var error = Assert.Throws<FormatException>(() => parser.Parse("{\"a\": 1,\n \"b\" 2}"));
+			Assert.Contains("line 2, column 6", error.Message);
+			Assert.Throws<FormatException>(() => parser.Parse("{\"a\": bare}"));
+			Assert.Throws<FormatException>(() => parser.Parse("[1, 2"));
+		}
+
+		private const string ChartJson = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartType\": \"Line\", \"chartTitle\": \"Energy\","
+			+ " \"brushes\": [\"#FF0000\", \"rgba(0, 128, 0, 0.5)\"], \"dataSourceRef\": \"energy\"}},"
+			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5}, {\"country\": \"B\", \"coal\": 2}]}, \"modules\": [\"CategoryChartModule\"]}";
+
+		private static CodeGeneratingRendererResult Generate(CodeGenerationTargetPlatforms platform, bool codeBehind, Control owner, ICodeGenerationRendererTemplate template)
+		{
+			var renderer = new CodeGeneratingComponentRenderer(platform, new CodeGenerationRendererOptions { ForceCodeBehind = codeBehind }, owner);
+			CategoryChartDescriptionModule.Register(renderer.Context);
+			renderer.LoadCodeJson(ChartJson);
+			return renderer.EmitCode(template);
+		}
+
+		[Theory]
+		[InlineData(CodeGenerationTargetPlatforms.WPF, false, "<ig:UltraCategoryChart", "Brushes=\"#FFFF0000 #7F008000\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Angular, false, "<igx-category-chart", "[dataSource]=\"energy\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Angular, true, "new IgxCategoryChartComponent()", "chart.chartType = CategoryChartType.Line;")]
+		[InlineData(CodeGenerationTargetPlatforms.React, false, "<IgrCategoryChart", "brushes=\"rgba(255, 0, 0, 1) rgba(0, 128, 0, 0.4")]
+		[InlineData(CodeGenerationTargetPlatforms.React, true, "new IgrCategoryChart()", "chart.chartTitle = \"Energy\";")]
+		[InlineData(CodeGenerationTargetPlatforms.WebComponents, false, "<igc-category-chart", "chart-title=\"Energy\"")]
+		[InlineData(CodeGenerationTargetPlatforms.WebComponents, true, "new IgcCategoryChartComponent()", "chart.dataSource = energy;")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, false, "<IgbCategoryChart", "ChartType=\"CategoryChartType.Line\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, true, "new IgbCategoryChart()", "chart.DataSource = Energy;")]
+		public void CodeGeneratorEmitsMarkupOrCodeBehindAndDataForEachPlatform(CodeGenerationTargetPlatforms platform, bool codeBehind, string component, string property)
+		{
+			using (var owner = new Control())
+			{
+				var result = Generate(platform, codeBehind, owner, new CodeGenerationFolderTemplate());
+				string root = result.GetContentForKey("root");
+				Assert.Contains(component, root);
+				Assert.Contains(property, root);
+				string data = result.GetContentForKey("vmData");
+				Assert.Contains(platform == CodeGenerationTargetPlatforms.WPF || platform == CodeGenerationTargetPlatforms.Blazor ? "Coal = 1.5" : "coal: 1.5", data);
+			}
+		}
+
+		[Fact]
+		public void FolderTemplateFillsMarkersFromAResultAndSkipsBuildFolders()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "i4tpl" + Guid.NewGuid().ToString("N"));
+			string outDir = dir + "-out";
+			try
+			{
+				Directory.CreateDirectory(Path.Combine(dir, "src"));
+				Directory.CreateDirectory(Path.Combine(dir, "bin"));
+				File.WriteAllText(Path.Combine(dir, "bin", "old.txt"), "stale");
+				File.WriteAllText(Path.Combine(dir, "src", "App.tsx"),
+					"// title: $$heading\n"
+					+ "  // insert root\n  // end root\n"
+					+ "// ifdef eventHandlers\nhandlers here\n// endifdef eventHandlers\n"
+					+ "// ifdef vmData\ndata kept\n// endifdef vmData\n");
+
+				var template = new CodeGenerationFolderTemplate();
+				template.LoadTemplate(dir);
+				string appPath = Path.Combine("src", "App.tsx");
+				Assert.Equal(new[] { appPath }, template.GetFilePaths());
+
+				var copy = new CodeGenerationFolderTemplate();
+				copy.LoadTemplateFromJson(template.SaveTemplateToJson());
+				Assert.Equal(template.GetFilePaths(), copy.GetFilePaths());
+
+				using (var owner = new Control())
+				{
+					var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, new CodeGenerationRendererOptions(), owner);
+					CategoryChartDescriptionModule.Register(renderer.Context);
+					renderer.LoadCodeJson(ChartJson.Replace("\"modules\"", "\"strings\": {\"heading\": \"Coal\"}, \"modules\""));
+					renderer.EmitCode(template);
+				}
+
+				string output = template.GetFileOuutput(appPath);
+				Assert.StartsWith("// title: Coal\n  <IgrCategoryChart\n      ref={this.chartRef}\n", output);
+				Assert.DoesNotContain("handlers here", output);
+				Assert.Contains("data kept", output);
+				Assert.DoesNotContain("ifdef", output);
+
+				template.SaveOutput(outDir);
+				Assert.Equal(output, File.ReadAllText(Path.Combine(outDir, appPath)));
+			}
+			finally
+			{
+				if (Directory.Exists(dir)) Directory.Delete(dir, true);
+				if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
+			}
+		}
+
+		private const string ChartState = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Energy\", \"isHorizontalZoomEnabled\": true,"
+			+ " \"thickness\": 2, \"noSuchProperty\": 5, \"dataSourceRef\": \"energy\"}},"
+			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5, \"open\": true, \"source\": {\"agency\": \"X\"}}, {\"country\": \"B\", \"coal\": 2}]}}";
+
+		[Fact]
+		public void RendererLoadsAppliesADeltaAndWritesTheStateBack()
+		{
+			using (var form = new Form())
+			using (var copyForm = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson(ChartState, name => form);
+
+				var chart = Assert.IsType<Infragistics.Win.DataVisualization.UltraCategoryChart>(Assert.Single(form.Controls.Cast<Control>()));
+				Assert.Equal("chart", chart.Name);
+				Assert.Equal("Energy", chart.Title);
+				Assert.True(chart.IsHorizontalZoomEnabled);
+				Assert.Equal(2.0, chart.Thickness);
+				Assert.Equal(2, ((object[])chart.DataSource).Length);
+
+				renderer.LoadJsonDelta("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Coal\", \"subtitle\": \"by country\"}}}", name => form, false);
+				Assert.Same(chart, form.Controls[0]);
+				Assert.Equal("Coal", chart.Title);
+				Assert.Equal("by country", chart.Subtitle);
+				Assert.Equal(2.0, chart.Thickness);
+
+				// The written state loads into a new form as the same chart, nested data included.
+				string state = renderer.ToJson(container => "root");
+				Assert.Contains("refs: {", state);
+				var copy = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(copy.Context);
+				copy.LoadJson(state, name => copyForm);
+				var chartCopy = (Infragistics.Win.DataVisualization.UltraCategoryChart)copyForm.Controls[0];
+				Assert.Equal("Coal", chartCopy.Title);
+				Assert.Equal("by country", chartCopy.Subtitle);
+				var first = (System.Collections.Generic.IDictionary<string, object>)((object[])chartCopy.DataSource)[0];
+				Assert.Equal(true, first["open"]);
+				Assert.Equal("X", ((System.Collections.Generic.IDictionary<string, object>)first["source"])["agency"]);
+			}
+		}
+
+		[Fact]
+		public void RendererSkipsAnUnknownType()
+		{
+			const string unknown = "{\"descriptions\": {\"root\": {\"type\": \"NoSuchChart\", \"title\": \"x\"}}}";
+			using (var form = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson(unknown, name => form);
+				Assert.Empty(form.Controls);
+
+				Assert.DoesNotContain("NoSuchChart", renderer.ToJson(container => "root"));
+			}
+		}
+	}
+}

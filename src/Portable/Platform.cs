@@ -8,10 +8,13 @@ namespace Infragistics.Portable
 	/// </summary>
 	internal static class Platform
 	{
+		private static readonly object _noUIThreadLock = new object();
+
 		/// <summary>
 		/// Runs <paramref name="action"/> on the UI thread: queued to the thread that owns the
 		/// application's first open form when called from another thread, and at once when called
-		/// on that thread or when no form is open.
+		/// on that thread or when no form is open. Without a UI thread the actions still run one at a
+		/// time, as they would on one thread, since their callers share state between them.
 		/// </summary>
 		/// <param name="action">The work to run.</param>
 		public static void RunOnUIThread(Action action)
@@ -24,7 +27,8 @@ namespace Infragistics.Portable
 			if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
 				owner.BeginInvoke(action);
 			else
-				action();
+				lock (_noUIThreadLock)
+					action();
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace Fensarix.Tests
 		public void ValidatorWarnsWithPositionForAMissingModuleAndPassesARightInput()
 		{
 			var validator = DescriptionJsonValidator.FromJson(Schema);
-			string wrong = "{\n  \"modules\": [\"igniteui/CategoryChartModule\"],\n  \"descriptions\": {\"root\": {\"type\": \"CategoryChart\",\n    \"legend\": {\"type\": \"Legend\"}}}\n}";
+			string wrong = "{\n  \"modules\": [\"charts/CategoryChartModule\"],\n  \"descriptions\": {\"root\": {\"type\": \"CategoryChart\",\n    \"legend\": {\"type\": \"Legend\"}}}\n}";
 
 			var warnings = (JsonDictionaryArray)((JsonDictionaryObject)new JsonDictionaryParser().Parse(validator.Validate(wrong)))["warnings"];
 			var warning = (JsonDictionaryObject)Assert.Single(warnings.Items);
@@ -94,7 +94,7 @@ namespace Fensarix.Tests
 			Assert.Equal(32.0, ((JsonDictionaryValue)warning["endColumn"]).Value);
 			Assert.Contains("LegendModule, ChartsModule", (string)((JsonDictionaryValue)warning["message"]).Value);
 
-			string right = wrong.Replace("\"igniteui/CategoryChartModule\"", "\"CategoryChartModule\", \"ChartsModule\"");
+			string right = wrong.Replace("\"charts/CategoryChartModule\"", "\"CategoryChartModule\", \"ChartsModule\"");
 			Assert.Null(validator.Validate(right));
 			Assert.Equal(Schema, DescriptionJsonValidator.FromJson(validator.ToJson()).ToJson());
 		}

@@ -11,7 +11,7 @@ namespace Infragistics.Collections
 	/// </summary>
 	/// <typeparam name="TOut">The item type this view shows.</typeparam>
 	/// <typeparam name="TIn">The item type of the source list.</typeparam>
-	public class AdapterNotifyCollection<TOut, TIn> : IList<TOut>, IList, INotifyCollectionChanged
+	public class AdapterNotifyCollection<TOut, TIn> : IList<TOut>, INotifyCollectionChanged
 	{
 		private readonly IList<TIn> _source;
 		private readonly Func<TIn, TOut> _toOut;
@@ -197,64 +197,6 @@ namespace Infragistics.Collections
 		IEnumerator IEnumerable.GetEnumerator()
 		{
 			return GetEnumerator();
-		}
-
-		object IList.this[int index]
-		{
-			get { return this[index]; }
-			set { this[index] = (TOut)value; }
-		}
-
-		bool IList.IsFixedSize
-		{
-			get { return false; }
-		}
-
-		bool ICollection.IsSynchronized
-		{
-			get { return false; }
-		}
-
-		object ICollection.SyncRoot
-		{
-			get { return this; }
-		}
-
-		int IList.Add( object value )
-		{
-			Add( (TOut)value );
-			return Count - 1;
-		}
-
-		bool IList.Contains( object value )
-		{
-			return value is TOut && Contains( (TOut)value );
-		}
-
-		int IList.IndexOf( object value )
-		{
-			return value is TOut ? IndexOf( (TOut)value ) : -1;
-		}
-
-		void IList.Insert( int index, object value )
-		{
-			Insert( index, (TOut)value );
-		}
-
-		void IList.Remove( object value )
-		{
-			if ( value is TOut )
-			{
-				Remove( (TOut)value );
-			}
-		}
-
-		void ICollection.CopyTo( Array array, int index )
-		{
-			for ( int i = 0; i < _source.Count; i++ )
-			{
-				array.SetValue( _toOut( _source[i] ), index + i );
-			}
 		}
 	}
 }

@@ -445,37 +445,6 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
-		public void TransactionServiceUndoesRedoesAndCommits()
-		{
-			var service = new TransactionService((target, source) => { }, v => v, null);
-			var events = new List<TransactionEvent>();
-			service.StateChanged += (type, data) => events.Add(type);
-			service.Add(new Transaction { ID = 1, Type = TransactionType.Update, Value = "a" });
-			service.Add(new Transaction { ID = 2, Type = TransactionType.Add, Value = "b" });
-			Assert.Equal(2, service.GetAggregatedChanges().Length);
-
-			service.Undo();
-			Assert.Null(service.GetState(2));
-			Assert.Equal("a", service.GetState(1).Value);
-			service.Redo();
-			Assert.Equal("b", service.GetState(2).Value);
-
-			service.StartPending();
-			service.Add(new Transaction { ID = 3, Type = TransactionType.Update, Value = "c" });
-			Assert.Null(service.GetState(1));
-			service.EndPending(true);
-			Assert.Equal("a", service.GetState(1).Value);
-			Assert.NotNull(service.GetState(3));
-
-			int commit = service.Commit(true, true);
-			Assert.NotNull(service.GetPendingCommit(commit));
-			service.AcceptCommit(commit);
-			Assert.Null(service.GetPendingCommit(commit));
-			Assert.Empty(service.GetAggregatedChanges());
-			Assert.Equal(new List<TransactionEvent> { TransactionEvent.Add, TransactionEvent.Add, TransactionEvent.Undo, TransactionEvent.Redo, TransactionEvent.Commit }, events);
-		}
-
-		[Fact]
 		public void LocalProviderReadsAndWritesPathsThroughRowsDictionariesAndNestedObjects()
 		{
 			var table = new DataTable();

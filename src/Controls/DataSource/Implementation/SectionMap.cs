@@ -62,21 +62,9 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         public SectionData GetSection(int index)
         {
-            SectionData probe = new SectionData { SectionStartIndex = index };
-            int found = _sections.BinarySearch(probe, _startIndexComparer);
-            if (found >= 0)
-            {
-                return _sections[found];
-            }
-
-            int candidate = ~found - 1;
-            if (candidate < 0)
-            {
-                return null;
-            }
-
-            SectionData section = _sections[candidate];
-            return index <= section.SectionEndIndex ? section : null;
+            bool startsThere;
+            SectionData section = FindLastStartingAtOrBefore(index, _startIndexComparer, out startsThere);
+            return section != null && (startsThere || index <= section.SectionEndIndex) ? section : null;
         }
 
         /// <summary>
@@ -85,21 +73,26 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// </summary>
         public SectionData GetSectionFromRealIndex(int realIndex)
         {
-            SectionData probe = new SectionData { SectionStartIndex = realIndex };
-            int found = _sections.BinarySearch(probe, _undisplacedStartIndexComparer);
-            if (found >= 0)
+            bool startsThere;
+            SectionData section = FindLastStartingAtOrBefore(realIndex, _undisplacedStartIndexComparer, out startsThere);
+            return section != null && (startsThere || realIndex <= section.RealSectionEndIndex) ? section : null;
+        }
+
+        /// <summary>
+        /// The section that starts at the index under the comparer (startsThere is then true), else
+        /// the last one that starts before it; null when every section starts after it.
+        /// </summary>
+        private SectionData FindLastStartingAtOrBefore(int index, IComparer<SectionData> comparer, out bool startsThere)
+        {
+            int found = _sections.BinarySearch(new SectionData { SectionStartIndex = index }, comparer);
+            startsThere = found >= 0;
+            if (startsThere)
             {
                 return _sections[found];
             }
 
             int candidate = ~found - 1;
-            if (candidate < 0)
-            {
-                return null;
-            }
-
-            SectionData section = _sections[candidate];
-            return realIndex <= section.RealSectionEndIndex ? section : null;
+            return candidate < 0 ? null : _sections[candidate];
         }
 
         /// <summary>

@@ -55,6 +55,52 @@ namespace Fensarix.Tests
 			Assert.Equal("Next", calendarBack.ResourceStrings.NextMonth);
 			Assert.Equal("Weekends", Assert.Single(calendarBack.DisabledDates).RangeType);
 			Assert.Equal(new[] { "High", "Low" }, legendBack.IncludedColumns);
+
+			CategoryChartDescriptionModule.Register(context);
+			HeatTileGeneratorDescriptionModule.Register(context);
+			var chart = new CategoryChartDescription { MarkerTypes = new[] { "Circle", "Square" } };
+			var heat = new HeatTileGeneratorDescription { ScaleColors = new[] { "#FF0000FF", "Red" } };
+			Assert.Equal(new[] { "Circle", "Square" }, ((CategoryChartDescription)serializer.Deserialize(context, serializer.Serialize(context, chart)).Result).MarkerTypes);
+			Assert.Equal(new[] { "#FF0000FF", "Red" }, ((HeatTileGeneratorDescription)serializer.Deserialize(context, serializer.Serialize(context, heat)).Result).ScaleColors);
+		}
+
+		[Fact]
+		public void SerializerRoundTripsRectAndPointValues()
+		{
+			var context = NewContext();
+			DataChartCoreDescriptionModule.Register(context);
+			var chart = new DataChartDescription { WindowRect = new RectDescription { Left = 0.25, Top = 0, Width = 0.5, Height = 1 }, CrosshairPoint = new PointDescription { X = 1.5, Y = -2 } };
+
+			var serializer = new DescriptionSerializer();
+			var back = (DataChartDescription)serializer.Deserialize(context, serializer.Serialize(context, chart)).Result;
+
+			Assert.Equal(new[] { 0.25, 0, 0.5, 1 }, new[] { back.WindowRect.Left, back.WindowRect.Top, back.WindowRect.Width, back.WindowRect.Height });
+			Assert.Equal(new[] { 1.5, -2 }, new[] { back.CrosshairPoint.X, back.CrosshairPoint.Y });
+		}
+
+		[Fact]
+		public void SerializerReadsATimeSpanNumberIntoAnIntProperty()
+		{
+			var context = NewContext();
+			TimeAxisBreakDescriptionModule.Register(context);
+
+			var result = new DescriptionSerializer().Deserialize(context, "{\"type\": \"TimeAxisBreak\", \"interval\": 60}");
+
+			Assert.Equal(60, Assert.IsType<TimeAxisBreakDescription>(result.Result).Interval);
+			Assert.Empty(result.Warnings);
+		}
+
+		[Fact]
+		public void SerializerReadsAndWritesSynchronizeVerticallyAsABoolean()
+		{
+			var context = NewContext();
+			DataChartCoreDescriptionModule.Register(context);
+			var serializer = new DescriptionSerializer();
+
+			var chart = (DataChartDescription)serializer.Deserialize(context, "{\"type\": \"DataChart\", \"synchronizeVertically\": true}").Result;
+
+			Assert.True(chart.SynchronizeVertically);
+			Assert.Contains("\"synchronizeVertically\": true", serializer.Serialize(context, chart));
 		}
 
 		[Fact]
@@ -271,5 +317,6 @@ namespace Fensarix.Tests
 				Assert.DoesNotContain("NoSuchChart", renderer.ToJson(container => "root"));
 			}
 		}
+
 	}
 }

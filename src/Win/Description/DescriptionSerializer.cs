@@ -266,11 +266,15 @@ namespace Infragistics.Win.Description
 				else
 				{
 					string valT = metaData.SpecificExternalType;
-					// Without an external type, dates are parsed as DateTime and everything else
-					// stays a string.
+					// Without an external type, dates are parsed as DateTime, time spans as their int
+					// count and everything else stays a string.
 					if (valT == null && metaData.KnownType == TypeDescriptionWellKnownType.Date)
 					{
 						valT = "DateTime";
+					}
+					if (valT == null && metaData.KnownType == TypeDescriptionWellKnownType.TimeSpan)
+					{
+						valT = "TimeSpan";
 					}
 					if (valT == null)
 					{
@@ -498,7 +502,7 @@ namespace Infragistics.Win.Description
 					return v.Value;
 				case JsonDictionaryValueType.NumberValue:
 					// JSON numbers arrive as double and are narrowed by unchecked casts that
-					// truncate, so 3.9 becomes int 3. Time spans stay doubles.
+					// truncate, so 3.9 becomes int 3. Time spans are int, as their properties are.
 					switch (targetType.ToLower())
 					{
 						case "int":
@@ -506,7 +510,7 @@ namespace Infragistics.Win.Description
 						case "double":
 							return (double)v.Value;
                         case "timespan":
-                            return (double)v.Value;
+                            return (int)((double)v.Value);
                         case "short":
 							return (short)((double)v.Value);
 						case "long":
@@ -615,8 +619,8 @@ namespace Infragistics.Win.Description
 				case TypeDescriptionWellKnownType.BrushCollection:
 					builder.Append("[");
 					var items = (object[])item.Value;
-					// A primitive array such as "Array:string" names its element type in the second part only.
-					string specificType = item.Metadata.SpecificType ?? item.Metadata.SpecificExternalType;
+					// Elements are written as the second part's type, so "Array:string:Color" writes strings.
+					string specificType = item.Metadata.SpecificExternalType;
 					// Brushes and colors are written as strings regardless of the element type in
 					// the metadata.
 					if (item.Metadata.KnownType == TypeDescriptionWellKnownType.BrushCollection)
@@ -652,7 +656,7 @@ namespace Infragistics.Win.Description
 					{
 						builder.Append("[");
 						var items1 = (object[])item.Value;
-						string specificType1 = item.Metadata.CollectionElementType;
+						string specificType1 = item.Metadata.SpecificExternalType;
 						for (int i = 0; i < items1.Length; i++)
 						{
 							if (i > 0)
@@ -699,9 +703,16 @@ namespace Infragistics.Win.Description
 					this.SerializePrimitiveValue(context, "Double", value, builder);
 					break;
 				case TypeDescriptionWellKnownType.Size:
+					var size = (SizeDescription)value;
+					builder.Append(string.Format(CultureInfo.InvariantCulture, "{{\"width\": {0}, \"height\": {1}}}", size.Width, size.Height));
+					break;
 				case TypeDescriptionWellKnownType.Point:
+					var point = (PointDescription)value;
+					builder.Append(string.Format(CultureInfo.InvariantCulture, "{{\"x\": {0}, \"y\": {1}}}", point.X, point.Y));
+					break;
 				case TypeDescriptionWellKnownType.Rect:
-					this.SerializeHelper(context, (DescriptionTreeNode)value, builder);
+					var rect = (RectDescription)value;
+					builder.Append(string.Format(CultureInfo.InvariantCulture, "{{\"left\": {0}, \"top\": {1}, \"width\": {2}, \"height\": {3}}}", rect.Left, rect.Top, rect.Width, rect.Height));
 					break;
 				case TypeDescriptionWellKnownType.TimeSpan:
 					this.SerializePrimitiveValue(context, "TimeSpan", value, builder);

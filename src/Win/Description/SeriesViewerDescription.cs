@@ -269,16 +269,8 @@ namespace Infragistics.Win.Description
         private double _subtitleFontSize;
         private String _subtitleFontWeight;
         private String _subtitleFontStyle;
-        /// <summary>
-        /// This is a bool, while its vertical partner below is a string. The two setters are not
-        /// interchangeable, so code that copies one axis onto the other must convert the value.
-        /// </summary>
         private bool _synchronizeHorizontally;
-        /// <summary>
-        /// The property over this field returns and accepts a string and marks
-        /// "SynchronizeVertically" dirty. Null and the empty string are both stored as given.
-        /// </summary>
-        private string _synchronizeVertically;
+        private bool _synchronizeVertically;
         #endregion //Members
 
         /// <summary>
@@ -1102,7 +1094,7 @@ namespace Infragistics.Win.Description
         /// <summary>
         /// returns/sets _synchronizeVertically.
         /// </summary>
-        public string SynchronizeVertically { get { return _synchronizeVertically; } set { _synchronizeVertically = value; MarkDirty("SynchronizeVertically"); } }
+        public bool SynchronizeVertically { get { return _synchronizeVertically; } set { _synchronizeVertically = value; MarkDirty("SynchronizeVertically"); } }
         #endregion //Public Properties
         #endregion //Properties
     }

@@ -318,5 +318,22 @@ namespace Fensarix.Tests
 			}
 		}
 
+		[Fact]
+		public void RendererFindsAControlInASiblingAssembly()
+		{
+			// A gauges assembly stand-in holding the control that the BulletGraph description names.
+			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(AssemblyRef.XamGaugesAssemblyName), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule("gauges");
+			var control = module.DefineType("Infragistics.Win.DataVisualization.UltraBulletGraph", System.Reflection.TypeAttributes.Public, typeof(Control)).CreateType();
+			using (var form = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				BulletGraphDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson("{\"descriptions\": {\"root\": {\"type\": \"BulletGraph\", \"name\": \"gauge\"}}}", name => form);
+
+				var gauge = Assert.Single(form.Controls.Cast<Control>());
+				Assert.IsType(control, gauge);
+				Assert.Equal("gauge", gauge.Name);
+			}
+		}
 	}
 }

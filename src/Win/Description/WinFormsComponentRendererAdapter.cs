@@ -22,7 +22,8 @@ namespace Infragistics.Win.Description
         Dictionary<string, Type> _qualifiedNames = new Dictionary<string, Type>();
         /// <summary>
         /// Resolves a type name to a Type. With "_qualifiedName" metadata it matches the full
-        /// external name. Without it, it searches this library's assemblies in three passes, from
+        /// external name. Without it, it searches the "Fensarix." assemblies (this library and the
+        /// siblings that AssemblyRef names) in three passes, from
         /// most specific to least: by simple name in an Infragistics.Win namespace, then by simple
         /// name anywhere, then by simple name in a System namespace of any assembly. Assemblies
         /// whose name contains ".Excel" are always skipped, so a duplicate type name there is never
@@ -46,7 +47,7 @@ namespace Infragistics.Win.Description
                 {
                     foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                     {
-                        if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
+                        if (item.FullName.StartsWith("Fensarix.") && !item.FullName.Contains(".Excel"))
                         {
                             // GetTypes can throw on assemblies that fail to load some types. Such
                             // assemblies are skipped silently so one bad assembly does not end the
@@ -74,7 +75,7 @@ namespace Infragistics.Win.Description
             {
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
+                    if (item.FullName.StartsWith("Fensarix.") && !item.FullName.Contains(".Excel"))
                     {
                         try
                         {
@@ -94,7 +95,7 @@ namespace Infragistics.Win.Description
                 }
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())
                 {
-                    if (item.FullName.Contains(AssemblyRef.AssemblyName) && !item.FullName.Contains(".Excel"))
+                    if (item.FullName.StartsWith("Fensarix.") && !item.FullName.Contains(".Excel"))
                     {
                         try
                         {
@@ -110,7 +111,7 @@ namespace Infragistics.Win.Description
                         catch { }
                     }
                 }
-                // This last pass scans all assemblies, not just this library's, and needs a
+                // This last pass scans all assemblies, not just the "Fensarix." ones, and needs a
                 // System namespace. For example, "Color" resolves here only if no library
                 // type named "Color" was found first.
                 foreach (var item in AppDomain.CurrentDomain.GetAssemblies())

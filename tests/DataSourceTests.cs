@@ -98,6 +98,21 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void PrimaryKeySetAfterTheViewIsBuiltPinsRowsByThatKey()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.SortDescriptions.Add(Sort("Age"));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "eve", "bob", "ann", "dan", "cid" }, Rows(ds, "City"));
+
+			ds.PrimaryKey = new[] { "Id" };
+			ds.PinRow(new object[] { 2 });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "ShiftedRow:bob", "eve", "bob", "ann", "dan", "cid" }, Rows(ds, "City"));
+		}
+
+		[Fact]
 		public void SplitHeadersNestSectionsAndCountRowsUpTheParentChain()
 		{
 			var people = new ObservableCollection<Person>(People().Where(p => p.City != "Lima"));
@@ -343,6 +358,13 @@ namespace Fensarix.Tests
 			return rows;
 		}
 
+		private static string OData(FilterExpression filter)
+		{
+			var visitor = new ODataDataSourceFilterExpressionVisitor();
+			visitor.Visit(filter);
+			return visitor.ToString();
+		}
+
 		[Fact]
 		public void FilterFactoryMatchesItemsAndEncodesAnODataFilter()
 		{
@@ -350,10 +372,26 @@ namespace Fensarix.Tests
 			var provider = new DataSourceLocalDataProvider { ItemsSource = People() };
 			IDataSourceSchema schema = provider.ActualSchema;
 			Assert.Equal(new[] { "ann" }, People().Where(p => filter.Match(p, provider, schema)).Select(p => p.Name));
+			Assert.Equal("(Age gt 22) and (startswith(Name, 'a'))", OData(filter));
+		}
 
-			var visitor = new ODataDataSourceFilterExpressionVisitor();
-			visitor.Visit(filter);
-			Assert.Equal("(Age gt 22) and (startswith(Name, 'a'))", visitor.ToString());
+		[Fact]
+		public void ODataFilterTextKeepsTheMeaningMatchComputes()
+		{
+			var provider = new DataSourceLocalDataProvider { ItemsSource = People() };
+			Func<FilterExpression, string[]> match = filter => People().Where(p => filter.Match(p, provider, provider.ActualSchema)).Select(p => p.Name).ToArray();
+
+			FilterExpression andOverOr = FilterFactory.Build(f => f.And(f.Property("Age").IsEqualTo(30).Or(f.Property("Age").IsEqualTo(40)), f.Property("Id").IsGreaterThan(2)));
+			Assert.Equal(new[] { "cid" }, match(andOverOr));
+			Assert.Equal("((Age eq 30) or (Age eq 40)) and (Id gt 2)", OData(andOverOr));
+
+			FilterExpression nestedSubtract = FilterFactory.Build(f => f.Property("Age").Subtract(f.Property("Id").Subtract(5)).IsGreaterThan(30));
+			Assert.Equal(new[] { "ann", "cid", "dan" }, match(nestedSubtract));
+			Assert.Equal("(Age sub (Id sub 5)) gt 30", OData(nestedSubtract));
+
+			FilterExpression not = FilterFactory.Build(f => f.Property("Age").IsGreaterThan(35).Not());
+			Assert.Equal(new[] { "ann", "bob", "dan", "eve" }, match(not));
+			Assert.Equal("not " + Environment.NewLine + "(Age gt 35)", OData(not));
 		}
 
 		[Fact]
@@ -364,6 +402,7 @@ namespace Fensarix.Tests
 			{
 				var expression = (WrapperExpression)FilterFactory.Build(f => f.Property("Joined").IsLastQuarter());
 				Assert.Equal(FilterExpressionWrapperType.LastQuarter, expression.GetWrapperType());
+				Assert.Equal("((year(Joined)) eq 2023) and (((month(Joined)) eq 10) or ((month(Joined)) eq 11) or ((month(Joined)) eq 12))", OData(expression));
 
 				var people = new List<Person>
 				{
@@ -396,17 +435,25 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { "Age|Sum|Total", "Name|Count|" }, seen);
 		}
 
-		[Fact]
-		public void EditsGoThroughTheTransactionServiceOfTheDataSource()
+		private static LocalDataSource Editable(List<Person> people)
 		{
-			List<Person> people = People();
 			var ds = new LocalDataSource();
 			ds.ItemsSource = people;
 			ds.PrimaryKey = new[] { "Id" };
 			ds.IsReadOnly = false;
 			ds.IsBatchingEnabled = true;
 			ds.FlushAutoRefresh();
+			return ds;
+		}
+
+		[Fact]
+		public void EditsGoThroughTheTransactionServiceOfTheDataSource()
+		{
+			List<Person> people = People();
+			LocalDataSource ds = Editable(people);
 			var ann = new object[] { 1 };
+			DataSourceDataCommittedEventArgs committed = null;
+			ds.DataCommitted += (sender, e) => committed = e;
 
 			ds.UpdatePropertyAtKey(ann, "Age", 99);
 			Assert.True(ds.HasEdit(ann, "Age"));
@@ -423,6 +470,8 @@ namespace Fensarix.Tests
 			ds.CommitEdits(false);
 			Assert.Equal(99, people[0].Age);
 			Assert.False(ds.CanUndo);
+			Assert.Same(people[0], committed.Changes.Single().Item);
+			Assert.Equal(TransactionType.Update, committed.Changes[0].TransactionType);
 
 			ds.UpdatePropertyAtKey(ann, "Age", 50);
 			int rejected = ds.CommitEdits(true);
@@ -442,6 +491,28 @@ namespace Fensarix.Tests
 			Assert.Equal(7, ds.GetItemPropertyAtIndex(1, "Age"));
 			ds.RejectPendingTransaction(transaction);
 			Assert.Equal(25, ds.GetItemPropertyAtIndex(1, "Age"));
+		}
+
+		[Fact]
+		public void UndoTakesBackOnlyTheLastEditOfACell()
+		{
+			LocalDataSource ds = Editable(People());
+			var ann = new object[] { 1 };
+			ds.UpdatePropertyAtKey(ann, "Age", 41);
+			ds.UpdatePropertyAtKey(ann, "Age", 42);
+			ds.UpdatePropertyAtKey(ann, "Age", 43);
+
+			ds.Undo();
+			Assert.Equal(42, ds.GetItemPropertyAtIndex(0, "Age"));
+		}
+
+		[Fact]
+		public void HasAddFindsAnItemAddedThroughTheDataSource()
+		{
+			LocalDataSource ds = Editable(People());
+			var fay = new Person { Id = 6, Name = "fay" };
+			ds.AddItem(fay);
+			Assert.True(ds.HasAdd(fay));
 		}
 
 		[Fact]

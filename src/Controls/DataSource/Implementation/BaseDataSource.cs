@@ -884,14 +884,14 @@ namespace Infragistics.Controls.DataSource.Implementation
 		{
 			if(this.IsCRUDSupported())
 			{
-				// An add transaction's ID is the item itself, so the item is passed here rather
-				// than a key array.
-				var state = this.TransactionService.GetState( item );
+				// An add transaction's ID is the item wrapped in an array, as AddItem stores it.
+				var key = new object[] { item };
+				var state = this.TransactionService.GetState( key );
 				if(state != null && state.TransactionType == TransactionType.Add)
 				{
 					return true;
 				}
-				state = this.TransactionService.GetPendingState( item );
+				state = this.TransactionService.GetPendingState( key );
 				if(state != null && state.TransactionType == TransactionType.Add)
 				{
 					return true;

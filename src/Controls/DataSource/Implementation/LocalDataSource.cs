@@ -615,8 +615,11 @@ namespace Infragistics.Controls.DataSource.Implementation
 		protected override void OnActualPrimaryKeyChangedOverrride(string[] oldValue, string[] newValue)
 		{
 			base.OnActualPrimaryKeyChangedOverrride(oldValue, newValue);
-			// The cached comparer depends on the primary key, so it is rebuilt on the next use.
+			// The cached comparer depends on the primary key, so it is rebuilt, and the view gets
+			// the new one too.
 			this._primaryKeyComparer = null;
+			if (_view != null)
+				_view.PrimaryKeyComparer = this.GetPrimaryKeyComparer();
 		}
 		#endregion // OnActualPrimaryKeyChangedOverrride
 
@@ -1593,7 +1596,13 @@ namespace Infragistics.Controls.DataSource.Implementation
                 // Completion is reported only when the commit held at least one change.
                 if (changes.Length > 0)
                 {
-                    this.NotifyCommitCompleted(transactionCommit.ID, this.GetAggregatedChanges(transactionCommit.ID));
+                    var results = new DataSourceAggregatedResult[changeObjects.Count];
+                    for (int i = 0; i < results.Length; i++)
+                    {
+                        results[i] = new DataSourceAggregatedResult { Item = changeObjects[i], TransactionType = changeTypes[i] };
+                    }
+
+                    this.NotifyCommitCompleted(transactionCommit.ID, results);
                 }
             }
         }

@@ -97,41 +97,44 @@ namespace Infragistics.Win.DataVisualization.DataSource
             }
             if (isStringOperation == true)
             {
-                // A child is wrapped only when its Precedence is lower than this node's. The check
-                // is made again after the visit so the closing parenthesis matches the opening
-                // one.
-                if (NeedsGrouping(expression, expression.Left) == true)
+                // A child is wrapped when its Precedence differs from this node's, or equals it on
+                // the right side. The check is made again after the visit so the closing
+                // parenthesis matches the opening one.
+                if (NeedsGrouping(expression, expression.Left, false) == true)
                 {
                     this._sb.Append("(");
                 }
                 this.Visit(expression.Left);
-                if (NeedsGrouping(expression, expression.Left) == true)
+                if (NeedsGrouping(expression, expression.Left, false) == true)
                 {
                     this._sb.Append(")");
                 }
                 this._sb.Append(" ");
                 this._sb.Append(operationString);
                 this._sb.Append(" ");
-                if (NeedsGrouping(expression, expression.Right) == true)
+                if (NeedsGrouping(expression, expression.Right, true) == true)
                 {
                     this._sb.Append("(");
                 }
                 this.Visit(expression.Right);
-                if (NeedsGrouping(expression, expression.Right) == true)
+                if (NeedsGrouping(expression, expression.Right, true) == true)
                 {
                     this._sb.Append(")");
                 }
             }
             else
             {
-                if (expression.Operator == FilterExpressionOperatorType.Grouping)
-                {
-                    this._sb.Append("(");
-                }
-                else
+                // Grouping always writes parentheses; Not writes them around an operand that
+                // needs them.
+                bool needsGrouping = expression.Operator == FilterExpressionOperatorType.Grouping || NeedsGrouping(expression, expression.Left != null ? expression.Left : expression.Right, false);
+                if (expression.Operator != FilterExpressionOperatorType.Grouping)
                 {
                     // Not writes its keyword and a space, then a line break, before the operand.
                     this._sb.AppendLine(operationString + " ");
+                }
+                if (needsGrouping)
+                {
+                    this._sb.Append("(");
                 }
                 // A one-operand node renders Left when it is present and otherwise Right, never
                 // both.
@@ -143,7 +146,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
                 {
                     this.Visit(expression.Right);
                 }
-                if (expression.Operator == FilterExpressionOperatorType.Grouping)
+                if (needsGrouping)
                 {
                     this._sb.Append(")");
                 }
@@ -151,15 +154,20 @@ namespace Infragistics.Win.DataVisualization.DataSource
         }
         /// <summary>
         /// A child that is itself a Grouping already writes its own parentheses, so it is never
-        /// wrapped again. A null child counts as precedence 0.
+        /// wrapped again. A null child counts as precedence 0. A wrapper is written as its inner
+        /// expression, so that expression's precedence counts. Only an operation can bind looser
+        /// than its parent (leaves rank 99), and one of equal rank on the right side is wrapped
+        /// too, since operators such as sub and div are not associative.
         /// </summary>
-        private bool NeedsGrouping(IFilterExpression expression, IFilterExpression child)
+        private bool NeedsGrouping(IFilterExpression expression, IFilterExpression child, bool isRight)
         {
+            if (child != null && child.IsWrapper)
+                child = ((WrapperExpression)child).InnerExpression;
             int exprPrecedence = expression.Precedence;
             int childPrecedence = child != null ? child.Precedence : 0;
             if (child != null && child.IsOperation && ((IOperationFilterExpression)child).Operator == FilterExpressionOperatorType.Grouping)
                 return false;
-            return childPrecedence < exprPrecedence;
+            return childPrecedence < exprPrecedence || (child != null && child.IsOperation && (childPrecedence > exprPrecedence || (isRight && childPrecedence == exprPrecedence)));
         }
         /// <summary>
         /// Renders as name(arg1, arg2). A function type not listed leaves the name empty, so only

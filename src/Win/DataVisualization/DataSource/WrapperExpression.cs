@@ -12,10 +12,11 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// </summary>
         private FilterExpression _expression;
         /// <summary>
-        /// Set whenever Expression is assigned. Evaluate rebuilds InnerExpression on its next call
-        /// and then clears this flag.
+        /// Set whenever Expression is assigned. InnerExpression is rebuilt on its next read, which
+        /// then clears this flag.
         /// </summary>
         private bool _expressionDirty;
+        private IFilterExpression _innerExpression;
         /// <summary>
         /// Returns a FilterExpressionWrapperType for the derived types of this filter expression
         /// </summary>
@@ -30,7 +31,25 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// <summary>
         /// Gets the inner expression which is creating using <see cref="IFilterExpression"/> methods.
         /// </summary>
-        public IFilterExpression InnerExpression { get; protected set; }
+        public IFilterExpression InnerExpression
+        {
+            get
+            {
+                // Built on first use and then reused; only assigning Expression or PropertyName
+                // triggers a rebuild. The date wrappers therefore keep the day captured at build
+                // time and do not see later clock or TodayOverride changes until then.
+                if (_innerExpression == null || _expressionDirty)
+                {
+                    _innerExpression = this.Build();
+                    _expressionDirty = false;
+                }
+                return _innerExpression;
+            }
+            protected set
+            {
+                _innerExpression = value;
+            }
+        }
         /// <summary>
         /// Gets or sets the outer expression.
         /// </summary>
@@ -136,14 +155,6 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// <returns>The resulting object from the filter expression.</returns>        
         public override object Evaluate(object item, IDataSourceDataProvider dataProvider, IDataSourceSchema schema)
         {
-            // Built on first use and then reused; only assigning Expression or PropertyName
-            // triggers a rebuild. The date wrappers therefore keep the day captured at build time
-            // and do not see later clock or TodayOverride changes until then.
-            if (this.InnerExpression == null || _expressionDirty)
-            {
-                this.InnerExpression = this.Build();
-                _expressionDirty = false;
-            }
             return this.InnerExpression.Evaluate(item, dataProvider, schema);
         }
     }

@@ -494,9 +494,8 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
                 // reversed.
                 _states.Clear();
 
-                // The stack is replayed from index 0, which is newest first, so merges apply in
-                // reverse order.
-                for (int i = 0; i < _undoStack.Count; i++)
+                // The stack holds the newest first, so it is replayed from the end to apply merges in order.
+                for (int i = _undoStack.Count - 1; i >= 0; i--)
                 {
                     for (int j = 0; j < _undoStack[i].Transactions.Count; j++)
                     {

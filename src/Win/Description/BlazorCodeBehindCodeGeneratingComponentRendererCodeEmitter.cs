@@ -365,9 +365,10 @@ namespace Infragistics.Win.Description
                     {
                         return val.Value.ToString();
                     }
-                // Colors and brush or color collections are written as quoted strings, wrapping
-                // whatever the base class formats.
+                // Brushes, colors and brush or color collections are written as quoted strings,
+                // wrapping whatever the base class formats.
                 case TypeDescriptionWellKnownType.String:
+                case TypeDescriptionWellKnownType.Brush:
                 case TypeDescriptionWellKnownType.Color:
                 case TypeDescriptionWellKnownType.BrushCollection:
                 case TypeDescriptionWellKnownType.ColorCollection:

@@ -61,7 +61,7 @@ namespace Infragistics.Win.Description
         internal Infragistics.Win.Description.CodeGenerationItemBuilder CreateSubObjectForProperty(string propertyName)
         {
             Infragistics.Win.Description.TypeDescriptionMetadata propMetadata = this._context.GetMetadata(this._type, propertyName);
-            return new Infragistics.Win.Description.CodeGenerationItemBuilder(this._platform, GetTypeName(propMetadata), this._context, this._container);
+            return new Infragistics.Win.Description.CodeGenerationItemBuilder(this._platform, propMetadata == null ? propertyName : GetTypeName(propMetadata), this._context, this._container);
         }
         
         internal string GetTypeName(Infragistics.Win.Description.TypeDescriptionMetadata metadata)
@@ -267,6 +267,13 @@ namespace Infragistics.Win.Description
                         && prop.ToLower().Equals("name")))
             {
                 return true;
+            }
+            // The object made for the first part of a dotted name carries the last part's
+            // metadata, so it is known by its value.
+            if (((val.Value is Infragistics.Win.Description.CodeGenerationItemBuilder) 
+                        && !emitter.MustSetInCode(this._context, val)))
+            {
+                return false;
             }
             switch (val.MetaData.KnownType)
             {

@@ -305,9 +305,12 @@ namespace Infragistics.Win.Description
                 {
                     var strType = ((JsonDictionaryValue)dict["type"]).Value.ToString();
                     CodeGenerationLibraryItemType ty = CodeGenerationLibraryItemType.Unknown;
-                    // When TryParse fails it sets ty to the enum's default value, not to the
-                    // Unknown set just above, so a bad "type" string gives the zero value.
-                    Enum.TryParse<CodeGenerationLibraryItemType>(strType, true, out ty);
+                    // TryParse sets ty to the enum's zero value (Data) when it fails, so Unknown is
+                    // set again after it.
+                    if (!Enum.TryParse<CodeGenerationLibraryItemType>(strType, true, out ty))
+                    {
+                        ty = CodeGenerationLibraryItemType.Unknown;
+                    }
                     result.Type = ty;
                 }
 

@@ -419,8 +419,9 @@ namespace Infragistics.Win.Description
                     }
                     return val.Value.ToString();
                 case TypeDescriptionWellKnownType.String:
-                // Colors and collections come from the base class as text, and are quoted here so
-                // they are assigned as strings.
+                // Brushes, colors and collections come from the base class as text, and are quoted
+                // here so they are assigned as strings.
+                case TypeDescriptionWellKnownType.Brush:
                 case TypeDescriptionWellKnownType.Color:
                 case TypeDescriptionWellKnownType.DoubleCollection:
                 case TypeDescriptionWellKnownType.BrushCollection:

@@ -573,7 +573,8 @@ namespace Infragistics.Win.Description
 	{
 		/// <summary>
 		/// _filePaths, _fileContents and _fileOutputs are parallel lists, and index i in each one
-		/// refers to the same file. AddFile adds no output, so Execute must run before
+		/// refers to the same file; after a run _filePaths and _fileOutputs also hold the files it
+		/// added, past the template's own. AddFile adds no output, so Execute must run before
 		/// GetFileOuutput or SaveOutput.
 		/// </summary>
 		List<string> _filePaths = new List<string>();
@@ -627,9 +628,9 @@ namespace Infragistics.Win.Description
 
 		/// <summary>
 		/// Top-level files are added only on the first call, while the list is still empty. Every
-		/// directory whose full path contains .vs, bin, obj or node_modules after a directory
-		/// separator is skipped together with its subtree. Paths under rootPath are stored
-		/// relative to it, with the separator after the root removed.
+		/// directory named .vs, bin, obj or node_modules is skipped together with its subtree.
+		/// Paths under rootPath are stored relative to it, with the separator after the root
+		/// removed.
 		/// </summary>
 		private void FindFiles(string rootPath, string targetPath, List<string> files)
 		{
@@ -654,8 +655,8 @@ namespace Infragistics.Win.Description
 			foreach (string dir in System.IO.Directory.GetDirectories(targetPath))
 			{
 				// Excluir archivos de Visual Studio, ejecutables o intermedios
-				string sep = System.IO.Path.DirectorySeparatorChar.ToString();
-				if (!dir.Contains(sep + ".vs") && !dir.Contains(sep + "bin") && !dir.Contains(sep + "obj") && !dir.Contains(sep + "node_modules"))
+				string name = System.IO.Path.GetFileName(dir);
+				if (name != ".vs" && name != "bin" && name != "obj" && name != "node_modules")
 				{
 					foreach (string file in System.IO.Directory.GetFiles(dir))
 					{
@@ -737,7 +738,7 @@ namespace Infragistics.Win.Description
 
 			JsonDictionaryArray files = new JsonDictionaryArray();
 			List<JsonDictionaryItem> items = new List<JsonDictionaryItem>();
-			for (int i = 0; i < this._filePaths.Count; i++)
+			for (int i = 0; i < this._fileContents.Count; i++)
 			{
 				JsonDictionaryObject file = new JsonDictionaryObject();
 				JsonDictionaryValue pathValue = new JsonDictionaryValue()
@@ -800,6 +801,8 @@ namespace Infragistics.Win.Description
 
 		public void Execute(CodeGeneratingRendererResult result)
 		{
+			// The files the last run added are dropped, so each run adds its own once.
+			this._filePaths.RemoveRange(this._fileContents.Count, this._filePaths.Count - this._fileContents.Count);
 			this._fileOutputs.Clear();
 			for (int i = 0; i < this._fileContents.Count; i++)
 			{

@@ -125,6 +125,13 @@ namespace Fensarix.Tests
 			Assert.Equal("fetch(\"a\")\nreturn;", again.GetItem("loadData").GetContentForPlatform(CodeGenerationTargetPlatforms.React).Content);
 		}
 
+		[Fact]
+		public void LibraryReadsAMisspeltItemTypeAsUnknown()
+		{
+			var library = CodeGenerationLibrary.FromJson("{\"items\": [{\"name\": \"onClick\", \"type\": \"EventHandlr\"}]}");
+			Assert.Equal(CodeGenerationLibraryItemType.Unknown, library.GetItem("onClick").Type);
+		}
+
 		private const string Schema = "{\"types\": [\"CategoryChart\", \"Legend\"], \"containingModules\": {\"CategoryChart\": [\"CategoryChartModule\"], \"Legend\": [\"LegendModule\", \"ChartsModule\"]}}";
 
 		[Fact]
@@ -178,7 +185,7 @@ namespace Fensarix.Tests
 		}
 
 		private const string ChartJson = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartType\": \"Line\", \"chartTitle\": \"Energy\","
-			+ " \"brushes\": [\"#FF0000\", \"rgba(0, 128, 0, 0.5)\"], \"dataSourceRef\": \"energy\"}},"
+			+ " \"titleTextColor\": \"#FFFF8000\", \"brushes\": [\"#FF0000\", \"rgba(0, 128, 0, 0.5)\"], \"dataSourceRef\": \"energy\"}},"
 			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5}, {\"country\": \"B\", \"coal\": 2}]}, \"modules\": [\"CategoryChartModule\"]}";
 
 		private static CodeGeneratingRendererResult Generate(CodeGenerationTargetPlatforms platform, bool codeBehind, Control owner, ICodeGenerationRendererTemplate template)
@@ -195,10 +202,12 @@ namespace Fensarix.Tests
 		[InlineData(CodeGenerationTargetPlatforms.Angular, true, "new IgxCategoryChartComponent()", "chart.chartType = CategoryChartType.Line;")]
 		[InlineData(CodeGenerationTargetPlatforms.React, false, "<IgrCategoryChart", "brushes=\"rgba(255, 0, 0, 1) rgba(0, 128, 0, 0.4")]
 		[InlineData(CodeGenerationTargetPlatforms.React, true, "new IgrCategoryChart()", "chart.chartTitle = \"Energy\";")]
+		[InlineData(CodeGenerationTargetPlatforms.React, true, "new IgrCategoryChart()", "chart.titleTextColor = \"rgba(255, 128, 0, 1)\";")]
 		[InlineData(CodeGenerationTargetPlatforms.WebComponents, false, "<igc-category-chart", "chart-title=\"Energy\"")]
 		[InlineData(CodeGenerationTargetPlatforms.WebComponents, true, "new IgcCategoryChartComponent()", "chart.dataSource = energy;")]
 		[InlineData(CodeGenerationTargetPlatforms.Blazor, false, "<IgbCategoryChart", "ChartType=\"CategoryChartType.Line\"")]
 		[InlineData(CodeGenerationTargetPlatforms.Blazor, true, "new IgbCategoryChart()", "chart.DataSource = Energy;")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, true, "new IgbCategoryChart()", "chart.TitleTextColor = \"#FFFF8000\";")]
 		public void CodeGeneratorEmitsMarkupOrCodeBehindAndDataForEachPlatform(CodeGenerationTargetPlatforms platform, bool codeBehind, string component, string property)
 		{
 			using (var owner = new Control())
@@ -213,15 +222,32 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void WpfMarkupNestsADottedPropertyName()
+		{
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.WPF, new CodeGenerationRendererOptions(), owner);
+				DataChartCoreDescriptionModule.Register(renderer.Context);
+				NumericYAxisDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"DataChart\", \"name\": \"chart\","
+					+ " \"axes\": [{\"type\": \"NumericYAxis\", \"name\": \"yAxis\", \"titleAngle\": 90, \"titleTextColor\": \"#FFFF0000\"}]}}}");
+				string root = renderer.EmitCode(new CodeGenerationFolderTemplate()).GetContentForKey("root");
+				Assert.Contains("<ig:NumericYAxis.TitleSettings>\n                <ig:TitleSettings\n                Angle=\"90\"\n                Foreground=\"#FFFF0000\">", root.Replace("\r\n", "\n"));
+			}
+		}
+
+		[Fact]
 		public void FolderTemplateFillsMarkersFromAResultAndSkipsBuildFolders()
 		{
-			string dir = Path.Combine(Path.GetTempPath(), "i4tpl" + Guid.NewGuid().ToString("N"));
+			string dir = Path.Combine(Path.GetTempPath(), "objects" + Guid.NewGuid().ToString("N"));
 			string outDir = dir + "-out";
 			try
 			{
 				Directory.CreateDirectory(Path.Combine(dir, "src"));
 				Directory.CreateDirectory(Path.Combine(dir, "bin"));
 				File.WriteAllText(Path.Combine(dir, "bin", "old.txt"), "stale");
+				Directory.CreateDirectory(Path.Combine(dir, "bindings"));
+				File.WriteAllText(Path.Combine(dir, "bindings", "a.ts"), "a");
 				File.WriteAllText(Path.Combine(dir, "src", "App.tsx"),
 					"// title: $$heading\n"
 					+ "  // insert root\n  // end root\n"
@@ -231,7 +257,7 @@ namespace Fensarix.Tests
 				var template = new CodeGenerationFolderTemplate();
 				template.LoadTemplate(dir);
 				string appPath = Path.Combine("src", "App.tsx");
-				Assert.Equal(new[] { appPath }, template.GetFilePaths());
+				Assert.Equal(new[] { Path.Combine("bindings", "a.ts"), appPath }, template.GetFilePaths().OrderBy(p => p));
 
 				var copy = new CodeGenerationFolderTemplate();
 				copy.LoadTemplateFromJson(template.SaveTemplateToJson());
@@ -259,6 +285,31 @@ namespace Fensarix.Tests
 				if (Directory.Exists(dir)) Directory.Delete(dir, true);
 				if (Directory.Exists(outDir)) Directory.Delete(outDir, true);
 			}
+		}
+
+		[Fact]
+		public void TemplateStaysReusableAndSavableAfterARunThatAddsAFile()
+		{
+			var template = new CodeGenerationFolderTemplate();
+			template.AddFile("src/App.tsx", "  // insert root\n  // end root\n");
+			var options = new CodeGenerationRendererOptions
+			{
+				Library = CodeGenerationLibrary.FromJson("{\"items\": [{\"name\": \"energy\", \"type\": \"Data\", \"content\": [{\"platform\": \"React\", \"content\": \"export const energy = [];\"}]}]}")
+			};
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, options, owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"dataSourceRef\": \"energy\"}}}");
+				renderer.EmitCode(template);
+				renderer.EmitCode(template);
+			}
+
+			Assert.Equal(new[] { "src/App.tsx", "src/energy.ts" }, template.GetFilePaths());
+			Assert.Contains("export const energy = [];", template.GetFileOuutput("src/energy.ts"));
+			var copy = new CodeGenerationFolderTemplate();
+			copy.LoadTemplateFromJson(template.SaveTemplateToJson());
+			Assert.Equal(new[] { "src/App.tsx" }, copy.GetFilePaths());
 		}
 
 		private const string ChartState = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Energy\", \"isHorizontalZoomEnabled\": true,"

@@ -340,9 +340,9 @@ namespace Infragistics
                 LinearGradientBrush newGradientBrush = new LinearGradientBrush();
                 matchCount = matches.Count;
                 currentStop = matches[0].Groups[0].Value;
-                // A first item holding "to" or "deg" is a direction, not a colour stop, so it is
-                // skipped and one fewer stop is allocated.
-                if (currentStop.Contains("to") || currentStop.Contains("deg"))
+                // A first item starting with the word "to" or holding "deg" is a direction, not a
+                // colour stop, so it is skipped and one fewer stop is allocated.
+                if (Regex.IsMatch(currentStop, @"^\s*to\s") || currentStop.Contains("deg"))
                 {
                     Point[] points = CalculatePointsFromAngle(AngleFromString(currentStop));
                     newGradientBrush.StartX = points[0].X;

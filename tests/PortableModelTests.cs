@@ -59,6 +59,9 @@ namespace Fensarix.Tests
 			polygonData.ScaleByViewport(viewport);
 			Assert.Equal(0.5, polygonData.Points[0].X);
 			Assert.Equal(255, polygonData.Appearance.Fill.R);
+
+			// the list text closes its items
+			Assert.Equal("{ items: [" + line.Serialize() + "]}", new PrimitiveVisualDataList { line }.Serialize());
 		}
 
 		// Job: CSS colour and gradient strings to colours and brushes.
@@ -77,6 +80,11 @@ namespace Fensarix.Tests
 			Assert.Equal(0, gradient.StartX, 9);
 			Assert.Equal(0.5, gradient.StartY, 9);
 			Assert.Equal(1, gradient.EndX, 9);
+
+			// a colour name holding "to" is a stop, not a direction
+			var tomato = (LinearGradientBrush)CSSColorUtil.StringToBrush("linear-gradient(tomato, blue)");
+			Assert.Equal(new[] { 0.0, 1.0 }, tomato.GradientStops.Select(s => s.Offset));
+			Assert.Equal(Color.FromArgb(255, 255, 99, 71), tomato.GradientStops[0].Color);
 
 			Assert.Equal(Color.FromArgb(255, 0, 0, 255), CSSColorUtil.StringToBrush("blue").Color);
 		}

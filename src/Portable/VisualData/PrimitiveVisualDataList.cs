@@ -31,7 +31,7 @@ namespace Infragistics.Portable.VisualData
 		}
 
 		/// <summary>
-		/// Joins each item's text with ", " after an opening "{ items: [" prefix.
+		/// Joins each item's text with ", " between an opening "{ items: [" and a closing "]}".
 		/// </summary>
 		public string Serialize()
 		{
@@ -42,6 +42,7 @@ namespace Infragistics.Portable.VisualData
 				if (i != 0) { retVal.Append(", "); }
 				retVal.Append(this[i].Serialize());
 			}
+			retVal.Append("]}");
             return retVal.ToString();
 		}
 	}

@@ -8,6 +8,7 @@ using Xunit;
 using WinAdapter = Infragistics.Win.DataVisualization.DataSeriesAdapter;
 using WinNumberFormat = Infragistics.Win.DataVisualization.NumberFormatSpecifier;
 using WinDateFormat = Infragistics.Win.DataVisualization.DateTimeFormatSpecifier;
+using WinValueType = Infragistics.Win.DataVisualization.DataLegendSeriesValueType;
 
 namespace Fensarix.Tests
 {
@@ -244,6 +245,22 @@ namespace Fensarix.Tests
 			Assert.Same(context, wrapper.Implementation);
 			Assert.Equal("item", wrapper.Item);
 			Assert.Same(wrapper, ((Infragistics.IExternalizable)wrapper).ToExternalObject());
+		}
+
+		[Fact]
+		public void LegendSeriesValuesTakeTheNextIndex()
+		{
+			var context = new Infragistics.Win.DataVisualization.DataLegendSeriesContext();
+			context.SetSeriesValue(WinValueType.High, 12);
+			context.SetSeriesValue(WinValueType.Low, 8);
+			context.SetSeriesValue(WinValueType.Open, 10);
+			Assert.Equal(new[] { 0, 1, 2 }, new[] { WinValueType.High, WinValueType.Low, WinValueType.Open }.Select(t => context.GetSeriesValueInfo(t).Index));
+
+			// a value added after one at Index 5 comes after it
+			context.SetSeriesValueInfo(WinValueType.Close, new Infragistics.Win.DataVisualization.DataLegendSeriesValueInfo { Index = 5, Value = 11 });
+			context.SetSeriesValue(WinValueType.Average, 10.5);
+			Assert.Equal(6, context.GetSeriesValueInfo(WinValueType.Average).Index);
+			Assert.Equal(new[] { 12, 8, 10, 11, 10.5 }, context.GetSeriesValues());
 		}
 
 		/// <summary>

@@ -131,9 +131,10 @@ namespace Infragistics.Controls.Charts
             DataLegendSeriesValueInfo info = null;
             if ( !this._seriesDetailsMap.ContainsKey( type ) )
             {
-                // Relies on a new info starting with Index -1, so it is appended after the current
+                // A new info starts at Index 0, so it is given -1 to be appended after the current
                 // highest index.
                 info = new DataLegendSeriesValueInfo();
+                info.Index = -1;
                 info.ValueType = type;
                 this.EnsureInserted( info );
             }

@@ -1306,6 +1306,7 @@ namespace Infragistics
                     double score = 0;
                     List<LabelCollisionInfo> internalCollides = null;
                     HashSet<LabelCollisionInfo> hash = new HashSet<LabelCollisionInfo>();
+                    HashSet<QuadTreeBoundingBox> counted = new HashSet<QuadTreeBoundingBox>();
 
                     if (!_useOverlapAmount)
                         internalCollides = new List<LabelCollisionInfo>();
@@ -1324,10 +1325,10 @@ namespace Infragistics
                             while (current != null)
                             {
                                 var testBox = current.Value;
-                                if (newBox.Intersect(testBox))
+                                // A box that spans several leaves is met once per leaf, but its
+                                // overlap area is counted only the first time.
+                                if (newBox.Intersect(testBox) && counted.Add(testBox))
                                 {
-                                    // The overlap area is summed over every box met in every leaf,
-                                    // so a box that spans several leaves is counted once per leaf.
                                     score += (newBox.InsersectionArea(testBox));
                                     if (!_useOverlapAmount && !hash.Contains((LabelCollisionInfo)testBox.Data))
                                     {

@@ -280,6 +280,9 @@ namespace Fensarix.Tests
 				Assert.Equal("OK", nativeButton.Text);
 				Assert.Equal(120, nativeButton.Width);
 				Assert.Equal(System.Drawing.Color.FromArgb(255, 200, 10, 10).ToArgb(), nativeButton.BackColor.ToArgb());
+				// border width and radius start at zero
+				Assert.Equal(new Infragistics.Portable.Graphics.Media.Thickness(), button.BorderWidth);
+				Assert.Equal(new Infragistics.Portable.Graphics.Media.CornerRadius(), button.BorderRadius);
 				int clicks = 0;
 				button.Clicked = (sender, e) => { Assert.Same(button, sender); clicks++; };
 				nativeButton.PerformClick();
@@ -389,6 +392,37 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void KeyFrameAnimationOnAShownControlRunsWhateverOtherControlsComeAndGo()
+		{
+			using (var form = new Forms.Form())
+			{
+				var host = new RenderingControl { Width = 40, Height = 40 };
+				var panel = new Forms.Panel { Width = 100 };
+				form.Controls.Add(host);
+				form.Controls.Add(panel);
+				form.Show();
+				WFNativeUIElementFactory.Register();
+				WFKeyFrameAnimationFactory.Register(host.Proxy);
+
+				// one more control made and never shown, another shown and disposed
+				var hidden = new RenderingControl();
+				using (var other = new Forms.Form())
+				{
+					other.Controls.Add(new RenderingControl());
+					other.Show();
+				}
+
+				var timing = new AnimationKeyFrameEffectTiming { Duration = 200, Fill = KeyFrameAnimationFill.Forwards };
+				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing).AddFrame(Width(100)).AddFrame(Width(200));
+				var animation = (KeyFrameAnimationDirect)KeyFrameAnimationFactory.Instance.CreateAnimation(effect);
+				animation.Play();
+				Assert.True(Pump(() => animation.PlayState == KeyFrameAnimationPlayState.Finished && animation.Finished.IsCompleted));
+				Assert.Equal(200, panel.Width);
+				hidden.Dispose();
+			}
+		}
+
+		[Fact]
 		public void KeyFrameTimingSpacesFramesAndAlternatesIterations()
 		{
 			WFNativeUIElementFactory.Register();
@@ -447,6 +481,28 @@ namespace Fensarix.Tests
 					Assert.False(Overlap(labels[i], labels[j]));
 				}
 			}
+		}
+
+		[Fact]
+		public void LabelCollisionFallbackCountsEachOverlappingBoxOnce()
+		{
+			var manager = new LabelCollisionManager(200, 200, new Rect(0, 0, 200, 200), new ManualExecutionContext(), 1,
+				LabelCollisionManagerCollisionMode.Greedy, new LabelCollisionPlacementPositions[0], 10, 150, false,
+				new[] { LabelCollisionPlacementPositions.Top, LabelCollisionPlacementPositions.Bottom });
+			// on top the label overlaps a box across the middle by 6, below another box by 9
+			var label = new LabelCollisionInfo { TargetX = 100, TargetY = 100, TargetHalfWidth = 1, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 };
+			manager.AddLabel(label);
+			manager.AddLabel(new LabelCollisionInfo { TargetX = 100, TargetY = 89, TargetHalfWidth = 1.5, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			manager.AddLabel(new LabelCollisionInfo { TargetX = 105, TargetY = 110.5, TargetHalfWidth = 1.5, TargetHalfHeight = 1.5, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			// eight far-away labels split the tree, so the box across the middle lies in two leaves
+			for (int i = 0; i < 8; i++)
+			{
+				manager.AddLabel(new LabelCollisionInfo { TargetX = 15 + 24 * i, TargetY = 20, TargetHalfWidth = 1, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			}
+			manager.StartCollision();
+
+			Assert.True(label.Colliding);
+			Assert.Equal(LabelCollisionPlacementPositions.Top, label.ActualPosition);
 		}
 
 		[Fact]

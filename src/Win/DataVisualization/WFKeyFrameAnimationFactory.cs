@@ -12,6 +12,7 @@ namespace Infragistics.Win.DataVisualization
 	{
 		private readonly ITickProvider _tickProvider;
 		private readonly IExecutionContext _executionContext;
+		private ComponentContainer _container;
 
 		/// <summary>
 		/// Creates a factory over a tick provider and an execution context.
@@ -40,17 +41,25 @@ namespace Infragistics.Win.DataVisualization
 		/// over <paramref name="container"/>.
 		/// </summary>
 		/// <remarks>
-		/// The latest container wins, so new animations run their deferred steps on a live control; animations
-		/// already created keep the timeline they were created with.
+		/// The registered factory stays while its control is live and shown, so a control that is made and never
+		/// shown, or shown and disposed, does not take the deferred steps of new animations off a painting control;
+		/// otherwise <paramref name="container"/> takes over. Animations already created keep the timeline they were
+		/// created with.
 		/// </remarks>
 		/// <param name="container">The container whose render queue runs the deferred animation steps.</param>
 		public static void Register(ComponentContainer container)
 		{
+			WFKeyFrameAnimationFactory current = Instance as WFKeyFrameAnimationFactory;
+			GDIComponentProxy proxy = current == null ? null : current._container as GDIComponentProxy;
+			if (proxy != null && proxy.Control.Created && proxy.Control.Visible && proxy.Control.FindForm() != null)
+			{
+				return;
+			}
 			if (DoubleAnimator.TickProvider == null)
 			{
 				DoubleAnimator.TickProvider = new WFTickProvider();
 			}
-			Register(new WFKeyFrameAnimationFactory(DoubleAnimator.TickProvider, new WFExecutionContext(container)));
+			Register(new WFKeyFrameAnimationFactory(DoubleAnimator.TickProvider, new WFExecutionContext(container)) { _container = container });
 		}
 	}
 }

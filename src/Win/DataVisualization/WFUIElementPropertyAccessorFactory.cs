@@ -61,6 +61,10 @@ namespace Infragistics.Win.DataVisualization
 				case UIElementPropertyId.VerticalOffset:
 				case UIElementPropertyId.HorizontalOffset:
 					return CreateStored(propertyId, 0.0);
+				case UIElementPropertyId.BorderWidth:
+					return CreateStored(propertyId, new Media.Thickness());
+				case UIElementPropertyId.BorderRadius:
+					return CreateStored(propertyId, new Media.CornerRadius());
 				default:
 					return CreateStored(propertyId, null);
 			}

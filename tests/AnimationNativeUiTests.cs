@@ -356,7 +356,6 @@ namespace Fensarix.Tests
 				form.Controls.Add(panel);
 				form.Show();
 				WFNativeUIElementFactory.Register();
-				WFKeyFrameAnimationFactory.Register(host.Proxy);
 
 				var timing = new AnimationKeyFrameEffectTiming { Duration = 400, Fill = KeyFrameAnimationFill.Forwards, Easing = KeyFrameEffectEasing.CubicInOut };
 				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing)
@@ -394,23 +393,25 @@ namespace Fensarix.Tests
 		[Fact]
 		public void KeyFrameAnimationOnAShownControlRunsWhateverOtherControlsComeAndGo()
 		{
+			WFNativeUIElementFactory.Register();
+			var first = new Forms.Form();
+			first.Controls.Add(new RenderingControl());
+			first.Show();
 			using (var form = new Forms.Form())
 			{
-				var host = new RenderingControl { Width = 40, Height = 40 };
 				var panel = new Forms.Panel { Width = 100 };
-				form.Controls.Add(host);
+				form.Controls.Add(new RenderingControl { Width = 40, Height = 40 });
 				form.Controls.Add(panel);
 				form.Show();
-				WFNativeUIElementFactory.Register();
-				WFKeyFrameAnimationFactory.Register(host.Proxy);
 
-				// one more control made and never shown, another shown and disposed
+				// one more control made and never shown, another shown and disposed, and the first shown one disposed
 				var hidden = new RenderingControl();
 				using (var other = new Forms.Form())
 				{
 					other.Controls.Add(new RenderingControl());
 					other.Show();
 				}
+				first.Dispose();
 
 				var timing = new AnimationKeyFrameEffectTiming { Duration = 200, Fill = KeyFrameAnimationFill.Forwards };
 				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing).AddFrame(Width(100)).AddFrame(Width(200));

@@ -62,6 +62,7 @@ namespace Fensarix.Tests
 
 			// the list text closes its items
 			Assert.Equal("{ items: [" + line.Serialize() + "]}", new PrimitiveVisualDataList { line }.Serialize());
+			Assert.Equal("{ items: []}", new LabelAppearanceDataList().Serialize());
 		}
 
 		// Job: CSS colour and gradient strings to colours and brushes.

@@ -9,7 +9,7 @@ namespace Infragistics.Portable.VisualData
 	public class LabelAppearanceDataList : List<LabelAppearanceData>, IVisualData
 	{
 		/// <summary>
-		/// Joins each label's text with ", " after "{ items: [".
+		/// Joins each label's text with ", " between "{ items: [" and "]}".
 		/// </summary>
 		public string Serialize()
 		{
@@ -20,6 +20,7 @@ namespace Infragistics.Portable.VisualData
 				if (i != 0) { retVal.Append(", "); }
 				retVal.Append(this[i].Serialize());
 			}
+			retVal.Append("]}");
 			return retVal.ToString();
 		}
 	}

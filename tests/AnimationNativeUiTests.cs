@@ -280,6 +280,9 @@ namespace Fensarix.Tests
 				Assert.Equal("OK", nativeButton.Text);
 				Assert.Equal(120, nativeButton.Width);
 				Assert.Equal(System.Drawing.Color.FromArgb(255, 200, 10, 10).ToArgb(), nativeButton.BackColor.ToArgb());
+				// border width and radius start at zero
+				Assert.Equal(new Infragistics.Portable.Graphics.Media.Thickness(), button.BorderWidth);
+				Assert.Equal(new Infragistics.Portable.Graphics.Media.CornerRadius(), button.BorderRadius);
 				int clicks = 0;
 				button.Clicked = (sender, e) => { Assert.Same(button, sender); clicks++; };
 				nativeButton.PerformClick();
@@ -353,7 +356,6 @@ namespace Fensarix.Tests
 				form.Controls.Add(panel);
 				form.Show();
 				WFNativeUIElementFactory.Register();
-				WFKeyFrameAnimationFactory.Register(host.Proxy);
 
 				var timing = new AnimationKeyFrameEffectTiming { Duration = 400, Fill = KeyFrameAnimationFill.Forwards, Easing = KeyFrameEffectEasing.CubicInOut };
 				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing)
@@ -386,6 +388,39 @@ namespace Fensarix.Tests
 		private static AnimationKeyFrameProperty Width(double value)
 		{
 			return new AnimationKeyFrameProperty(UIElementPropertyId.Width, value);
+		}
+
+		[Fact]
+		public void KeyFrameAnimationOnAShownControlRunsWhateverOtherControlsComeAndGo()
+		{
+			WFNativeUIElementFactory.Register();
+			var first = new Forms.Form();
+			first.Controls.Add(new RenderingControl());
+			first.Show();
+			using (var form = new Forms.Form())
+			{
+				var panel = new Forms.Panel { Width = 100 };
+				form.Controls.Add(new RenderingControl { Width = 40, Height = 40 });
+				form.Controls.Add(panel);
+				form.Show();
+
+				// one more control made and never shown, another shown and disposed, and the first shown one disposed
+				var hidden = new RenderingControl();
+				using (var other = new Forms.Form())
+				{
+					other.Controls.Add(new RenderingControl());
+					other.Show();
+				}
+				first.Dispose();
+
+				var timing = new AnimationKeyFrameEffectTiming { Duration = 200, Fill = KeyFrameAnimationFill.Forwards };
+				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, timing).AddFrame(Width(100)).AddFrame(Width(200));
+				var animation = (KeyFrameAnimationDirect)KeyFrameAnimationFactory.Instance.CreateAnimation(effect);
+				animation.Play();
+				Assert.True(Pump(() => animation.PlayState == KeyFrameAnimationPlayState.Finished && animation.Finished.IsCompleted));
+				Assert.Equal(200, panel.Width);
+				hidden.Dispose();
+			}
 		}
 
 		[Fact]
@@ -447,6 +482,28 @@ namespace Fensarix.Tests
 					Assert.False(Overlap(labels[i], labels[j]));
 				}
 			}
+		}
+
+		[Fact]
+		public void LabelCollisionFallbackCountsEachOverlappingBoxOnce()
+		{
+			var manager = new LabelCollisionManager(200, 200, new Rect(0, 0, 200, 200), new ManualExecutionContext(), 1,
+				LabelCollisionManagerCollisionMode.Greedy, new LabelCollisionPlacementPositions[0], 10, 150, false,
+				new[] { LabelCollisionPlacementPositions.Top, LabelCollisionPlacementPositions.Bottom });
+			// on top the label overlaps a box across the middle by 6, below another box by 9
+			var label = new LabelCollisionInfo { TargetX = 100, TargetY = 100, TargetHalfWidth = 1, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 };
+			manager.AddLabel(label);
+			manager.AddLabel(new LabelCollisionInfo { TargetX = 100, TargetY = 89, TargetHalfWidth = 1.5, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			manager.AddLabel(new LabelCollisionInfo { TargetX = 105, TargetY = 110.5, TargetHalfWidth = 1.5, TargetHalfHeight = 1.5, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			// eight far-away labels split the tree, so the box across the middle lies in two leaves
+			for (int i = 0; i < 8; i++)
+			{
+				manager.AddLabel(new LabelCollisionInfo { TargetX = 15 + 24 * i, TargetY = 20, TargetHalfWidth = 1, TargetHalfHeight = 1, LabelHalfWidth = 10, LabelHalfHeight = 5 });
+			}
+			manager.StartCollision();
+
+			Assert.True(label.Colliding);
+			Assert.Equal(LabelCollisionPlacementPositions.Top, label.ActualPosition);
 		}
 
 		[Fact]

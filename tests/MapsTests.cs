@@ -154,13 +154,16 @@ namespace Fensarix.Tests
 				new[] { "Gamma".PadRight(10), "", "", "" });
 
 			var converter = new Win.ShapefileConverter();
-			int calls = 0;
-			// Each added handler attaches one more relay, so both handlers run twice.
+			int calls = 0, changes = 0;
+			// Each handler runs once for the import and once for each record.
 			converter.ImportCompleted += (s, e) => Interlocked.Increment(ref calls);
 			converter.ImportCompleted += (s, e) => Interlocked.Increment(ref calls);
+			converter.CollectionChanged += (s, e) => Interlocked.Increment(ref changes);
+			converter.CollectionChanged += (s, e) => Interlocked.Increment(ref changes);
 			converter.ShapefileSource = WriteFile("map.shp", shp);
 			converter.DatabaseSource = WriteFile("map.dbf", dbf);
-			Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref calls) == 4, TimeSpan.FromSeconds(10)));
+			Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref calls) == 2, TimeSpan.FromSeconds(10)));
+			Assert.Equal(6, Volatile.Read(ref changes));
 
 			Assert.Equal(Win.ShapeType.Polygon, converter.ShapeType);
 			Assert.Equal(new[] { "NAME:Character:10", "POP:Number:8", "AREA:FloatingPoint:10", "FOUNDED:Date:8" },
@@ -192,6 +195,35 @@ namespace Fensarix.Tests
 			// The computed bounds cover the shapes, not the header box.
 			var computed = converter.Implementation.ComputedWorldRect;
 			Assert.Equal(new[] { 0.0, 0.0, 30.0, 30.0 }, new[] { computed.X, computed.Y, computed.Width, computed.Height });
+
+			// Records added or inserted through the converter are listed once, where they were put.
+			var added = new Win.ShapefileRecord();
+			var inserted = new Win.ShapefileRecord();
+			converter.Add(added);
+			converter.Insert(1, inserted);
+			Assert.Equal(5, converter.Count);
+			Assert.Same(inserted, converter[1]);
+			Assert.Same(added, converter[4]);
+			Assert.Equal(2, Volatile.Read(ref calls));
+		}
+
+		[Fact]
+		public void ShapefileConverterReadsTheNewHeaderWhenTheSourceChanges()
+		{
+			var converter = new Win.ShapefileConverter();
+			var done = new AutoResetEvent(false);
+			converter.ImportCompleted += (s, e) => done.Set();
+			converter.ShapefileSource = WriteFile("point.shp", Shp(11, new[] { 1.0, 2.0, 1.0, 2.0 }, PointContent(11, 1, 2, 300, 7)));
+			converter.DatabaseSource = WriteFile("map.dbf", Dbf(new[] { ("NAME", 'C', (byte)4) }, new[] { "a" }));
+			Assert.True(done.WaitOne(TimeSpan.FromSeconds(10)));
+			Assert.Equal(Win.ShapeType.PointZ, converter.ShapeType);
+			Assert.Equal(new[] { "1,2" }, converter[0].Points.SelectMany(p => p).Select(p => p.X + "," + p.Y));
+
+			converter.ShapefileSource = WriteFile("line.shp", Shp(3, new[] { 0.0, 0.0, 10.0, 5.0 }, PartsContent(3, new double[] { 0, 0, 10, 5 })));
+			Assert.True(done.WaitOne(TimeSpan.FromSeconds(10)));
+			Assert.Equal(Win.ShapeType.PolyLine, converter.ShapeType);
+			var world = converter.WorldRect;
+			Assert.Equal(new[] { 0.0, 0.0, 10.0, 5.0 }, new[] { world.X, world.Y, world.Width, world.Height });
 		}
 
 		[Fact]
@@ -236,25 +268,64 @@ namespace Fensarix.Tests
 			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(logicalHeader, pointShp, logicalDbf));
 			Assert.Equal("Unrecognized field type: Logical", ex.Message);
 
-			// PointZ records are read as Z and M first, then X and Y.
-			var zShp = Reader(Shp(11, new double[4], PointContent(11, 1, 2, 3, 4)));
+			// PointZ records hold X and Y ahead of Z and M.
+			var zShp = Reader(Shp(11, new double[4], PointContent(11, 1, 2, 300, 7)));
 			var zHeader = ShapeFileUtil.ReadHeader(zShp, null);
 			var zRecord = ShapeFileUtil.ReadShape(zHeader, zShp, null);
 			Assert.Equal(ShapeType.PointZ, zRecord.ShapeType);
-			Assert.Equal(3.0, zRecord.Points[0][0].X);
-			Assert.Equal(4.0, zRecord.Points[0][0].Y);
+			Assert.Equal(1.0, zRecord.Points[0][0].X);
+			Assert.Equal(2.0, zRecord.Points[0][0].Y);
 		}
 
 		[Fact]
-		public void ShapefileImportWithMissingDatabaseNeverCompletes()
+		public void ShapefileImportFailuresEndInImportCompletedWithTheError()
 		{
-			var converter = new Win.ShapefileConverter();
-			var done = new ManualResetEventSlim();
-			converter.ImportCompleted += (s, e) => done.Set();
-			converter.ShapefileSource = WriteFile("only.shp", Shp(1, new double[4], PointContent(1, 1, 2)));
-			converter.DatabaseSource = new Uri(Path.Combine(_dir, "missing.dbf"));
-			Assert.False(done.Wait(TimeSpan.FromSeconds(1)));
-			Assert.Equal(0, converter.Count);
+			var point = Shp(1, new double[4], PointContent(1, 1, 2));
+			var badCode = (byte[])point.Clone();
+			badCode[3] = 0;
+			var dbf = WriteFile("only.dbf", Dbf(new[] { ("NAME", 'C', (byte)4) }, new[] { "a" }));
+			Func<Uri, Uri, Exception> import = (shp, database) =>
+			{
+				var converter = new Win.ShapefileConverter();
+				Exception error = null;
+				var done = new ManualResetEventSlim();
+				converter.ImportCompleted += (s, e) => { error = e.Error; done.Set(); };
+				converter.ShapefileSource = shp;
+				converter.DatabaseSource = database;
+				Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+				Assert.Empty(converter);
+				return error;
+			};
+
+			// With a form shown the import ends on the form's thread; with none, on the download's.
+			OnShownForm(() => Assert.Equal("Corrupt Shp file - incorrect file code", import(WriteFile("bad.shp", badCode), dbf).Message));
+			Assert.Equal("Corrupt Shp file - incorrect file code", import(WriteFile("bad.shp", badCode), dbf).Message);
+			Assert.Equal("BAD RESPONSE", import(WriteFile("only.shp", point), new Uri(Path.Combine(_dir, "missing.dbf"))).Message);
+			Assert.Equal("BAD RESPONSE", import(new Uri(Path.Combine(_dir, "missing.shp")), dbf).Message);
+		}
+
+		/// <summary>
+		/// Runs work while a form is shown on a thread of its own, so downloads finish on that
+		/// form's thread.
+		/// </summary>
+		private static void OnShownForm(Action work)
+		{
+			var form = new System.Windows.Forms.Form();
+			var shown = new ManualResetEventSlim();
+			form.Shown += (s, e) => shown.Set();
+			var thread = new Thread(() => System.Windows.Forms.Application.Run(form));
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.Start();
+			Assert.True(shown.Wait(TimeSpan.FromSeconds(10)));
+			try
+			{
+				work();
+			}
+			finally
+			{
+				form.Invoke((Action)form.Close);
+				thread.Join();
+			}
 		}
 
 		private static BinaryReader Reader(byte[] bytes)
@@ -299,9 +370,11 @@ namespace Fensarix.Tests
 
 			var converter = new Win.ItfConverter();
 			var done = new ManualResetEventSlim();
-			converter.ImportCompleted += (s, e) => done.Set();
+			Exception error = null;
+			converter.ImportCompleted += (s, e) => { error = e.Error; done.Set(); };
 			converter.Source = WriteFile("mesh.itf", file);
 			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.Null(error);
 
 			var source = converter.TriangulationSource;
 			Assert.Equal(new[] { "0,0:0", "10,0:1.5", "10,5:3", "0,5:4.5" }, source.Points.Select(p => p.Point.X + "," + p.Point.Y + ":" + p.Value));
@@ -312,10 +385,17 @@ namespace Fensarix.Tests
 			Assert.Equal(file, saved.ToArray());
 			Assert.Equal(file, SaveAgain(Win.TriangulationSource.LoadItf(Reader(file))));
 
-			// A failed download still reports completion and keeps the loaded source.
+			// A failed download or a truncated file reports completion with the error and keeps
+			// the loaded source.
 			done.Reset();
 			converter.Source = new Uri(Path.Combine(_dir, "missing.itf"));
 			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.Equal("BAD RESPONSE", error.Message);
+			Assert.Same(source, converter.TriangulationSource);
+			done.Reset();
+			converter.Source = WriteFile("cut.itf", file.Take(60).ToArray());
+			Assert.True(done.Wait(TimeSpan.FromSeconds(10)));
+			Assert.IsType<EndOfStreamException>(error);
 			Assert.Same(source, converter.TriangulationSource);
 		}
 
@@ -456,6 +536,21 @@ namespace Fensarix.Tests
 			generator.GetTile(0, 0, 0, (s, e) => tile = (HeatTileImageCreatedEventArgs)e, (s, e) => { }, (s, e) => zoomChanges++);
 			Assert.Equal(1, zoomChanges);
 			Assert.InRange(Pixel(tile.ImageData, 64, hotY)[1], 120, 135);
+		}
+
+		[Fact]
+		public void HeatTileGeneratorWeighsEachCurrentPointOneWhenValuesAreUnset()
+		{
+			var generator = new HeatTileGenerator { XValues = new[] { -90.0, 90.0 }, YValues = new[] { 0.0, 0.0 }, BlurRadius = 10 };
+			HeatTileImageCreatedEventArgs tile = null;
+			generator.GetTile(0, 0, 0, (s, e) => tile = (HeatTileImageCreatedEventArgs)e, (s, e) => { }, (s, e) => { });
+			Assert.Equal(1.0, tile.GlobalMaximumValue);
+
+			// New points bring their own default weights: the two at -90 add up to 2.
+			generator.XValues = new[] { -90.0, -90.0, 90.0 };
+			generator.YValues = new[] { 0.0, 0.0, 0.0 };
+			generator.GetTile(0, 0, 0, (s, e) => tile = (HeatTileImageCreatedEventArgs)e, (s, e) => { }, (s, e) => { });
+			Assert.Equal(2.0, tile.GlobalMaximumValue);
 		}
 
 		[Fact]

@@ -787,18 +787,17 @@ namespace Infragistics.Controls
                 wrkst.YValues = this._yValues;
                 wrkst.XValues = this._xValues;
                 // When no Values are given, each point gets weight 1, so the heat reflects point
-                // density alone. The array is stored back on the field, so later tiles reuse it.
-                // This does not go through the Values setter, so no data-changed handling runs.
+                // density alone. The weights are built for each tile from the current points and
+                // are not stored on the field.
                 if (this._values == null)
                 {
                     if (this._yValues != null)
                     {
-                        this._values = new double[this._yValues.Length];
+                        wrkst.Values = new double[this._yValues.Length];
                         for (int i = 0; i < this._yValues.Length; i++)
                         {
-                            this._values[i] = 1;
+                            wrkst.Values[i] = 1;
                         }
-                        wrkst.Values = this._values;
                     }
                 }
                 // Only the first tile after a data change carries IsNewData. OnDataChanged resets

@@ -105,14 +105,22 @@ namespace Infragistics.Controls.Maps
             {
                 // If the load is cancelled, fails, or returns a null reader, the existing
                 // TriangulationSource is kept.
+                Exception error = e.Error;
                 if (!e.Cancelled && e.Error == null && e.Result != null)
                 {
-                    this.TriangulationSource = TriangulationSource.LoadItf(e.Result);
+                    try
+                    {
+                        this.TriangulationSource = TriangulationSource.LoadItf(e.Result);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
                 }
 
-                // This is raised after every attempt, successful or not. The args always carry a
-                // null error and Cancelled false.
-                OnImportCompleted(new AsyncCompletedEventArgs(null, false, null));
+                // This is raised after every attempt, successful or not. The args carry the error
+                // of a failed download or read, and Cancelled false.
+                OnImportCompleted(new AsyncCompletedEventArgs(error, false, null));
             };
             uriProcessor.GetBinaryReaderAsync();
         }

@@ -262,15 +262,15 @@ namespace Infragistics.Controls.Maps
         }
 
         /// <summary>
-        /// The two doubles ahead of X and Y are thrown away.
+        /// The two doubles after X and Y, Z and M, are thrown away.
         /// </summary>
         private static ShapefileRecord ReadPointZ(BinaryReader shpReader)
         {
-            shpReader.ReadDouble(); // z value
-            shpReader.ReadDouble(); // m value
             Point min = new Point();
             min.X = shpReader.ReadDouble();
             min.Y = shpReader.ReadDouble();
+            shpReader.ReadDouble(); // z value
+            shpReader.ReadDouble(); // m value
             var row = new ShapefileRecord();
             row.Bounds = new Rect(min.X, min.Y, 0, 0);
             row.Points = new List<List<Point>>(new List<Point>[] { new List<Point>(new Point[] { min }) });

@@ -300,10 +300,12 @@ namespace Infragistics.Controls.Maps
 							dbfReader = e.Result[uri];
 					}
 
+					// A failed download or parse is handed on in the completion args.
+					Exception error = e.Error;
 					using (shpReader)
 					{
 						// If the .shp stream does not support seek we need a converted BinaryReader compatible stream.
-						if (!shpReader.BaseStream.CanSeek)
+						if (error == null && !shpReader.BaseStream.CanSeek)
 						{
 							MemoryStream ms = new MemoryStream();
 
@@ -322,7 +324,15 @@ namespace Infragistics.Controls.Maps
 							shpReader = new BinaryReader(ms);
 						}
 
-						this.ParseShapes(shpReader, dbfReader);
+						try
+						{
+							if (error == null)
+								this.ParseShapes(shpReader, dbfReader);
+						}
+						catch (Exception ex)
+						{
+							error = ex;
+						}
 					}
 					// The .dbf reader is disposed separately because only the .shp reader is
 					// covered by the using block.
@@ -331,7 +341,7 @@ namespace Infragistics.Controls.Maps
 
 					// Completion is raised after both readers are handled, whether or not any
 					// record passed the filter.
-					this.OnImportCompleted(new AsyncCompletedEventArgs(null, false, null));
+					this.OnImportCompleted(new AsyncCompletedEventArgs(error, false, null));
 
 
 				};

@@ -7,7 +7,7 @@ namespace Infragistics.Controls.Maps
 {
     /// <summary>
     /// Downloads several addresses at once and raises GetBinaryReadersCompleted once every download
-    /// has succeeded.
+    /// has finished, with the error of a failed one.
     /// </summary>
     internal class MultiUriProcessor
     {
@@ -48,14 +48,14 @@ namespace Infragistics.Controls.Maps
             // by the monitor, but UriProcessor throws for it inside the loop below, after earlier
             // downloads have already started.
             ProgressMonitor monitor = new ProgressMonitor(this.Uris);
+            Exception error = null;
 
-            // This fires only when every address has reported success. A single failed download
-            // records false, and completion is never signalled.
+            // This fires when every address has reported, whether its download failed or not.
             monitor.Completed += (sender, e) =>
             {
-                // The args carry the same dictionary the handlers fill, with a null error and
-                // Cancelled false.
-                this.OnGetBinaryReadersCompleted(new GetBinaryReadersCompletedEventArgs(readers, null, false, null));
+                // The args carry the same dictionary the handlers fill, with the error of a failed
+                // download and Cancelled false.
+                this.OnGetBinaryReadersCompleted(new GetBinaryReadersCompletedEventArgs(readers, error, false, null));
             };
 
             foreach (var uri in this.Uris)
@@ -63,11 +63,12 @@ namespace Infragistics.Controls.Maps
                 UriProcessor processor = new UriProcessor(uri);
                 processor.GetBinaryReaderCompleted += (sender, e) =>
                 {
-                    // A failed download still adds its address with a null reader. The reader is
-                    // added before registering, so the dictionary is complete when Completed
-                    // fires.
+                    // A failed download still adds its address with a null reader and keeps its
+                    // error. The reader is added before registering, so the dictionary is complete
+                    // when Completed fires.
                     readers.Add(processor.Uri, e.Result);
-                    monitor.RegisterComplete(processor.Uri, e.Error == null);
+                    error = error ?? e.Error;
+                    monitor.RegisterComplete(processor.Uri, true);
                 };
 
                 processor.GetBinaryReaderAsync();

@@ -10,16 +10,16 @@ namespace Infragistics.Win.DataVisualization
 {
 	/// <summary>
 	/// Wrapper that mirrors the records of an inner map converter as an observable list of wrapper
-	/// records. Edits made through this list go to both the local copy and the inner converter;
-	/// records the inner converter produces arrive through its CollectionChanged event.
+	/// records. Records added or inserted through this list, like those the inner converter
+	/// produces, arrive through its CollectionChanged event; other edits go to both lists.
 	/// </summary>
 	public class ShapefileConverter : IList<ShapefileRecord>, INotifyCollectionChanged
 	{
 		#region Fields
 
 		/// <summary>
-		/// Built lazily from the inner header on first read, then cached; it stays null while the
-		/// inner converter has no header.
+		/// Built lazily from the inner header on read, and again when the inner header is replaced;
+		/// it stays null while the inner converter has no header.
 		/// </summary>
 		private Header _shapeHeader;
 		/// <summary>
@@ -82,9 +82,8 @@ namespace Infragistics.Win.DataVisualization
 		{
 			get
 			{
-				// Once cached, the header is never rebuilt, so a later change to the inner header
-				// does not show here.
-				if (this._shapeHeader is null && this.Implementation.ShapeHeader != null)
+				// An import replaces the inner header, so the cached one is rebuilt when it wraps another.
+				if (this.Implementation.ShapeHeader != null && this._shapeHeader?.Implementation != this.Implementation.ShapeHeader)
 				{
 					this._shapeHeader = new Header(this.Implementation.ShapeHeader);
 				}
@@ -159,10 +158,10 @@ namespace Infragistics.Win.DataVisualization
 		{
 			add
 			{
+				var previousHandler = _shapeFileConventerCollectionChanged;
 				_shapeFileConventerCollectionChanged += value;
-				// After an add the field is never null, so every add attaches another relay
-				// handler; with two subscribers each inner change is relayed twice.
-				if (_shapeFileConventerCollectionChanged != null)
+				// The relay is attached only when the first subscriber is added.
+				if (_shapeFileConventerCollectionChanged != null && previousHandler == null)
 				{
 					Implementation.CollectionChanged += new NotifyCollectionChangedEventHandler(RaiseCollectionChanged);
 				}
@@ -170,8 +169,7 @@ namespace Infragistics.Win.DataVisualization
 			remove
 			{
 				_shapeFileConventerCollectionChanged -= value;
-				// The relay is detached only once the last subscriber is gone, and the delegate
-				// removal takes off one matching relay per call.
+				// The relay is detached only once the last subscriber is gone.
 				if (_shapeFileConventerCollectionChanged == null)
 				{
 					Implementation.CollectionChanged -= new NotifyCollectionChangedEventHandler(RaiseCollectionChanged);
@@ -193,9 +191,10 @@ namespace Infragistics.Win.DataVisualization
 		{
 			add
 			{
+				var previousHandler = _shapeFileConventerImportCompleted;
 				_shapeFileConventerImportCompleted += value;
-				// As with CollectionChanged, every add attaches another relay to the inner event.
-				if (_shapeFileConventerImportCompleted != null)
+				// As with CollectionChanged, the relay is attached only for the first subscriber.
+				if (_shapeFileConventerImportCompleted != null && previousHandler == null)
 				{
 					Implementation.ImportCompleted += new AsyncCompletedEventHandler(RaiseImportCompleted);
 				}
@@ -224,10 +223,11 @@ namespace Infragistics.Win.DataVisualization
 			switch(e.Action)
 			{
 			case NotifyCollectionChangedAction.Add:
-				// NewItems is not null-checked, unlike OldItems below; each new inner record gets
-				// a fresh wrapper.
+				// NewItems is not null-checked, unlike OldItems below; a new inner record keeps the
+				// wrapper it was added with, or gets a fresh one, at the inner index.
+				int index = e.NewStartingIndex;
 				foreach (Controls.Maps.ShapefileRecord shapefileRecord in e.NewItems)				
-					_records.Add(new ShapefileRecord(shapefileRecord));					
+					_records.Insert(index++, (ShapefileRecord)WidgetUtilities.ToExternalObject(shapefileRecord));					
 				break;
 			case NotifyCollectionChangedAction.Remove:
 				if (e.OldItems != null)
@@ -318,9 +318,7 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="item">The object to insert into the <see cref="T:System.Collections.Generic.IList`1"/>.</param>
 		public void Insert(int index, ShapefileRecord item)
 		{
-			_records.Insert(index, item);
-			// The local list is changed first; if the inner Insert throws, the two lists are left
-			// out of step.
+			// The local list takes the record from the inner converter's CollectionChanged event.
 			Implementation.Insert(index, item == null ? null : item.Implementation);
 		}
 
@@ -350,7 +348,6 @@ namespace Infragistics.Win.DataVisualization
 		/// <param name="item">The object to add to the <see cref="T:System.Collections.Generic.ICollection`1"/>.</param>
 		public void Add(ShapefileRecord item)
 		{
-			_records.Add(item);
 			Implementation.Add(item == null ? null : item.Implementation);
 		}
 

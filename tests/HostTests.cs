@@ -16,6 +16,10 @@ using Shapes = Infragistics.Portable.Graphics.Shapes;
 using P = Infragistics.Portable;
 using WDV = Infragistics.Win.DataVisualization;
 
+// The test classes run one after another: side by side under Mono they raced (a method's code
+// missing while another thread compiled it, forms and timers of one class in another's run).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Fensarix.Tests
 {
 	/// <summary>

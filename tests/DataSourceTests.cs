@@ -472,6 +472,8 @@ namespace Fensarix.Tests
 			Assert.False(ds.CanUndo);
 			Assert.Same(people[0], committed.Changes.Single().Item);
 			Assert.Equal(TransactionType.Update, committed.Changes[0].TransactionType);
+			Assert.Equal(new[] { "Age" }, committed.Changes[0].Keys);
+			Assert.Equal(new object[] { 99 }, committed.Changes[0].Values);
 
 			ds.UpdatePropertyAtKey(ann, "Age", 50);
 			int rejected = ds.CommitEdits(true);
@@ -485,6 +487,9 @@ namespace Fensarix.Tests
 			ds.AcceptPendingCommit(accepted);
 			Assert.False(ds.IsPendingCommit(accepted));
 			Assert.Equal(51, people[0].Age);
+			Assert.Same(people[0], committed.Changes.Single().Item);
+			Assert.Equal(new[] { "Age" }, committed.Changes[0].Keys);
+			Assert.Equal(new object[] { 51 }, committed.Changes[0].Values);
 
 			int transaction = ds.UpdatePropertyAtKey(new object[] { 2 }, "Age", 7, true);
 			Assert.True(ds.IsPendingTransaction(transaction));

@@ -56,6 +56,13 @@ namespace Fensarix.Tests
 			Assert.Equal("Weekends", Assert.Single(calendarBack.DisabledDates).RangeType);
 			Assert.Equal(new[] { "High", "Low" }, legendBack.IncludedColumns);
 
+			var dates = new[] { new DateTime(2024, 1, 5, 0, 0, 0, DateTimeKind.Utc), new DateTime(2024, 2, 6, 0, 0, 0, DateTimeKind.Utc) };
+			Assert.Equal(dates, ((WebCalendarDescription)serializer.Deserialize(context, serializer.Serialize(context, new WebCalendarDescription { Values = dates })).Result).Values);
+			WebComboDescriptionModule.Register(context);
+			string comboJson = serializer.Serialize(context, new WebComboDescription { Value = new object[] { "north", 2.5, true } });
+			Assert.Contains("[\"north\", 2.5, true]", comboJson);
+			Assert.Equal(new object[] { "north", 2.5, true }, ((WebComboDescription)serializer.Deserialize(context, comboJson).Result).Value);
+
 			CategoryChartDescriptionModule.Register(context);
 			HeatTileGeneratorDescriptionModule.Register(context);
 			var chart = new CategoryChartDescription { MarkerTypes = new[] { "Circle", "Square" } };
@@ -222,17 +229,23 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
-		public void WpfMarkupNestsADottedPropertyName()
+		public void WpfMarkupNestsADottedPropertyNameAndBindsAnAxisReference()
 		{
 			using (var owner = new Control())
 			{
 				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.WPF, new CodeGenerationRendererOptions(), owner);
 				DataChartCoreDescriptionModule.Register(renderer.Context);
 				NumericYAxisDescriptionModule.Register(renderer.Context);
+				CategoryXAxisDescriptionModule.Register(renderer.Context);
+				ColumnSeriesDescriptionModule.Register(renderer.Context);
 				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"DataChart\", \"name\": \"chart\","
-					+ " \"axes\": [{\"type\": \"NumericYAxis\", \"name\": \"yAxis\", \"titleAngle\": 90, \"titleTextColor\": \"#FFFF0000\"}]}}}");
+					+ " \"axes\": [{\"type\": \"CategoryXAxis\", \"name\": \"xAxis\"}, {\"type\": \"NumericYAxis\", \"name\": \"yAxis\", \"titleAngle\": 90, \"titleTextColor\": \"#FFFF0000\"}],"
+					+ " \"series\": [{\"type\": \"ColumnSeries\", \"name\": \"revenueSeries\", \"xAxisRef\": \"xAxis\", \"yAxisRef\": \"yAxis\"}]}}}");
 				string root = renderer.EmitCode(new CodeGenerationFolderTemplate()).GetContentForKey("root");
 				Assert.Contains("<ig:NumericYAxis.TitleSettings>\n                <ig:TitleSettings\n                Angle=\"90\"\n                Foreground=\"#FFFF0000\">", root.Replace("\r\n", "\n"));
+				Assert.Contains("XAxis=\"{Binding ElementName=xAxis}\"", root);
+				Assert.Contains("YAxis=\"{Binding ElementName=yAxis}\"", root);
+				Assert.DoesNotContain("<ig:ColumnSeries.XAxis>", root);
 			}
 		}
 
@@ -310,6 +323,18 @@ namespace Fensarix.Tests
 			var copy = new CodeGenerationFolderTemplate();
 			copy.LoadTemplateFromJson(template.SaveTemplateToJson());
 			Assert.Equal(new[] { "src/App.tsx" }, copy.GetFilePaths());
+
+			template.AddFile("src/extra.ts", "// title: $$app\n");
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, options, owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"dataSourceRef\": \"energy\"}}, \"strings\": {\"app\": \"Energy\"}}");
+				renderer.EmitCode(template);
+			}
+			Assert.Equal(new[] { "src/App.tsx", "src/extra.ts", "src/energy.ts" }, template.GetFilePaths());
+			Assert.Equal("// title: Energy\n", template.GetFileOuutput("src/extra.ts"));
+			Assert.Contains("export const energy = [];", template.GetFileOuutput("src/energy.ts"));
 		}
 
 		private const string ChartState = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Energy\", \"isHorizontalZoomEnabled\": true,"

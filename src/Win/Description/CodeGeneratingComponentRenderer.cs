@@ -574,8 +574,8 @@ namespace Infragistics.Win.Description
 		/// <summary>
 		/// _filePaths, _fileContents and _fileOutputs are parallel lists, and index i in each one
 		/// refers to the same file; after a run _filePaths and _fileOutputs also hold the files it
-		/// added, past the template's own. AddFile adds no output, so Execute must run before
-		/// GetFileOuutput or SaveOutput.
+		/// added, past the template's own, and a file added then goes before them. AddFile adds no
+		/// output, so Execute must run before GetFileOuutput or SaveOutput.
 		/// </summary>
 		List<string> _filePaths = new List<string>();
 		List<string> _fileContents = new List<string>();
@@ -583,7 +583,7 @@ namespace Infragistics.Win.Description
 
 		public void AddFile(string relativePath, string templateFileContent)
 		{
-			this._filePaths.Add(relativePath);
+			this._filePaths.Insert(this._fileContents.Count, relativePath);
 			this._fileContents.Add(templateFileContent);
 		}
 		public string[] GetFilePaths()
@@ -789,7 +789,7 @@ namespace Infragistics.Win.Description
 								JsonDictionaryObject fileObj = (JsonDictionaryObject)fileItem;
 								if (fileObj.ContainsKey("path") && fileObj.ContainsKey("content"))
 								{
-									this._filePaths.Add(((JsonDictionaryValue)fileObj["path"]).Value.ToString());
+									this._filePaths.Insert(this._fileContents.Count, ((JsonDictionaryValue)fileObj["path"]).Value.ToString());
 									this._fileContents.Add(((JsonDictionaryValue)fileObj["content"]).Value.ToString());
 								}
 							}

@@ -269,8 +269,9 @@ namespace Infragistics.Win.Description
                 return true;
             }
             // The object made for the first part of a dotted name carries the last part's
-            // metadata, so it is known by its value.
+            // metadata, so it is known by its value; a reference to another item stays simple.
             if (((val.Value is Infragistics.Win.Description.CodeGenerationItemBuilder) 
+                        && (val.SourceRef == null)
                         && !emitter.MustSetInCode(this._context, val)))
             {
                 return false;

@@ -526,7 +526,7 @@ namespace Infragistics.Win.Description
 							return v.Value;
 					}
 				case JsonDictionaryValueType.StringValue:
-					if (targetType.ToLower() == "datetime")
+					if (targetType.ToLower() == "datetime" || targetType.ToLower() == "date")
 					{
 						// RoundtripKind keeps the offset or UTC kind written by the "o" format
 						// during serialization.
@@ -834,6 +834,7 @@ namespace Infragistics.Win.Description
 					// lower-cased to form a JSON literal.
 					builder.Append(v == null ? "false" : v.ToString().ToLower());
 					break;
+				case "date":
 				case "datetime":
 					if (v == null)
 					{
@@ -852,7 +853,13 @@ namespace Infragistics.Win.Description
 
 					builder.Append(JsonDictionaryItem.Quote((string)v));
 					break;
-
+				case "object":
+					// A plain value is written as the JSON value of what it holds.
+					if (v is bool)
+						goto case "boolean";
+					if (v == null || v is string)
+						goto case "string";
+					goto case "double";
 			}
 		}
 	}

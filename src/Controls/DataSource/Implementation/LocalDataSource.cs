@@ -1463,6 +1463,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             {
                 var changeTypes = new List<TransactionType>();
                 var changeObjects = new List<object>();
+                var changeValues = new Dictionary<int, Dictionary<string, object>>();
 
                 TransactionCommit transactionCommit = (TransactionCommit)eventData;
 
@@ -1524,6 +1525,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                                 this.OnBroadcastSetItem(itemIndex, item, item);
                             }
 
+                            changeValues[changeObjects.Count] = newValues;
                             changeObjects.Add(item);
                             changeTypes.Add(TransactionType.Update);
 
@@ -1600,6 +1602,13 @@ namespace Infragistics.Controls.DataSource.Implementation
                     for (int i = 0; i < results.Length; i++)
                     {
                         results[i] = new DataSourceAggregatedResult { Item = changeObjects[i], TransactionType = changeTypes[i] };
+                        // An update carries its changed properties as GetAggregatedChanges gives them.
+                        Dictionary<string, object> values;
+                        if (changeValues.TryGetValue(i, out values))
+                        {
+                            results[i].Keys = new List<string>(values.Keys).ToArray();
+                            results[i].Values = new List<object>(values.Values).ToArray();
+                        }
                     }
 
                     this.NotifyCommitCompleted(transactionCommit.ID, results);

@@ -789,8 +789,7 @@ namespace Infragistics.Win.Description
 								JsonDictionaryObject fileObj = (JsonDictionaryObject)fileItem;
 								if (fileObj.ContainsKey("path") && fileObj.ContainsKey("content"))
 								{
-									this._filePaths.Insert(this._fileContents.Count, ((JsonDictionaryValue)fileObj["path"]).Value.ToString());
-									this._fileContents.Add(((JsonDictionaryValue)fileObj["content"]).Value.ToString());
+									this.AddFile(((JsonDictionaryValue)fileObj["path"]).Value.ToString(), ((JsonDictionaryValue)fileObj["content"]).Value.ToString());
 								}
 							}
 						}

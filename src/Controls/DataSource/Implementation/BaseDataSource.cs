@@ -938,19 +938,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 					else if(changes[i].TransactionType == TransactionType.Update)
 					{
 						r.TransactionType = TransactionType.Update;
-						// Update values are flattened into parallel Keys and Values arrays. For
-						// example, {Name:"x",Age:3} gives Keys [Name,Age] and Values ["x",3]. The
-						// order follows the dictionary's enumeration order.
-						var d = (Dictionary<string, object>)changes[i].Value;
-						r.Keys = new string[d.Count];
-						r.Values = new object[d.Count];
-						int j = 0;
-						foreach(var kvp in d)
-						{
-							r.Keys[j] = kvp.Key;
-							r.Values[j] = kvp.Value;
-							j++;
-						}
+						SetUpdateValues( r, (Dictionary<string, object>)changes[i].Value );
 
 						var obj = GetItemFromKey( key );
 						if(obj != null)
@@ -971,6 +959,24 @@ namespace Infragistics.Controls.DataSource.Implementation
 			}
 
 			return new DataSourceAggregatedResult[0];
+		}
+
+		/// <summary>
+		/// Update values are flattened into parallel Keys and Values arrays. For example,
+		/// {Name:"x",Age:3} gives Keys [Name,Age] and Values ["x",3]. The order follows the
+		/// dictionary's enumeration order.
+		/// </summary>
+		protected static void SetUpdateValues( DataSourceAggregatedResult r, Dictionary<string, object> d )
+		{
+			r.Keys = new string[d.Count];
+			r.Values = new object[d.Count];
+			int j = 0;
+			foreach(var kvp in d)
+			{
+				r.Keys[j] = kvp.Key;
+				r.Values[j] = kvp.Value;
+				j++;
+			}
 		}
 
 		/// <summary>

@@ -1606,8 +1606,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                         Dictionary<string, object> values;
                         if (changeValues.TryGetValue(i, out values))
                         {
-                            results[i].Keys = new List<string>(values.Keys).ToArray();
-                            results[i].Values = new List<object>(values.Values).ToArray();
+                            SetUpdateValues(results[i], values);
                         }
                     }
 

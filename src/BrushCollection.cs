@@ -137,8 +137,10 @@ namespace Infragistics
             if (obj == null)
                 return false;
 
-            // The direct cast throws InvalidCastException when obj is not a BrushCollection.
-            BrushCollection other = (BrushCollection)obj;
+            // An object that is not a BrushCollection is never equal.
+            BrushCollection other = obj as BrushCollection;
+            if (other == null)
+                return false;
 
             if (other.Count != this.Count)
             {

@@ -54,6 +54,7 @@ namespace Infragistics.Win.DataVisualization
 			// Registers this wrapper as the external object so WidgetUtilities.ToExternalObject
 			// can map internal objects back to their public form.
 			this._implementation.ExternalObject = this;
+			this._implementation.PropertyChanged += (sender, e) => this.OnPropertyChanged(e.PropertyName);
 		}
 
 		/// <summary>

@@ -410,10 +410,15 @@ namespace Infragistics.Controls.Charts.DataAdapters.Implementation
                         && ((Infragistics.Controls.DataSource.AggregatedDataProvider)dataProvider).TargetDataSource != null)
                     {
 
-                        this.SortDescriptions.SyncTarget = null;
-                        this.GroupDescriptions.SyncTarget = null;
-                        this.FilterExpressions.SyncTarget = null;
-                        this.SummaryDescriptions.SyncTarget = null;
+                        var oldTarget = ((Infragistics.Controls.DataSource.AggregatedDataProvider)dataProvider).TargetDataSource;
+                        if (this.SortDescriptions.SyncTarget == oldTarget.SortDescriptions)
+                            this.SortDescriptions.SyncTarget = null;
+                        if (this.GroupDescriptions.SyncTarget == oldTarget.GroupDescriptions)
+                            this.GroupDescriptions.SyncTarget = null;
+                        if (this.FilterExpressions.SyncTarget == oldTarget.FilterExpressions)
+                            this.FilterExpressions.SyncTarget = null;
+                        if (this.SummaryDescriptions.SyncTarget == oldTarget.SummaryDescriptions)
+                            this.SummaryDescriptions.SyncTarget = null;
                     }
 
                     dataProvider.UpdateNotifier = null;

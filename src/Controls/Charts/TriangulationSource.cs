@@ -130,7 +130,7 @@ namespace Infragistics.Controls.Charts
 			// LoadItf reads.
 			writer.Write(new char[] { 't', 'i', 'n', '0', '1' });
 			writer.Write(this.Points.Count);
-			writer.Write(this.Triangles.Count);
+			writer.Write(this.Triangles != null ? this.Triangles.Count : 0);
 
 			int crsLen = CRS.Length;
 			// 21 counts the fixed header: 5 marker bytes plus four Int32 fields (16 bytes); with
@@ -148,7 +148,7 @@ namespace Infragistics.Controls.Charts
 				writer.Write(this.Points[i].Value);
 			}
 
-			for (int i = 0; i < this.Triangles.Count; i++)
+			for (int i = 0; this.Triangles != null && i < this.Triangles.Count; i++)
 			{
 				writer.Write(this.Triangles[i].V1);
 				writer.Write(this.Triangles[i].V2);

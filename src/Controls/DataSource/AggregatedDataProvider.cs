@@ -318,6 +318,7 @@ namespace Infragistics.Controls.DataSource
                         newDS.UpdateNotifier = notifier;
                         newDS.SchemaChanged += new DataSourceSchemaChangedHandler(this.NewDS_SchemaChanged);
                     }
+                    this._requiresDataRefresh = true;
                     this.QueueAutoRefresh();
                     break;
             }

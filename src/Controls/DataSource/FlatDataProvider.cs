@@ -585,8 +585,8 @@ namespace Infragistics.Controls.DataSource
 
 		/// <summary>
 		/// Copies the target's current rows into the existing array in place, ignoring the given
-		/// range, then tells the inner provider its items were cleared. A target with more rows
-		/// than the array overflows it.
+		/// range, then tells the inner provider its items were cleared. Rows beyond the array's
+		/// length are not copied.
 		/// </summary>
 		private void FlattenRange(int startIndex, int endIndex)
 		{
@@ -597,7 +597,7 @@ namespace Infragistics.Controls.DataSource
 
 			if (this._flattenedArray != null)
 			{
-				for (int i = 0; i < targetDS.ActualCount; i++)
+				for (int i = 0; i < targetDS.ActualCount && i < this._flattenedArray.Length; i++)
 				{
 					var rowType = targetDS.GetRowType(i);
 					var item = targetDS.GetItemAtIndex(i);

@@ -1643,6 +1643,8 @@ namespace Infragistics.Controls.DataSource.Implementation
 				case ShouldEmitSectionHeadersPropertyName:
 				case ShouldEmitSectionFootersPropertyName:
 				case ShouldEmitShiftedRowsPropertyName:
+				case IsSectionHeaderNormalRowPropertyName:
+				case ShouldEmitSummaryRowsPropertyName:
 					this.QueueAutoRefresh();
 					break;
 				case SummaryScopePropertyName:

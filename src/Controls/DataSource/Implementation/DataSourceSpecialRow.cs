@@ -262,17 +262,20 @@ namespace Infragistics.Controls.DataSource.Implementation
         }
         public override int GetHashCode()
         {
-            // The hash follows key order, so two headers that are equal but were filled in a
-            // different order can hash differently. Any other row type uses the reference hash.
+            // The hash does not depend on key order and skips removed entries, so headers that
+            // are equal hash the same. Any other row type uses the reference hash.
             if (this.RowType == DataSourceRowType.SectionHeader)
             {
                 int hash = 0;
                 for (int j = 0; j < this._sectionValues.ValueList.Count; j++)
                 {
+                    if (_sectionValues.RemovedList[j])
+                    {
+                        continue;
+                    }
                     // Overflow wraps around in the default unchecked context. Example: a single
-                    // pair with key hash 3 and value hash 5 gives (0*17+3)*17+5 = 56.
-                    hash = hash * 17 + GetSubHashCode(_sectionValues.KeyList[j]);
-                    hash = hash * 17 + GetSubHashCode(_sectionValues.ValueList[j]);
+                    // pair with key hash 3 and value hash 5 gives 3*17+5 = 56.
+                    hash += GetSubHashCode(_sectionValues.KeyList[j]) * 17 + GetSubHashCode(_sectionValues.ValueList[j]);
                 }
                 return hash;
             }
@@ -310,12 +313,15 @@ namespace Infragistics.Controls.DataSource.Implementation
             _dataSource = dataSource;
             _schema = dataSource.ActualSchema;
             // Properties whose dotted path does not resolve through the schema and its sub-schemas
-            // are dropped. The directions array is not filtered along with them.
+            // are dropped, together with their directions.
             if (properties != null)
             {
                 List<string> goodProps = new List<string>();
+                List<ListSortDirection> goodDirections = new List<ListSortDirection>();
+                int propIndex = -1;
                 foreach (var prop in properties)
                 {
+                    propIndex++;
                     var currSchema = _schema;
                     bool isValid = true;
                     foreach (var propSub in prop.Split(new char[] { '.' }))
@@ -353,9 +359,11 @@ namespace Infragistics.Controls.DataSource.Implementation
                     if (isValid)
                     {
                         goodProps.Add(prop);
+                        goodDirections.Add(directions[propIndex]);
                     }
                 }
                 properties = goodProps.ToArray();
+                _directions = goodDirections.ToArray();
             }
             _properties = properties;
             if (_properties != null)
@@ -440,7 +448,11 @@ namespace Infragistics.Controls.DataSource.Implementation
                 {
                     xValue = _dataSource.GetItemProperty(x, prop);
                 }
-                if (yRow != null)
+                if (yRow != null && yRow.RowType == DataSourceRowType.SummaryRowRoot)
+                {
+                    return -1;
+                }
+                else if (yRow != null)
                 {
                     yValue = yRow.GetValue(prop);
                 }
@@ -453,18 +465,18 @@ namespace Infragistics.Controls.DataSource.Implementation
 
                 int result = CompareValues(xValue, yValue, desc, _schemaTypes[j], _schemaComparables[j]);
                 // On a full tie, a section summary row moves to the bottom or the top of its
-                // section, as configured. The sign is inverted for a descending sort, because
-                // CompareValues swaps the operands.
+                // section, as configured. This result is already in final order, so it does not
+                // depend on the sort direction.
                 if ((j == i - 1) &&
                     xRow != null && xRow.RowType == DataSourceRowType.SummaryRowSection && result == 0)
                 {
                     if (_dataSource.IsSectionSummaryRowsAtBottom)
                     {
-                        result = desc ? -1 : 1;
+                        result = 1;
                     }
                     else
                     {
-                        result = desc ? 1 : -1;
+                        result = -1;
                     }
                 }
 

@@ -960,9 +960,9 @@ namespace Infragistics.Controls.DataSource.Implementation
 
 		public override void ClearPinnedRows()
 		{
-			// Each call to UnpinRow removes entries from _pinnedKeys, so iterating from the end
-			// keeps the index valid.
-			for (int i = _pinnedKeys.Count - 1; i >= 0; i--)
+			// Each call to UnpinRow removes entries from _pinnedKeys, so the index is kept within
+			// the current count after every call.
+			for (int i = _pinnedKeys.Count - 1; i >= 0; i = Math.Min(i - 1, _pinnedKeys.Count - 1))
 			{
 				UnpinRow(_pinnedKeys[i]);
 			}

@@ -454,11 +454,13 @@ namespace Infragistics.Controls.DataSource.Implementation
                     {
                         // Every new actual provider must receive the current page size and both
                         // callbacks before the refresh runs. Otherwise loaded pages and batch
-                        // results would never reach this instance. This handler assumes the new
-                        // value is not null.
-                        this.ActualDataProvider.PageSizeRequested = this.PageSizeRequested;
-                        this.ActualDataProvider.PageLoaded = new Infragistics.Win.DataVisualization.DataSource.DataSourcePageLoadedCallback(this.DataProvider_PageLoaded);
-                        this.ActualDataProvider.BatchCompleted = new Infragistics.Win.DataVisualization.DataSource.DataSourceBatchCompletedCallback(this.DataProvider_BatchCompleted);
+                        // results would never reach this instance. A null value receives nothing.
+                        if (this._actualDataProvider != null)
+                        {
+                            this.ActualDataProvider.PageSizeRequested = this.PageSizeRequested;
+                            this.ActualDataProvider.PageLoaded = new Infragistics.Win.DataVisualization.DataSource.DataSourcePageLoadedCallback(this.DataProvider_PageLoaded);
+                            this.ActualDataProvider.BatchCompleted = new Infragistics.Win.DataVisualization.DataSource.DataSourceBatchCompletedCallback(this.DataProvider_BatchCompleted);
+                        }
                         this.QueueAutoRefresh();
                         break;
                     }
@@ -762,9 +764,10 @@ namespace Infragistics.Controls.DataSource.Implementation
 
                 if (emitFooters)
                 {
-                    // This counts a single footer toward later sections' displacement, while
-                    // FooterCount tracks one footer per level.
+                    // This counts a single footer toward this section's span and later sections'
+                    // displacement, while FooterCount tracks one footer per level.
                     currentDisplacement++;
+                    currentSection.SectionEndIndex++;
                 }
 
                 if (emitHeaders)
@@ -823,6 +826,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                             if (emitFooters)
                             {
                                 currentDisplacement--;
+                                currentSection.SectionEndIndex--;
                                 currentSection.FooterCount--;
                             }
 
@@ -1251,7 +1255,7 @@ namespace Infragistics.Controls.DataSource.Implementation
 
                 if (this.ShouldEmitSectionFooters)
                 {
-                    if (index <= section.SectionEndIndex && index >= section.SectionEndIndex - section.HeaderStates.Length - section.SummaryBottomCount)
+                    if (index <= section.SectionEndIndex && index > section.SectionEndIndex - section.HeaderStates.Length - section.SummaryBottomCount)
                     {
                         summary = true;
                     }

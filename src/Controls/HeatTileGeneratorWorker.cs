@@ -502,7 +502,7 @@ namespace Infragistics.Controls
 					}
 
 
-					// Clamping keeps index + 1 inside the offsets. A value of exactly 0 matches
+					// With two or more offsets, clamping keeps index + 1 inside them. A value of exactly 0 matches
 					// offset 0 first and lands on segment 0 here.
 					if (index > colorOffsets.Length - 2)
 						index = colorOffsets.Length - 2;
@@ -511,7 +511,8 @@ namespace Infragistics.Controls
 						index = 0;
 
 
-					normalizedValue = (normalizedValue - colorOffsets[index]) / (colorOffsets[index + 1] - colorOffsets[index]);
+					if (colorOffsets.Length > 1)
+						normalizedValue = (normalizedValue - colorOffsets[index]) / (colorOffsets[index + 1] - colorOffsets[index]);
 					
 
 					// Example: local position 0.4 between R 0 and R 255 gives floor(102) = 102.

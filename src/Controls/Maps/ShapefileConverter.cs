@@ -221,8 +221,8 @@ namespace Infragistics.Controls.Maps
 			if (propertyName == ShapefileSourcePropertyName || propertyName == DatabaseSourcePropertyName)
 			{
 				// An import starts only when both sources are set. After that, every later change
-				// to either one starts another import. Records loaded by an earlier import are not
-				// cleared here.
+				// to either one starts another import. Records loaded by an earlier import are
+				// cleared when the new import parses its shapes.
 				if (this.ShapefileSource != null && this.DatabaseSource != null)
 				{
 					// Start a new import process.
@@ -284,8 +284,10 @@ namespace Infragistics.Controls.Maps
 		private void ImportAsync()
 		{
 			// Both sources are requested together. Each reader is matched back to its source by
-			// comparing the result keys with the current property values.
-			MultiUriProcessor processor = new MultiUriProcessor(new Uri[] { this.ShapefileSource, this.DatabaseSource });
+			// comparing the result keys with the values captured when this import started.
+			Uri shapefileSource = this.ShapefileSource;
+			Uri databaseSource = this.DatabaseSource;
+			MultiUriProcessor processor = new MultiUriProcessor(new Uri[] { shapefileSource, databaseSource });
 			processor.GetBinaryReadersCompleted += (sender, e) =>
 				{
 					BinaryReader shpReader = null;
@@ -293,10 +295,10 @@ namespace Infragistics.Controls.Maps
 
 					foreach (Uri uri in e.Result.Keys)
 					{
-						if (uri == this.ShapefileSource)
+						if (uri == shapefileSource)
 							shpReader = e.Result[uri];
 
-						if (uri == this.DatabaseSource)
+						if (uri == databaseSource)
 							dbfReader = e.Result[uri];
 					}
 
@@ -356,6 +358,8 @@ namespace Infragistics.Controls.Maps
 		{
 			this.ShapeHeader = ShapeFileUtil.ReadHeader(shpReader, dbfReader);
 			this.WorldRect = this.ShapeHeader.Bounds;
+			if (Records.Count > 0)
+				Records.Clear();
 
 			long pointer = shpReader.BaseStream.Position;
 			long shapeStreamLength = shpReader.BaseStream.Length;

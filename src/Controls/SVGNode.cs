@@ -202,10 +202,10 @@ namespace Infragistics.Controls
         #region Public Methods
 
         /// <summary>
-        /// Walks up the ancestors and returns the first fill or stroke that is either Inherits or
-        /// Specified. A None brush on an ancestor is skipped, and the walk continues above it.
-        /// Since every node starts with an Inherits brush, the direct parent normally answers
-        /// unless it holds None. Returns null when there is no parent.
+        /// Walks up the ancestors and returns the first fill or stroke that is Inherits,
+        /// Specified or None. A None brush on an ancestor is returned, and the walk stops there.
+        /// Since every node starts with an Inherits brush, the direct parent normally answers.
+        /// Returns null when there is no parent.
         /// </summary>
         public override SVGBrush GetInheritedBrush(SVGAttributeType attributeType)
         {
@@ -225,7 +225,7 @@ namespace Infragistics.Controls
                             if (presentationNode.Fill != null)
                             {
                                 brushType = presentationNode.Fill.BrushType;
-                                if (brushType == SVGBrushType.Inherits || brushType == SVGBrushType.Specified)
+                                if (brushType == SVGBrushType.Inherits || brushType == SVGBrushType.Specified || brushType == SVGBrushType.None)
                                     return presentationNode.Fill;
                             }
                         }
@@ -234,7 +234,7 @@ namespace Infragistics.Controls
                             if (presentationNode.Stroke != null)
                             {
                                 brushType = presentationNode.Stroke.BrushType;
-                                if (brushType == SVGBrushType.Inherits || brushType == SVGBrushType.Specified)
+                                if (brushType == SVGBrushType.Inherits || brushType == SVGBrushType.Specified || brushType == SVGBrushType.None)
                                     return presentationNode.Stroke;
                             }
                         }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Globalization;
 using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 
@@ -34,7 +35,7 @@ namespace Infragistics.Controls
                 }
                 else if (getName)
                 {
-                    if (c == ' ' || c == '>' )
+                    if (char.IsWhiteSpace(c) || c == '>' )
                     {
                         if (c == '>')
                         {
@@ -132,7 +133,7 @@ namespace Infragistics.Controls
                                 return i + "svg>".Length;
                         }
 
-                        if (c == ' ' || c == '>')
+                        if (char.IsWhiteSpace(c) || c == '>')
                         {
                             if (c == '>')
                             {
@@ -183,7 +184,9 @@ namespace Infragistics.Controls
                             if (node == null)
                             {
                                 string tagEnd = "";
-                                for (int j = i; j < svg.Length; j++)
+                                // A self-closing tag or a comment has no close tag to look for.
+                                bool hasCloseTag = svg[i] != '/' && !specifier.StartsWith("!");
+                                for (int j = i; hasCloseTag && j < svg.Length; j++)
                                 {
                                     tagEnd += svg[j].ToString();
                                     if (tagEnd.EndsWith("/" + specifier + ">"))
@@ -202,7 +205,11 @@ namespace Infragistics.Controls
                                 // stays a leaf. The recursive call's return value becomes the new
                                 // scan position.
                                 if (svg[i] == '>')
+                                {
                                     i = Parse(svg, i + 1, node);
+                                    if (i < 0)
+                                        return -1;
+                                }
                             }
 
                             // Reset after each tag so attribute text and names never leak into the
@@ -263,8 +270,7 @@ namespace Infragistics.Controls
             string value = "";
             // Small state machine: characters before '=' build the name, characters inside double
             // quotes build the value. Spaces between pairs end the name only by the pair being
-            // flushed, so a leading space is skipped because getName adds only non-special
-            // characters, but spaces before a name become part of it.
+            // flushed, and whitespace before a name is never added to it.
             for (int i = 0; i < attributes.Length;i++)
             {
                 if (attributes[i] == '=')
@@ -287,7 +293,7 @@ namespace Infragistics.Controls
                         value = "";
                     }
                 }
-                else if (!getName && !inQuote && (attributes[i] == ' '|| i == attributes.Length-1))
+                else if (!getName && !inQuote && (char.IsWhiteSpace(attributes[i])|| i == attributes.Length-1))
                 {
                     SetAttribute(node, name, value);
                     getName = true;
@@ -297,7 +303,7 @@ namespace Infragistics.Controls
                 }
                 else
                 {                    
-                    if (getName)
+                    if (getName && (name.Length > 0 || !char.IsWhiteSpace(attributes[i])))
                         name += attributes[i].ToString();
                     if (inQuote)
                         value += attributes[i].ToString();
@@ -428,10 +434,10 @@ namespace Infragistics.Controls
                     case "fill-opacity":
                         // These opacities go straight to Double.Parse, unlike ParseDouble, so a
                         // "%" or "px" suffix here throws.
-                        presentationNode.FillOpacity = Double.Parse(attributeValue);
+                        presentationNode.FillOpacity = Double.Parse(attributeValue, CultureInfo.InvariantCulture);
                         break;
                     case "opacity":
-                        presentationNode.Opacity = Double.Parse(attributeValue);
+                        presentationNode.Opacity = Double.Parse(attributeValue, CultureInfo.InvariantCulture);
                         break;
                     case "stroke":
                         presentationNode.Stroke = ParseBrush(attributeValue);
@@ -452,7 +458,7 @@ namespace Infragistics.Controls
                         presentationNode.StrokeDashArray = ParseDashArray(attributeValue);
                         break;
                     case "stroke-opacity":
-                        presentationNode.StrokeOpacity = Double.Parse(attributeValue);
+                        presentationNode.StrokeOpacity = Double.Parse(attributeValue, CultureInfo.InvariantCulture);
                         break;
                 }
             }
@@ -461,11 +467,11 @@ namespace Infragistics.Controls
 
         /// <summary>
         /// Strips "px" and "%" units and reads the bare number, so "50%" yields 50, not 0.5.
-        /// Parsing uses the current culture's number format.
+        /// Parsing uses the invariant culture's number format.
         /// </summary>
         private static double ParseDouble(string value)
         {
-            return Double.Parse(value.Replace("px", "").Replace("%", ""));
+            return Double.Parse(value.Replace("px", "").Replace("%", ""), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -536,14 +542,14 @@ namespace Infragistics.Controls
                         rotateSpec = val.Replace("rotate(", "").Split(' ');
                     RotateTransform rT = new RotateTransform()
                     {
-                        Angle = double.Parse(rotateSpec[0])
+                        Angle = double.Parse(rotateSpec[0], CultureInfo.InvariantCulture)
                     };
                     // When a centre is given, both cx and cy are needed; a rotate with exactly two
                     // values throws IndexOutOfRangeException.
                     if (rotateSpec.Length > 1)
                     {
-                        rT.CenterX = double.Parse(rotateSpec[1]);
-                        rT.CenterY = double.Parse(rotateSpec[2]);
+                        rT.CenterX = double.Parse(rotateSpec[1], CultureInfo.InvariantCulture);
+                        rT.CenterY = double.Parse(rotateSpec[2], CultureInfo.InvariantCulture);
                     }
                     transformGroup.Children.Insert(0, rT);
                     continue;
@@ -557,8 +563,8 @@ namespace Infragistics.Controls
                         translateSpec = val.Replace("translate(", "").Split(' ');
                     TranslateTransform tT = new TranslateTransform()
                     {
-                        X = double.Parse(translateSpec[0]),
-                        Y = double.Parse(translateSpec[1])
+                        X = double.Parse(translateSpec[0], CultureInfo.InvariantCulture),
+                        Y = translateSpec.Length > 1 ? double.Parse(translateSpec[1], CultureInfo.InvariantCulture) : 0
                     };
                     transformGroup.Children.Insert(0, tT);
                     continue;
@@ -576,13 +582,13 @@ namespace Infragistics.Controls
                     // ScaleTransform at its defaults.
                     if (scaleSpec.Length == 1)
                     {
-                        sT.ScaleX = Double.Parse(scaleSpec[0]);
+                        sT.ScaleX = Double.Parse(scaleSpec[0], CultureInfo.InvariantCulture);
                         sT.ScaleY = sT.ScaleX;
                     }
                     else if (scaleSpec.Length == 2)
                     {
-                        sT.ScaleX = Double.Parse(scaleSpec[0]);
-                        sT.ScaleY = Double.Parse(scaleSpec[1]);
+                        sT.ScaleX = Double.Parse(scaleSpec[0], CultureInfo.InvariantCulture);
+                        sT.ScaleY = Double.Parse(scaleSpec[1], CultureInfo.InvariantCulture);
                     }
                     transformGroup.Children.Insert(0, sT);
                     continue;
@@ -598,12 +604,12 @@ namespace Infragistics.Controls
                     Matrix matrix = new Matrix();
                     // Values map in order a b c d e f to M11 M12 M21 M22 OffsetX OffsetY; fewer
                     // than six values throw.
-                    matrix.M11 = double.Parse(matrixSpec[0]);
-                    matrix.M12 = double.Parse(matrixSpec[1]);
-                    matrix.M21 = double.Parse(matrixSpec[2]);
-                    matrix.M22 = double.Parse(matrixSpec[3]);
-                    matrix.OffsetX = double.Parse(matrixSpec[4]);
-                    matrix.OffsetY = double.Parse(matrixSpec[5]);
+                    matrix.M11 = double.Parse(matrixSpec[0], CultureInfo.InvariantCulture);
+                    matrix.M12 = double.Parse(matrixSpec[1], CultureInfo.InvariantCulture);
+                    matrix.M21 = double.Parse(matrixSpec[2], CultureInfo.InvariantCulture);
+                    matrix.M22 = double.Parse(matrixSpec[3], CultureInfo.InvariantCulture);
+                    matrix.OffsetX = double.Parse(matrixSpec[4], CultureInfo.InvariantCulture);
+                    matrix.OffsetY = double.Parse(matrixSpec[5], CultureInfo.InvariantCulture);
                     mT.Matrix = matrix;
                     transformGroup.Children.Insert(0, mT);
                     continue;
@@ -675,7 +681,7 @@ namespace Infragistics.Controls
             double[] dashArray = new double[split.Length];
             for (int i = 0; i < split.Length; i++)
             {
-                dashArray[i] = Double.Parse(split[i]);
+                dashArray[i] = Double.Parse(split[i], CultureInfo.InvariantCulture);
             }
             return dashArray;
         }

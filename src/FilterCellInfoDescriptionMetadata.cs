@@ -30,10 +30,11 @@ namespace Infragistics
 
 					context.MarkSeen(_metadata);
 
-					// The filter condition and expression types must be registered so the Filter
-					// and FilterExpression properties can be described.
+					// The filter condition, expression and operand types must be registered so the Filter,
+					// FilterExpression and FilterOperands properties can be described.
 					ColumnFilterConditionDescriptionMetadata.Register(context);
 					FilterExpressionDescriptionMetadata.Register(context);
+					FilterOperandDescriptionMetadata.Register(context);
 				}
 
 				internal static void FillMetadata(Dictionary<string, string> metadata)

@@ -846,9 +846,9 @@ namespace Infragistics
             {
                 Platform.RunOnUIThread(() =>
                 {
-                    // Reads the request field at completion time, so if another OpenReadAsync
-                    // started in the meantime this ends the newer request with the older result.
-                    var req = _currentRequest;
+                    // Uses the request this call started, so a newer OpenReadAsync started in
+                    // the meantime does not change which request is ended with this result.
+                    var req = request;
                     string error = null;
                     Stream stream = null;
                     WebResponse response = null;

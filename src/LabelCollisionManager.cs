@@ -622,10 +622,11 @@ namespace Infragistics
                 if (current == rn)
                 {
 
-                    // With only one preferred placement and the label already in it, this loop
-                    // never ends.
+                    // When every preferred placement equals the current one, that placement is
+                    // tried again instead of drawing another.
                     int ri = (int)(System.Math.Round((this.PreferredPlacements.Count - 1) * _rand.NextDouble()));
-                    while (this.PreferredPlacements[ri] == info.ActualPosition)
+                    bool hasOtherPlacement = this.PreferredPlacements.Any(p => p != info.ActualPosition);
+                    while (hasOtherPlacement && this.PreferredPlacements[ri] == info.ActualPosition)
                     {
                         ri = (int)(System.Math.Round((this.PreferredPlacements.Count - 1) * _rand.NextDouble()));
                     }
@@ -1420,7 +1421,7 @@ namespace Infragistics
                             if (cwith.CollidesWith != null)
                             {
                                 bool removed = cwith.CollidesWith.Remove(info);
-                                if (cwith.CollidesWith.Count == 0)
+                                if (removed && cwith.CollidesWith.Count == 0)
                                 {
                                     _overlappingCount--;
                                 }

@@ -153,14 +153,14 @@ namespace Infragistics.Portable
 		/// <summary>
 		/// Frames without an explicit offset (NaN) are spread evenly between the previous resolved
 		/// offset and 1. Example: offsets NaN, 0.2, NaN, NaN give 0, 0.2, 0.6, 1.0. A single frame
-		/// or none yields one offset of 0.
+		/// keeps its explicit offset; a single frame without one, or none, yields one offset of 0.
 		/// </summary>
 		private double[] ComputeResolvedOffsets()
 		{
 			AnimationKeyFrame[] frames = this.Frames;
 			if (frames.Length <= 1)
 			{
-				return new double[1];
+				return new double[] { (frames.Length == 1 && !Double.IsNaN(frames[0].Offset)) ? frames[0].Offset : 0.0 };
 			}
 
 			double[] result = new double[frames.Length];

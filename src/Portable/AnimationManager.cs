@@ -137,9 +137,14 @@ namespace Infragistics.Portable
         {
             var now = DateTime.Now;
 
-            var removalList = new List<string>();
-            foreach (var state in _currentAnimations.Values)
+            var removalList = new List<AnimationState>();
+            foreach (var state in _currentAnimations.Values.ToList())
             {
+                AnimationState live;
+                if (!_currentAnimations.TryGetValue(state.Key, out live) || live != state)
+                {
+                    continue;
+                }
                 var isCompleting = false;
                 // Elapsed time is clamped to Duration so the final tick always passes exactly t =
                 // 1 before easing.
@@ -156,12 +161,12 @@ namespace Infragistics.Portable
                 {
                     state.LastRender = ms;
                     state.IsCompleting = isCompleting;
-                    var t = (double)ms / (double)state.Duration;
+                    var t = isCompleting ? 1.0 : (double)ms / (double)state.Duration;
                     t = state.Easing(t);
                     state.Tick(t, state);
                     if (isCompleting)
                     {
-                        removalList.Add(state.Key);
+                        removalList.Add(state);
                     }
                 }
             }
@@ -170,7 +175,11 @@ namespace Infragistics.Portable
             // while its values are being enumerated.
             foreach (var m in removalList)
             {
-                _currentAnimations.Remove(m);
+                AnimationState current;
+                if (_currentAnimations.TryGetValue(m.Key, out current) && current == m)
+                {
+                    _currentAnimations.Remove(m.Key);
+                }
             }
 
             CheckTicking();

@@ -247,6 +247,7 @@ namespace Infragistics.Portable.Controls
 						newState = TouchGestureState.PendingPan;
 						newPend = true;
 						newPan = true;
+						newPanOrZoom = true;
 						break;
 					case TouchGestureState.PendingPan:
 						break;
@@ -455,10 +456,10 @@ namespace Infragistics.Portable.Controls
 
 			this.CurrentState = newState;
 
-			// Because && binds tighter than ||, ManipulationStarting fires on every call made
-			// while in Zoom, not only at the start of the zoom.
+			// ManipulationStarting fires when a pan starts from None, or once at the start of a
+			// zoom.
 			if (prevState == TouchGestureState.None && this.CurrentState == TouchGestureState.Pan ||
-				this.CurrentState == TouchGestureState.Zoom)
+				newZoom)
 			{
 				if (this.ManipulationStarting != null) ManipulationStarting(this, this.GetGestureArgs());
 			}
@@ -479,7 +480,7 @@ namespace Infragistics.Portable.Controls
 			{
 				this.StopHoldTimer();
 			}
-			if (newPan)
+			if (newPan && this.CurrentState == TouchGestureState.Pan)
 			{
 				this.StartPan();
 			}
@@ -521,7 +522,7 @@ namespace Infragistics.Portable.Controls
 			this._previousPosX = this._centroidX;
 			this._previousPosY = this._centroidY;
 
-			if ((doubleTap || zoomEnded) && this.CurrentState == TouchGestureState.None)
+			if (zoomEnded && this.CurrentState == TouchGestureState.None)
 			{
 				if (this.ManipulationEnding != null) this.ManipulationEnding(this, this.GetGestureArgs());					
 			}
@@ -602,6 +603,8 @@ namespace Infragistics.Portable.Controls
 
 		private void StartHold()
 		{
+			_holding = false;
+			this.CurrentState = TouchGestureState.Hold;
 			if (this.HoldStarting != null) this.HoldStarting(this, this.GetGestureArgs());
 		}
 
@@ -644,6 +647,7 @@ namespace Infragistics.Portable.Controls
 		private void CancelFling()
 		{
 			_shouldCancelFling = false;
+			_flingVel = null;
 
 			if (this.CurrentState == TouchGestureState.Flinging)
 			{

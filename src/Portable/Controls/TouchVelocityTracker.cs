@@ -75,9 +75,9 @@ namespace Infragistics.Portable.Controls
 					continue;
 				}
 
-				// This skips only samples more than 300 ms after the query time. Older samples are
-				// still used.
-				if (_history[i].Time - testTime > 300)
+				// This skips samples more than 300 ms before the query time, so stale movement is
+				// not used.
+				if (testTime - _history[i].Time > 300)
 				{
 					continue;
 				}

@@ -24,7 +24,7 @@ namespace Infragistics.Portable
 			_internalDictionary = new Dictionary<TKey, TValue>( comparer );
 			this.KeyList = new List<TKey>();
 			this.ValueList = new List<TValue>();
-			this.ListMap = new Dictionary<TKey, int>();
+			this.ListMap = new Dictionary<TKey, int>( comparer );
 			this.RemovedList = new List<bool>();
 		}
 

@@ -113,7 +113,8 @@ namespace Infragistics.Portable {
             if (isCurrentFinished && !CurrentFinishIsResolved()) {
                 if (syncNotify) {
                     CancelFinishNotificationTask();
-                    FinishingTasks();
+                    ResolveFinishedPromise(this);
+                    RaiseOnFinished();
                 }
             }
             // Leaving the finished state after the current promise already completed needs a fresh
@@ -350,13 +351,13 @@ namespace Infragistics.Portable {
 
         private void RejectFinishedPromise(string error) {
             if(_currentFinishedPromise != null) {
-                _currentFinishedPromise.SetException(new Exception(error));
+                _currentFinishedPromise.TrySetException(new Exception(error));
             }
         }
 
         private void RejectReadyPromise(string error) {
             if (_currentReadyPromise != null) {
-                _currentReadyPromise.SetException(new Exception(error));
+                _currentReadyPromise.TrySetException(new Exception(error));
             }
         }
 
@@ -445,6 +446,7 @@ namespace Infragistics.Portable {
             bool needsReadyPromise = false;
 
             if (_hasPendingPlayTask) {
+                CancelPlayTask();
                 needsReadyPromise = true;
             }
 

@@ -68,12 +68,18 @@ namespace Infragistics.Portable.VisualData
         }
 
         /// <summary>
-        /// Every stored point is added as it is. The curve itself is not sampled.
+        /// Stored points are added as they are, stopping at the first null entry. The curve itself is not sampled.
         /// </summary>
         public override void GetPointsOverride(List<PointData> current, GetPointsSettings settings)
         {
             for (int i = 0; i < Points.Count; i++)
+            {
+            	if (Points[i] == null) {
+            		break;
+            	}
+
                 current.Add(new PointData(Points[i].X, Points[i].Y));
+            }
         }
 	}
 }

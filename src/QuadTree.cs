@@ -442,6 +442,10 @@ namespace Infragistics
             //If it's far away or has no children, we'll do the math for this point and return  the result here.
             if (((        Box.HalfWidth * 2) / distance) < ratio || IsLeaf)
             {
+                if (distance == 0)
+                {
+                    return new QuadTreeForceVector { X = 0, Y = 0 };
+                }
                 double forceVectorX = ((targetX - CenterOfMassX)* Mass) / (distance * distance);
                 double forceVectorY = ((targetY - CenterOfMassY) * Mass) / (distance * distance);
                 return new QuadTreeForceVector { X = forceVectorX, Y = forceVectorY };

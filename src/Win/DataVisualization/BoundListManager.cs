@@ -676,6 +676,13 @@ namespace Infragistics.Win.DataVisualization
 				this.bindingInfo.Dispose();
 				this.bindingInfo = null;
 			}
+
+			IBindingList bindingList = this.dataList as IBindingList;
+			if (null != bindingList)
+				bindingList.ListChanged -= dataList_ListChanged;
+
+			if (this.dataSource is IComponent)
+				((IComponent)this.dataSource).Disposed -= DataSource_Dispose;
 		}
 
 		#endregion
@@ -732,8 +739,10 @@ namespace Infragistics.Win.DataVisualization
 
 		private void ResetBindingManager()
 		{
-            // References are dropped without Dispose, so BindingInfo event handlers stay attached
-            // to the old currency manager.
+            // The BindingInfo is disposed so its event handlers are detached from the old
+            // currency manager.
+            if (this.bindingInfo != null)
+                this.bindingInfo.Dispose();
             this.bindingInfo = null;
             this.propertyDescriptorInfo = null;
             this.ResetPropertyDescriptorManager();

@@ -75,6 +75,7 @@ namespace Infragistics.Win.DataVisualization
             // Appended first, then moved to the requested position.
             this.Panel.Controls.Add((Control)content.NativeContent);
             this.Panel.Controls.SetChildIndex((Control)content.NativeContent, index);
+            this.Content.Insert(this.Panel.Controls.GetChildIndex((Control)content.NativeContent), content);
         }
 
         protected override BaseCustomContent GetChildContentAtIndexCore(int index)

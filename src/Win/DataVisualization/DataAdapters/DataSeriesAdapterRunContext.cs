@@ -198,9 +198,9 @@ namespace Infragistics.Win.DataVisualization.DataAdapters
 		{
 			string retVal = "";
             bool first = true;
-			// Stack enumeration runs from the most recent push to the oldest, so pushing "a" then
-			// "b" gives "b.a". An empty stack gives "".
-			foreach (string path in _paths)
+			// Stack enumeration runs from the most recent push to the oldest, so it is reversed here;
+			// pushing "a" then "b" gives "a.b". An empty stack gives "".
+			foreach (string path in _paths.Reverse())
 			{
                 if(first)
                 {

@@ -267,24 +267,23 @@ namespace Infragistics.Win.DataVisualization.DataAdapters
         }
 
         /// <summary>
-        /// Returns nothing unless some schema field has the object type. The loop then uses one
-        /// index both for data items and for schema property names, so the two are expected to line
-        /// up by position.
+        /// Returns nothing unless some schema field has the object type. Each object-typed field
+        /// is then tested on its first non-null value.
         /// </summary>
         public string[] GetAllCollectionProperties()
         {
-            if (GetAllObjectProperties().Length == 0)
+            string[] objectProperties = GetAllObjectProperties();
+            if (objectProperties.Length == 0)
             {
                 return new string[0];
             }
             
-            IDataSourceLocalDataProvider data = Owner.GetCurrentDataSource();
             List<string> retList = new List<string>();
-            for(int i = 0; i < data.ActualCount; i++)
+            for(int i = 0; i < objectProperties.Length; i++)
             {
-                if (IsCollection(data.GetItemAtIndex(i)))
+                if (IsCollection(GetNonNullPropertyValue(objectProperties[i])))
                 {
-                    retList.Add(data.ActualSchema.PropertyNames[i]);
+                    retList.Add(objectProperties[i]);
                 }
             }
             return retList.ToArray();
@@ -787,7 +786,7 @@ namespace Infragistics.Win.DataVisualization.DataAdapters
         /// <summary>
         /// With an item, a null value keeps the property name as the title. Without an item, the
         /// first non-null value from the whole source is used, and if every value is null the
-        /// ToString call throws.
+        /// property name is kept.
         /// </summary>
         private string ExtractTitle(object specificItem, IDataSourceLocalDataProvider provider, string titleString)
         {
@@ -801,7 +800,11 @@ namespace Infragistics.Win.DataVisualization.DataAdapters
             }
             else
             {
-                titleString = GetNonNullPropertyValue(titleString).ToString();
+                object nonNullValue = GetNonNullPropertyValue(titleString);
+                if (nonNullValue != null)
+                {
+                    titleString = nonNullValue.ToString();
+                }
             }
 
             return titleString;
@@ -854,10 +857,14 @@ namespace Infragistics.Win.DataVisualization.DataAdapters
                 var value = data.GetItemValue(data.GetItemAtIndex(i), propertyName);
                 DateTime dateTimeValue;
                 // Null is mapped to DateTime.MinValue, so a null and a real MinValue collide.
-                // Values typed as DateTimeOffset throw on the unboxing cast.
+                // Values typed as DateTimeOffset are compared by their UTC time.
                 if (value == null)
                 {
                     dateTimeValue = DateTime.MinValue;
+                }
+                else if (value is DateTimeOffset)
+                {
+                    dateTimeValue = ((DateTimeOffset)value).UtcDateTime;
                 }
                 else
                 {

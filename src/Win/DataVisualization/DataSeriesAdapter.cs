@@ -69,6 +69,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ExcludedProperties = value;
+				this.OnPropertyChanged("ExcludedProperties");
 			}
 		}
 
@@ -132,6 +133,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.IncludedProperties = value;
+				this.OnPropertyChanged("IncludedProperties");
 			}
 		}
 
@@ -164,6 +166,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ItemsSource = value;
+				this.OnPropertyChanged("ItemsSource");
 			}
 		}
 
@@ -237,6 +240,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.SupportedSeriesTypes = value;
+				this.OnPropertyChanged("SupportedSeriesTypes");
 			}
 		}
 

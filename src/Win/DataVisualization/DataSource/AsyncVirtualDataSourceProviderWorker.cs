@@ -595,6 +595,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
             if (currentDelay > MaxRetryDelay)
             {
                 this.RemovePageRequest(pageIndex);
+                return;
             }
             // Without an execution context a delayed retry cannot be scheduled, so the whole
             // worker shuts down instead.

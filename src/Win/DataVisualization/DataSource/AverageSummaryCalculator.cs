@@ -88,7 +88,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
             double result = GetValueAsDouble(previousResult.Value);
             // currentCount already excludes the removed item. For example, an average of 5 over 3
             // items minus a removed 7, with currentCount 2, gives (5*3-7)/2 = 4.
-            double newResult = ((result * (currentCount + 1)) - itemAsDouble) / currentCount;
+            double newResult = currentCount > 0 ? ((result * (currentCount + 1)) - itemAsDouble) / currentCount : 0;
             return new DefaultSummaryResult(this.PropertyName,
                     DataSourceSummaryOperand.Average, GetExpectedTypeFromDouble(newResult));
         }

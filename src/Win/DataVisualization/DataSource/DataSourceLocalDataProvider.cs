@@ -188,7 +188,8 @@ namespace Infragistics.Win.DataVisualization.DataSource
 				// IndexOf returns -1 for an item that is not present, and RemoveAt(-1) throws.
 				var nIndex = this._list.IndexOf(item);
 				this._list.RemoveAt(nIndex);
-				this.NotifyRemoveItem(nIndex, item);
+				if (this._observableCollection == null)
+					this.NotifyRemoveItem(nIndex, item);
 			}
 		}
 
@@ -204,7 +205,8 @@ namespace Infragistics.Win.DataVisualization.DataSource
 				// insert, e.g. 3 for a list of three items.
 				var nIndex = this._list.Count;
 				this._list.Insert(nIndex, item);
-				this.NotifyInsertItem(nIndex, item);
+				if (this._observableCollection == null)
+					this.NotifyInsertItem(nIndex, item);
 			}
 		}
 
@@ -351,7 +353,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
 			// special case this at least until we have a better way to handle data source objects.
 			bool skipDynamiceTypeResolution = false;
 			// The type is compared by name and read through reflection, so DataRowView items get
-			// their columns from the table. Those columns are not typed as objects, so they get no
+			// their columns from the table. Those columns are not walked, so each gets a null
 			// sub-schema entry.
 			if (schemaItemType.FullName == "System.Data.DataRowView")
 			{
@@ -373,6 +375,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
 								namesHash.Add(localName);
 								this._reflectionHelpers.Add(localName, new FastReflectionHelper(false, localName));
 								typesList.Add(this.ResolveSchemaType(currentType));
+								subSchemasList.Add(null);
 								intentsList.Add(new List<string>());
 							}
 

@@ -68,9 +68,10 @@ namespace Infragistics.Win.DataVisualization.DataSource
 				sb.Append("D");
 			}
 
-			// "T" is always written. A zero span therefore gives duration'PT', and a span of whole
-			// days gives forms like P2DT.
-			sb.Append("T");
+			// "T" is written only when a time part follows. A zero span gives duration'PT0S', and a
+			// span of whole days gives forms like P2D.
+			if (value.Days == 0 || value.Hours > 0 || value.Minutes > 0 || value.Seconds > 0 || value.Milliseconds > 0)
+				sb.Append("T");
 
 			if (value.Hours > 0)
 			{
@@ -86,7 +87,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
 				sb.Append("M");
 			}
 
-			if (value.Seconds > 0 || value.Milliseconds > 0 || value.Hours > 0 || value.Minutes > 0)
+			if (value.Seconds > 0 || value.Milliseconds > 0 || value.Hours > 0 || value.Minutes > 0 || value.Days == 0)
 			{
 				sb.Append(value.Seconds);
 				if (value.Milliseconds > 0)

@@ -839,15 +839,14 @@ namespace Infragistics.Win.DataVisualization.DataSource
 
         public FilterExpression IsOf(DataSourceSchemaPropertyType propertyType)
         {
-            // Only the type literal is passed; this expression is not an argument, unlike Cast
-            // below.
-            return FilterExpression.Function(FilterExpressionFunctionType.IsOf, FilterExpression.Literal(propertyType));
+            // Argument order is value first, then the type to test, as in Cast below.
+            return FilterExpression.Function(FilterExpressionFunctionType.IsOf, this, FilterExpression.Literal(propertyType));
         }
 
         public FilterExpression IsOf(string objectType)
         {
-            // As above, the result does not depend on the expression it is called on.
-            return FilterExpression.Function(FilterExpressionFunctionType.IsOf, FilterExpression.Literal(objectType));
+            // As above, this expression is tested against the named type.
+            return FilterExpression.Function(FilterExpressionFunctionType.IsOf, this, FilterExpression.Literal(objectType));
         }
 
         public FilterExpression Cast(DataSourceSchemaPropertyType propertyType)

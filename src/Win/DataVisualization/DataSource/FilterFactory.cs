@@ -665,7 +665,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// <returns></returns>
         public FilterExpression Now()
         {
-            return FilterExpression.Function(FilterExpressionFunctionType.Year);
+            return FilterExpression.Function(FilterExpressionFunctionType.Now);
         }
 
         /// <summary>
@@ -676,7 +676,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// <returns></returns>
         public FilterExpression IsOf(IFilterExpression expression, DataSourceSchemaPropertyType type)
         {
-            return FilterExpression.Function(FilterExpressionFunctionType.Year, expression);
+            return FilterExpression.Function(FilterExpressionFunctionType.IsOf, expression, FilterExpression.Literal(type));
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
         /// <returns>The cast expression can also be used in a projection clause to set the value of certain properties.</returns>
         public FilterExpression Cast(IFilterExpression expression, DataSourceSchemaPropertyType type)
         {
-            return FilterExpression.Function(FilterExpressionFunctionType.Cast, expression);
+            return FilterExpression.Function(FilterExpressionFunctionType.Cast, expression, FilterExpression.Literal(type));
         }
 
         #endregion 

@@ -251,7 +251,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
                 // A null value casts to null. Targets that CoerceType does not handle come back
                 // unchanged.
                 case FilterExpressionFunctionType.Cast:
-                    targetType = this.GetTargetType(b, a);
+                    targetType = this.GetTargetType(b, c);
                     var obj = a;
                     if (obj == null)
                         return null;
@@ -418,7 +418,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
             }
             else if (propertyType is string)
             {
-                return this.GetLiteralTargetType((string)literalValue);
+                return this.GetLiteralTargetType((string)propertyType);
             }
             return typeof(object);
         }

@@ -391,7 +391,7 @@ namespace Fensarix.Tests
 
 			FilterExpression not = FilterFactory.Build(f => f.Property("Age").IsGreaterThan(35).Not());
 			Assert.Equal(new[] { "ann", "bob", "dan", "eve" }, match(not));
-			Assert.Equal("not " + Environment.NewLine + "(Age gt 35)", OData(not));
+			Assert.Equal("not (Age gt 35)", OData(not));
 		}
 
 		[Fact]

@@ -129,8 +129,8 @@ namespace Infragistics.Win.DataVisualization.DataSource
                 bool needsGrouping = expression.Operator == FilterExpressionOperatorType.Grouping || NeedsGrouping(expression, expression.Left != null ? expression.Left : expression.Right, false);
                 if (expression.Operator != FilterExpressionOperatorType.Grouping)
                 {
-                    // Not writes its keyword and a space, then a line break, before the operand.
-                    this._sb.AppendLine(operationString + " ");
+                    // Not writes its keyword and a space before the operand.
+                    this._sb.Append(operationString + " ");
                 }
                 if (needsGrouping)
                 {

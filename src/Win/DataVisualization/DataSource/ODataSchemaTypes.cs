@@ -177,7 +177,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
                 case "Edm.DateTimeOffset": return typeof(System.DateTimeOffset);
                 case "Edm.Decimal": return typeof(System.Decimal);
                 case "Edm.Double": return typeof(System.Double);
-                case "Edm.Float": return typeof(System.Single);
+                case "Edm.Float": case "Edm.Single": return typeof(System.Single);
                 case "Edm.Guid": return typeof(System.Guid);
                 case "Edm.Int16": return typeof(System.Int16);
                 case "Edm.Int32": return typeof(System.Int32);

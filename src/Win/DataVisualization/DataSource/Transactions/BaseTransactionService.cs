@@ -175,7 +175,7 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
             {
                 if (this.Merge != null)
                 {
-                    this.Merge(states[transaction.ID], transaction.Value);
+                    this.Merge(states[transaction.ID].Value, transaction.Value);
                 }
                 else
                 {
@@ -450,9 +450,8 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
 
                 for (int i = 0; i < this.PendingTransactions.Count; i++)
                 {
-                    // IDs are compared by reference, so equal boxed values or separate key arrays
-                    // do not match.
-                    if (this.PendingTransactions[i].ID == id)
+                    // IDs are compared with the same comparer that keys the pending states.
+                    if (this.PendingStates.Comparer.Equals(this.PendingTransactions[i].ID, id))
                     {
                         transactions.Add(this.PendingTransactions[i]);
                     }

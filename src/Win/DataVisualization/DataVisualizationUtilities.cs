@@ -183,6 +183,9 @@ namespace Infragistics.Win.DataVisualization
             Color color,
             float x, float y, SizeF boundingSize)
         {
+            if (boundingSize.Width == 0 || boundingSize.Height == 0)
+                return;
+
             Bitmap bm = new Bitmap((int)Math.Ceiling(boundingSize.Width), (int)Math.Ceiling(boundingSize.Height), PixelFormat.Format32bppArgb);
             // The bitmap gets the target DPI, so text rendered into it has the same size it would
             // have when drawn directly.
@@ -315,7 +318,7 @@ namespace Infragistics.Win.DataVisualization
                     // Once the explicit stops are used up, the rest of the segments are rejoined
                     // with tabs and drawn in one call, letting ExpandTabs place them. Each segment
                     // is followed by a tab, including the last one. This text is drawn from
-                    // bounds.Location, not from the current point.
+                    // the current point.
                     for (int j = i; j < values.Length; j++)
                     {
                         sb.Append(values[j]);
@@ -324,7 +327,7 @@ namespace Infragistics.Win.DataVisualization
 
                     // tell the textbox to render \t's..
                     textFormatFlags |= TextFormatFlags.ExpandTabs;
-                    TextRendererWrapper.DrawText(gr, sb.ToString(), drawCache, color, bounds.Location, textFormatFlags);
+                    TextRendererWrapper.DrawText(gr, sb.ToString(), drawCache, color, point, textFormatFlags);
 
                     return;
                 }

@@ -393,9 +393,8 @@ namespace Infragistics.Win.DataVisualization
 
             if (drawingPen != null)
             {
-                // DashCap is converted by name, so every value of the Portable enum must exist by
-                // the same name in the GDI+ DashCap enum, or Enum.Parse throws.
-                drawingPen.DashCap = (System.Drawing.Drawing2D.DashCap)Enum.Parse(typeof(System.Drawing.Drawing2D.DashCap), shape.StrokeDashCap.ToString());
+                // DashCap is mapped through ToDashCap, so values with no GDI+ counterpart fall back to Flat.
+                drawingPen.DashCap = ToDashCap(shape.StrokeDashCap);
 
                 // The pen is shared, so the dash pattern is reset to Solid when the shape has
                 // none. Otherwise the previous shape's dashes would carry over.

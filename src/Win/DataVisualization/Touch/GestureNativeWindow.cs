@@ -246,7 +246,7 @@ namespace Infragistics.Win.DataVisualization.Touch
             }
             else if (this.gestureStarting != null
                 && this.gestureStarting.Gesture == Gesture.PressAndHold
-                && this.pressHoldTimestamp > 0)
+                && this.pressHoldTimestamp != 0)
             {
                 // When lifting the mouse while in a press/hold gesture, raise a single press and hold event.
                 int holdTime = Environment.TickCount - this.pressHoldTimestamp;

@@ -17,6 +17,7 @@ namespace Infragistics.Win.DataVisualization
 	    #region Members
         internal readonly Infragistics.Controls.Charts.TriangulationSource _implementation;
         private System.Collections.ObjectModel.ObservableCollection<TriangulationSourcePointRecord> points;
+        private object pointsSource;
 	    #endregion 
 
         #region Constructor
@@ -110,12 +111,12 @@ namespace Infragistics.Win.DataVisualization
 			    // The same collection instance is reused on every read, so any handlers attached
 			    // to it stay attached.
 			    if(points == null) { points = new System.Collections.ObjectModel.ObservableCollection<TriangulationSourcePointRecord>(); }
-			    if(Implementation.Points != null)
+			    if(Implementation.Points != null && !object.ReferenceEquals(Implementation.Points, pointsSource))
 			    {
-				    // When the internal points exist, the collection is cleared and rebuilt with
-				    // new wrappers on each read, so edits are lost and change events fire on every
-				    // read. When the internal points are null, whatever the collection last held
-				    // is returned.
+				    // When the internal points collection has been replaced, the collection is
+				    // cleared and rebuilt with new wrappers. When the internal points are null,
+				    // whatever the collection last held is returned.
+				    pointsSource = Implementation.Points;
 				    points.Clear();
 				    foreach(var obj in Implementation.Points) {
 					    points.Add(new TriangulationSourcePointRecord(obj));
@@ -143,6 +144,7 @@ namespace Infragistics.Win.DataVisualization
 					    temp.Add(obj.Implementation);
 				    }
 				    Implementation.Points = temp;
+				    pointsSource = temp;
 			    }
 		    }
 	    }

@@ -41,6 +41,7 @@ namespace Infragistics.Win.Description
             // Marks the map as seen before anything further is done, so a nested registration that
             // comes back to this type stops early instead of recursing.
             context.MarkSeen(_metadata);
+            FormatSpecifierDescriptionMetadata.Register(context);
 
         }
         #endregion // Metadata

@@ -1,6 +1,7 @@
 using Infragistics.Portable;
 using Infragistics.Portable.Runtime;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Infragistics.Win.Description
 {
@@ -190,7 +191,7 @@ namespace Infragistics.Win.Description
                 }
                 else
                 {
-                    this.Writer.Write(this.CurrentName + "." + prop + "Name = " + val.SourceRef.Name + ";");
+                    this.Writer.Write(this.CurrentName + "." + prop + "Name = \"" + val.SourceRef.Name + "\";");
 
                 }
                 
@@ -335,17 +336,16 @@ namespace Infragistics.Win.Description
             switch (val.MetaData.KnownType)
             {
                 case TypeDescriptionWellKnownType.Point:
-                    // Numbers are appended with the current culture; under a comma-decimal culture
-                    // 1.5 becomes "1,5", which changes the argument count of the emitted
-                    // constructor.
+                    // Numbers are formatted with the invariant culture, so the decimal separator
+                    // is always a period.
                     Point point = (Point)val.Value;
-                    return "new Point(" + point.X + ", " + point.Y + ")";
+                    return "new Point(" + point.X.ToString(CultureInfo.InvariantCulture) + ", " + point.Y.ToString(CultureInfo.InvariantCulture) + ")";
                 case TypeDescriptionWellKnownType.Rect:
                     Rect rect = (Rect)val.Value;
-                    return "new Rect(" + rect.Left + ", " + rect.Top + ", " + rect.Width + ", " + rect.Height + ")";
+                    return "new Rect(" + rect.Left.ToString(CultureInfo.InvariantCulture) + ", " + rect.Top.ToString(CultureInfo.InvariantCulture) + ", " + rect.Width.ToString(CultureInfo.InvariantCulture) + ", " + rect.Height.ToString(CultureInfo.InvariantCulture) + ")";
                 case TypeDescriptionWellKnownType.Size:
                     Size size = (Size)val.Value;
-                    return "new Size(" + size.Width + ", " + size.Height + ")";
+                    return "new Size(" + size.Width.ToString(CultureInfo.InvariantCulture) + ", " + size.Height.ToString(CultureInfo.InvariantCulture) + ")";
                 // Strings are quoted without escaping, so a value containing a double quote
                 // produces broken C# source.
                 case TypeDescriptionWellKnownType.Unknown: // primitive

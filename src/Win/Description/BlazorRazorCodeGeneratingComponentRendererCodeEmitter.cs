@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using Infragistics.Portable;
 
@@ -86,9 +87,9 @@ namespace Infragistics.Win.Description
             BindingFieldsWriter.WriteLine("if (this._" + CodeGeneratingComponentRenderer.Camelify(name) + " == null)");
             BindingFieldsWriter.WriteLine("{");
             BindingFieldsWriter.IncreaseIndent();
-            // The local is declared under the camel-cased name, but elements below are assigned to
-            // the raw name. The two agree only when camel-casing leaves the name unchanged.
-            BindingFieldsWriter.WriteCode("var " + CodeGeneratingComponentRenderer.Camelify(name) + " = new " + itemType.Replace("[]", "") + "[" + items.Count + "];");
+            // The local is declared under the raw name, matching the element assignments and the
+            // cache line below.
+            BindingFieldsWriter.WriteCode("var " + name + " = new " + itemType.Replace("[]", "") + "[" + items.Count + "];");
             for (var k = 0; k < items.Count; k++)
             {
                 BindingFieldsWriter.WriteCode(codeBlocks[k]);
@@ -339,19 +340,19 @@ namespace Infragistics.Win.Description
                 case TypeDescriptionWellKnownType.Point:
                     {
                         var pt = (Portable.Point)val.Value;
-                        // The numbers are concatenated with the current culture, so a comma
-                        // decimal separator would produce invalid C#.
-                        return "@(new Point(" + pt.X + ", " + pt.Y + "))";
+                        // The numbers are formatted with the invariant culture, so the decimal
+                        // separator is always a period.
+                        return "@(new Point(" + pt.X.ToString(CultureInfo.InvariantCulture) + ", " + pt.Y.ToString(CultureInfo.InvariantCulture) + "))";
                     }
                 case TypeDescriptionWellKnownType.Rect:
                     {
                         var pt = (Portable.Rect)val.Value;
-                        return "@(new Rect(" + pt.Left + ", " + pt.Top + ", " + pt.Width + ", " + pt.Height + "))";
+                        return "@(new Rect(" + pt.Left.ToString(CultureInfo.InvariantCulture) + ", " + pt.Top.ToString(CultureInfo.InvariantCulture) + ", " + pt.Width.ToString(CultureInfo.InvariantCulture) + ", " + pt.Height.ToString(CultureInfo.InvariantCulture) + "))";
                     }
                 case TypeDescriptionWellKnownType.Size:
                     {
                         var pt = (Portable.Size)val.Value;
-                        return "@(new Size(" + pt.Width + ", " + pt.Height + "))";
+                        return "@(new Size(" + pt.Width.ToString(CultureInfo.InvariantCulture) + ", " + pt.Height.ToString(CultureInfo.InvariantCulture) + "))";
                     }
                 case TypeDescriptionWellKnownType.Unknown:
                     {

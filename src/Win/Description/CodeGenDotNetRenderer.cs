@@ -59,7 +59,7 @@ namespace Infragistics.Win.Description {
         protected override string TransformHandlerCode(string str)
         {
             // replace calls to CodeGenHelper.GetDescription<....>(...) with references to the description fields
-            CodeGeneratingRegexHelper typed = new CodeGeneratingRegexHelper("CodeGenHelper\\.GetDescription<([^\\]]+)>\\(\"([^\"]*)\"\\)");
+            CodeGeneratingRegexHelper typed = new CodeGeneratingRegexHelper("CodeGenHelper\\.GetDescription<([^\\]]+?)>\\(\"([^\"]*)\"\\)");
             str = typed.Execute(str, (getGroup, start, length) =>
             {
                 getGroup(1);
@@ -106,7 +106,7 @@ namespace Infragistics.Win.Description {
         protected override string TransformTemplateCode(string key, string str)
         {
             // replace calls to CodeGenHelper.GetDescription<....>(...) with references to the description fields
-            CodeGeneratingRegexHelper typed = new CodeGeneratingRegexHelper("CodeGenHelper\\.GetDescription<([^\\]]+)>\\(\"([^\"]*)\"\\)");
+            CodeGeneratingRegexHelper typed = new CodeGeneratingRegexHelper("CodeGenHelper\\.GetDescription<([^\\]]+?)>\\(\"([^\"]*)\"\\)");
             str = typed.Execute(str, (getGroup, start, length) =>
             {
                 getGroup(1);
@@ -499,6 +499,7 @@ namespace Infragistics.Win.Description {
                 typeWriter.WriteLine("new " + typeName + "()");
                 typeWriter.WriteLine("{");
                 typeWriter.IncreaseIndent();
+                bool wroteProperty = false;
                 for (int i = 0; i < propertyNames.Length; i++)
                 {
                     string propName = propertyNames[i];
@@ -506,12 +507,12 @@ namespace Infragistics.Win.Description {
                     // Keys absent from the object are skipped, so the property keeps its default.
                     if (itemObj.ContainsKey(propName))
                     {
-                        // The comma depends on the schema index, not on how many keys were
-                        // written, so an object missing the first key would start with a comma.
-                        if (i > 0)
+                        // A comma precedes every property after the first one written.
+                        if (wroteProperty)
                         {
                             typeWriter.WriteLine(",");
                         }
+                        wroteProperty = true;
                         typeWriter.Write(ToPropertyName(propName) + " = ");
                         if (propType.IsArray)
                         {
@@ -619,6 +620,7 @@ namespace Infragistics.Win.Description {
         {
             base.StartModules();
             this._moduleCount = 0;
+            this._wroteRendererHeader = false;
         }
 
 
@@ -642,6 +644,7 @@ namespace Infragistics.Win.Description {
         }
 
         private bool _emitDescriptionModules = false;
+        private bool _wroteRendererHeader = false;
         protected override void EmitModule(TypeDescriptionContext context, string modString, bool isWebSpecificModule)
         {
             base.EmitModule(context, modString, isWebSpecificModule);
@@ -672,8 +675,9 @@ namespace Infragistics.Win.Description {
             {
                 // The first module opens the Renderer getter and its null check; EndModules closes
                 // them after the last Register line.
-                if (this._moduleCount == 0)
+                if (!this._wroteRendererHeader)
                 {
+                    this._wroteRendererHeader = true;
                     this.DescriptionRegisterWriter.WriteLine("private ComponentRenderer _componentRenderer = null;");
                     this.DescriptionRegisterWriter.WriteLine("public ComponentRenderer Renderer");
                     this.DescriptionRegisterWriter.WriteLine("{");

@@ -446,14 +446,14 @@ namespace Infragistics.Win.Description
 						{
 							foreach (JsonDictionaryItem item in arr.Items)
 							{
-								preInits.Add(((JsonDictionaryValue)item).Value.ToString());
+								postInits.Add(((JsonDictionaryValue)item).Value.ToString());
 							}
 						}
 					}
 					else if (this._onViewInits is JsonDictionaryValue)
 					{
 						JsonDictionaryValue val = (JsonDictionaryValue)this._onViewInits;
-						preInits.Add(val.Value.ToString());
+						postInits.Add(val.Value.ToString());
 					}
 				}
 				handlerEmitter.EmitHandlers(preInits.ToArray(), postInits.ToArray());

@@ -2,6 +2,7 @@ using Infragistics.Portable;
 using Infragistics.Portable.Graphics.Media;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace Infragistics.Win.Description
@@ -439,24 +440,24 @@ namespace Infragistics.Win.Description
                     return GetNullString();
                 case TypeDescriptionWellKnownType.Number:
                     {
-                        return val.Value.ToString();
+                        return Convert.ToString(val.Value, CultureInfo.InvariantCulture);
                     }
                 case TypeDescriptionWellKnownType.Point:
                     {
                         var pnt = (Infragistics.Portable.Point)val.Value;
                         // Composite values are written as comma-separated fields. For example a
                         // Rect at 1,2 with size 3×4 gives "1, 2, 3, 4".
-                        return pnt.X + ", " + pnt.Y;
+                        return pnt.X.ToString(CultureInfo.InvariantCulture) + ", " + pnt.Y.ToString(CultureInfo.InvariantCulture);
                     }
                 case TypeDescriptionWellKnownType.Rect:
                     {
                         var rect = (Infragistics.Portable.Rect)val.Value;
-                        return rect.Left + ", " + rect.Top + ", " + rect.Width + ", " + rect.Height;
+                        return rect.Left.ToString(CultureInfo.InvariantCulture) + ", " + rect.Top.ToString(CultureInfo.InvariantCulture) + ", " + rect.Width.ToString(CultureInfo.InvariantCulture) + ", " + rect.Height.ToString(CultureInfo.InvariantCulture);
                     }
                 case TypeDescriptionWellKnownType.Size:
                     {
                         var size = (Infragistics.Portable.Size)val.Value;
-                        return size.Width + ", " + size.Height;
+                        return size.Width.ToString(CultureInfo.InvariantCulture) + ", " + size.Height.ToString(CultureInfo.InvariantCulture);
                     }
                 case TypeDescriptionWellKnownType.String:
                     {
@@ -519,9 +520,10 @@ namespace Infragistics.Win.Description
             else
             if (val.Value != null && val.Value is Array) // arrays
             {
-                // Assumes a reference-type array; an array of value types such as double[] fails
-                // this cast.
-                object[] arr = (object[])val.Value;
+                // Elements are copied into an object array, so arrays of value types such as
+                // double[] are boxed element by element.
+                object[] arr = new object[((Array)val.Value).Length];
+                ((Array)val.Value).CopyTo(arr, 0);
 
                 var items = new List<CodeGenerationItemBuilder>();
                 var converteds = new List<string>();

@@ -189,8 +189,11 @@ namespace Infragistics.Win.Description
                                     CodeGeneratingImportManager newFileImportsWriter = new CodeGeneratingImportManager();
                                     var key = libraryItem.Name;
                                     var content = libraryItem.GetContentForPlatform(_result.Platform);
-                                    // content is not checked for null here, unlike in the other
-                                    // emitters. The item must have content for this platform.
+                                    // An item with no content for this platform produces nothing.
+                                    if (content == null)
+                                    {
+                                        continue;
+                                    }
                                     if (content.IsJson)
                                     {
                                         var configForPlatform = libraryItem.GetConfigForPlatform(_result.Platform);
@@ -334,9 +337,9 @@ namespace Infragistics.Win.Description
         }
 
         /// <summary>
-        /// Flattens nested objects into one item type per level. Names are joined with "_", and
-        /// "Item" is added for arrays. For example, Order with an address object and a lines array
-        /// gives Order, Order_address and Order_linesItem.
+        /// Flattens nested objects into one item type per level. Names are passed through
+        /// ToTypeName and joined with "_", and "Item" is added for arrays. For example, Order with
+        /// an address object and a lines array gives Order, Order_address and Order_linesItem.
         /// </summary>
         protected virtual List<CodeGeneratingComponentRendererDataEmitterItemType> GetItemTypes(string typeName, string dataName, string[] propertyNames, CodeGeneratingComponentRendererDataEmitterPropertyType[] propertyTypes)
         {
@@ -344,23 +347,23 @@ namespace Infragistics.Win.Description
             var pt = new CodeGeneratingComponentRendererDataEmitterItemType();
             pt.Name = typeName;
             pt.DataName = dataName;
-            pt.PropertyNames = propertyNames;
-            pt.PropertyTypes = propertyTypes;
+            pt.PropertyNames = propertyNames ?? new string[0];
+            pt.PropertyTypes = propertyTypes ?? new CodeGeneratingComponentRendererDataEmitterPropertyType[0];
             ret.Add(pt);
-            // propertyNames must not be null. An empty array property has null sub-names, and
-            // reaching it here would throw.
-            for (int i = 0; i < propertyNames.Length; i++)
+            // An empty array property, or one of primitive values, has null sub-names; it gets an
+            // item type with no properties and no nested types.
+            for (int i = 0; propertyNames != null && i < propertyNames.Length; i++)
             {
                 string key = propertyNames[i];
                 var propType = propertyTypes[i];
                 if (propType.IsSubObject)
                 {
-                    var subTypes = GetItemTypes(ToTypeName(typeName, false) + "_" + key, dataName, propType.SubObjectPropertyNames, propType.SubObjectPropertyTypes);
+                    var subTypes = GetItemTypes(ToTypeName(typeName, false) + "_" + ToTypeName(key), dataName, propType.SubObjectPropertyNames, propType.SubObjectPropertyTypes);
                     ret.AddRange(subTypes);
                 }
                 else if (propType.IsArray)
                 {
-                    var subTypes = GetItemTypes(ToTypeName(typeName, false) + "_" + key + "Item", dataName, propType.SubObjectPropertyNames, propType.SubObjectPropertyTypes);
+                    var subTypes = GetItemTypes(ToTypeName(typeName, false) + "_" + ToTypeName(key) + "Item", dataName, propType.SubObjectPropertyNames, propType.SubObjectPropertyTypes);
                     ret.AddRange(subTypes);
                 }
             }

@@ -305,12 +305,12 @@ namespace Infragistics.Win.Description
 
                     // An omitted handler gets no init or view-init call, so nothing refers to code
                     // that was never emitted.
-                    if (isInit && !isOmit)
+                    if (isInit && !isOmit && content != null)
                     {
                         EmitOnInitCall(itemName, content.IsJSContent);
                     }
 
-                    if (isViewInit && !isOmit)
+                    if (isViewInit && !isOmit && content != null)
                     {
                         EmitOnViewInitCall(itemName, content.IsJSContent);
                     }

@@ -52,10 +52,11 @@ namespace Infragistics.Win.Description
                             int startPosition = startIndex - 1;
                             // Walks back over spaces and tabs before the match and widens the cut
                             // to cover them. At a newline it stops and also takes a preceding
-                            // carriage return, so the line break before the match goes too. For
-                            // "a\n  X" with X deleted, the cut grows from index 4 back to index 1
-                            // and leaves "a".
-                            for (; startPosition > 0; startPosition--)
+                            // carriage return, so the line break before the match goes too. After
+                            // earlier text, the match's last character, the line break that ends
+                            // the insert markers, stays. For "a\n  X\n" with "X\n" deleted, the cut
+                            // grows from index 4 back to index 1 and leaves "a\n".
+                            for (; startPosition >= 0; startPosition--)
                             {
                                 var ch = input[startPosition];
                                 if (ch == '\n')
@@ -84,8 +85,8 @@ namespace Infragistics.Win.Description
                             startIndex = startPosition;
                         }
 
-                        // Position 0 is never examined by the loop. A match at index 0 starts the
-                        // scan at -1, and this check clamps that before Substring.
+                        // A scan over whitespace at position 0 ends at -1, and a match at index 0
+                        // starts the scan at -1; this check clamps that before Substring.
                         if (startIndex < 0)
                         {
                             startIndex = 0;

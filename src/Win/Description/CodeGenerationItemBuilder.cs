@@ -107,14 +107,15 @@ namespace Infragistics.Win.Description
         }
         
         /// <summary>
-        /// Removes only from the dictionary; the name stays in _propertiesList, so Emit would fail
-        /// to find it unless the property is set again first.
+        /// Removes from both the dictionary and _propertiesList, so Emit no longer sees the
+        /// property unless it is set again.
         /// </summary>
         internal void ResetPropertyValue(string propertyName, Infragistics.Win.Description.TypeDescriptionMetadata propertyMetadata)
         {
             if (this._properties.ContainsKey(propertyName))
             {
                 this._properties.Remove(propertyName);
+                this._propertiesList.Remove(propertyName);
             }
         }
         

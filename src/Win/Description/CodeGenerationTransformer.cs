@@ -77,14 +77,14 @@ namespace Infragistics.Win.Description
                                     Value = "Normal"};
                     }
                 });
-                // A null or unrecognised weight returns a FontStyles value, not a FontWeights
-                // value; only "normal" and "bold" produce FontWeights.
+                // A null or unrecognised weight falls back to the FontWeights value Normal;
+                // only "normal" and "bold" are recognised.
                 this._transforms["FontWeightTransform"] = new System.Func<object, Infragistics.Win.Description.DescriptionTreeAction, object>((l, m) => {
                     string s = ((string)(l));
                     if ((s == null))
                     {
                         return new Infragistics.Win.Description.CodeGenerationSpecialValue() {
-                                Type = Infragistics.Win.Description.CodeGenerationSpecialValueType.FontStyles, 
+                                Type = Infragistics.Win.Description.CodeGenerationSpecialValueType.FontWeights, 
                                 Value = "Normal"};
                     }
                     s = s.ToLower();
@@ -100,7 +100,7 @@ namespace Infragistics.Win.Description
                                     Value = "Bold"};
                         default:
                             return new Infragistics.Win.Description.CodeGenerationSpecialValue() {
-                                    Type = Infragistics.Win.Description.CodeGenerationSpecialValueType.FontStyles, 
+                                    Type = Infragistics.Win.Description.CodeGenerationSpecialValueType.FontWeights, 
                                     Value = "Normal"};
                     }
                 });

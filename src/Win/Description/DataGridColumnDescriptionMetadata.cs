@@ -42,6 +42,8 @@ namespace Infragistics.Win.Description
 
             FilterExpressionDescriptionMetadata.Register(context);
 
+            FilterOperandDescriptionMetadata.Register(context);
+
             HeaderDescriptionMetadata.Register(context);
               }
 

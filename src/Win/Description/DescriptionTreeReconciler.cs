@@ -72,6 +72,17 @@ namespace Infragistics.Win.Description
 						break;
 					
 					case DescriptionTreeActionType.ReplaceItem:
+						// A root-level replace has no target node, so the old root is recorded as
+						// removed and the new root is recorded for the caller.
+						if ( action.TargetNode == null )
+						{
+							if ( action.OldValue is DescriptionTreeNode )
+							{
+								info.RemovedIds.Add( ((DescriptionTreeNode)action.OldValue).Id );
+							}
+							info.NewRootContent.Add( action );
+							break;
+						}
 						// OldIndex must lie within the current array. The array is changed in
 						// place rather than copied.
 						object[] oldArrayProp = (object[])action.TargetNode.Get( action.PropertyName ).Value;
@@ -94,6 +105,16 @@ namespace Infragistics.Win.Description
 						break;
 					
 					case DescriptionTreeActionType.RemoveItem:
+						// A root-level remove has no target node, so the old root is only recorded
+						// as removed.
+						if ( action.TargetNode == null )
+						{
+							if ( action.OldValue is DescriptionTreeNode )
+							{
+								info.RemovedIds.Add( ((DescriptionTreeNode)action.OldValue).Id );
+							}
+							break;
+						}
 						object[] oldPropValue = (object[])action.TargetNode.Get( action.PropertyName ).Value;
 						object removedObj = oldPropValue[ action.OldIndex ];
 						if ( removedObj is DescriptionTreeNode )
@@ -279,8 +300,8 @@ namespace Infragistics.Win.Description
 								// the whole child is replaced.
 								if ( ( !oldTreeNode.Has( "Name" ) && !newTreeNode.Has( "Name" ) ) ||
 									( oldTreeNode.Has( "Name" ) && newTreeNode.Has( "Name" ) &&
-									oldTreeNode.Get( "Name" ).Value == 
-									newTreeNode.Get( "Name" ).Value ) ) 
+									object.Equals( oldTreeNode.Get( "Name" ).Value, 
+									newTreeNode.Get( "Name" ).Value ) ) ) 
 								{
 									DiffTreesHelper( actions, oldTreeNode, newTreeNode, isDelta );	
 								}

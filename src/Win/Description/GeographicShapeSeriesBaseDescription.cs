@@ -228,7 +228,7 @@ namespace Infragistics.Win.Description
             metadata["ItemSearchMode@names"] = "Auto;ClosestBoundingBox;ClosestShape;ClosestPointOnClosestShape;None";
             metadata["ItemSearchThreshold"] = "Number:int";
             metadata["ItemSearchPointsThreshold"] = "Number:int";
-            metadata["ShapefileDataSource"] = "ExportedType:ShapefileConverter";
+            metadata["ShapefileDataSource"] = "ExportedType:ShapeDataSource";
             metadata["ShapeFilterResolution"] = "Number:double";
             metadata["AssigningShapeStyleRef"] = "EventRef::assigningShapeStyle";
             metadata["AssigningShapeMarkerStyleRef"] = "EventRef::assigningShapeMarkerStyle";

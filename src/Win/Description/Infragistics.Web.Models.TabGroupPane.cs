@@ -173,6 +173,7 @@ namespace Infragistics.Win.Description
                 return;
 
             context.MarkSeen(_metadata);
+            WebContentPaneDescriptionMetadata.Register(context);
         }
 
         /// <summary>
@@ -217,8 +218,8 @@ namespace Infragistics.Win.Description
     public class WebTabGroupPaneDescriptionModule
     {
         /// <summary>
-        /// This module does not register the base pane module or the content pane module; it
-        /// registers only this type.
+        /// This module does not register the base pane module or the content pane module directly;
+        /// it registers this type, whose metadata also registers the content pane type.
         /// </summary>
         public static void Register(TypeDescriptionContext context)
         {

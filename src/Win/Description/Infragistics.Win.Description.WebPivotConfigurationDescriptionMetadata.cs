@@ -4,8 +4,8 @@ namespace Infragistics.Win.Description
     using System.Collections.Generic;
 
     /// <summary>
-    /// Companion for the pivot configuration. It registers the strategy and keys types it refers to
-    /// directly.
+    /// Companion for the pivot configuration. It registers the strategy, keys, dimension and value
+    /// types it refers to.
     /// </summary>
     public class WebPivotConfigurationDescriptionMetadata
     {
@@ -24,12 +24,14 @@ namespace Infragistics.Win.Description
                 return;
             }
             context.MarkSeen( _metadata );
-            // Only the ExportedType dependencies are registered here. The Collection entries below
-            // name WebPivotDimension and WebPivotValue without registering them in this method.
+            // The ExportedType dependencies are registered here, along with the WebPivotDimension
+            // and WebPivotValue element types named by the Collection entries below.
             Infragistics.Win.Description.WebPivotDimensionStrategyDescriptionMetadata.Register( context );
-            // Both dependencies are registered after MarkSeen, so a cycle back to this type stops
+            // All dependencies are registered after MarkSeen, so a cycle back to this type stops
             // early.
             Infragistics.Win.Description.WebPivotKeysDescriptionMetadata.Register( context );
+            Infragistics.Win.Description.WebPivotDimensionDescriptionMetadata.Register( context );
+            Infragistics.Win.Description.WebPivotValueDescriptionMetadata.Register( context );
         }
 
         internal static void  FillMetadata(Dictionary<string, string> metadata)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using Infragistics.Controls;
 
 namespace Infragistics.Win.Description
@@ -84,9 +85,9 @@ namespace Infragistics.Win.Description
             for (int i = 0; i < items.Count; i++)
             {
                 BindingFieldsWriter.WriteCode(codeBlocks[i]);
-                BindingFieldsWriter.WriteCode(name + ".push(" + items[i].SuggestedRootName + ")");
+                BindingFieldsWriter.WriteCode(CodeGeneratingComponentRenderer.Camelify(name) + ".push(" + items[i].SuggestedRootName + ")");
             }
-            BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + name + ";");
+            BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + CodeGeneratingComponentRenderer.Camelify(name) + ";");
             BindingFieldsWriter.DecreaseIndent();
             BindingFieldsWriter.WriteLine("}");
             BindingFieldsWriter.WriteLine("return this._" + CodeGeneratingComponentRenderer.Camelify(name) + ";");
@@ -135,7 +136,7 @@ namespace Infragistics.Win.Description
                         
                         if (i > 0)
                             res += ", ";
-                        res += vals[i];
+                        res += Convert.ToString(vals[i], CultureInfo.InvariantCulture);
 
                     }
                     return  res;

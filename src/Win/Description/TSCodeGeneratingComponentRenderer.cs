@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Infragistics.Win.Description
@@ -300,10 +301,9 @@ namespace Infragistics.Win.Description
             }
             if (type.IsSubObject)
             {
-                // Unlike the array case and WriteItem, this type name is not Pascalified. It
-                // matches WriteItem's sub-object constructor name only when ToPropertyName already
-                // yields an identical string.
-                return itemType.Name + "_" + this.ToPropertyName(name);
+                // Like the array case and WriteItem, this type name is Pascalified, so it
+                // matches WriteItem's sub-object constructor name.
+                return itemType.Name + "_" + CodeGeneratingComponentRenderer.Pascalify(this.ToPropertyName(name));
             }
 
             switch (type.JsonType)
@@ -438,9 +438,9 @@ namespace Infragistics.Win.Description
                 case JsonDictionaryValueType.BooleanValue:
                     return ((bool)jsonVal.Value) == false ? "false" : "true";
                 case JsonDictionaryValueType.NumberValue:
-                    // double.ToString uses the current culture, so the emitted number literal
-                    // depends on the machine's locale settings.
-                    return ((double)jsonVal.Value).ToString();
+                    // The invariant culture is used, so the emitted number literal does not
+                    // depend on the machine's locale settings.
+                    return ((double)jsonVal.Value).ToString(CultureInfo.InvariantCulture);
                 case JsonDictionaryValueType.StringValue:
                     // Strings are wrapped in backticks as a template literal, and their content is
                     // written unescaped.
@@ -463,7 +463,7 @@ namespace Infragistics.Win.Description
                 case JsonDictionaryValueType.BooleanValue:
                     return ((bool)jsonVal.Value) == false ? "false" : "true";
                 case JsonDictionaryValueType.NumberValue:
-                    return ((double)jsonVal.Value).ToString();
+                    return ((double)jsonVal.Value).ToString(CultureInfo.InvariantCulture);
                 case JsonDictionaryValueType.StringValue:
                     return "`" + ((string)jsonVal.Value) + "`";
                 case JsonDictionaryValueType.NullValue:
@@ -752,9 +752,9 @@ namespace Infragistics.Win.Description
             for (int i = 0; i < items.Count; i++)
             {
                 this.BindingFieldsWriter.WriteCode(codeBlocks[i]);
-                this.BindingFieldsWriter.WriteCode(name + ".push(" + items[i].SuggestedRootName + ")");
+                this.BindingFieldsWriter.WriteCode(CodeGeneratingComponentRenderer.Camelify(name) + ".push(" + items[i].SuggestedRootName + ")");
             }
-            this.BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + name + ";");
+            this.BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + CodeGeneratingComponentRenderer.Camelify(name) + ";");
             this.BindingFieldsWriter.DecreaseIndent();
             this.BindingFieldsWriter.WriteLine("}");
             this.BindingFieldsWriter.WriteLine("return this._" + CodeGeneratingComponentRenderer.Camelify(name) + ";");
@@ -976,7 +976,7 @@ namespace Infragistics.Win.Description
 
         }
 
-        protected override string Prefix => "Igc";
+        protected override string Prefix => "Igx";
 
         protected override void CollectImportsOverride(TypeDescriptionContext context, List<string> importedTypes, CodeGeneratingImportManager imports)
         {

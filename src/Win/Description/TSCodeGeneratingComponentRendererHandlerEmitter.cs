@@ -136,7 +136,7 @@ namespace Infragistics.Win.Description
 
             // Replaces CodeGenHelper.getDescription<T>("key") with the result's field for that
             // key; unknown keys return null, which is expected to leave the text as it is.
-            CodeGeneratingRegexHelper reHelper = new CodeGeneratingRegexHelper("CodeGenHelper\\.getDescription<([^\\]]+)>\\(\"([^\"]*)\"\\)");
+            CodeGeneratingRegexHelper reHelper = new CodeGeneratingRegexHelper("CodeGenHelper\\.getDescription<([^>]+)>\\(\"([^\"]*)\"\\)");
 
             str = reHelper.Execute(str, (getGroup, start, length) =>
             {

@@ -115,7 +115,7 @@ namespace Infragistics.Win.Description
             });
 
             // The key argument is not used; description lookups depend only on the quoted name.
-            CodeGeneratingRegexHelper reHelper = new CodeGeneratingRegexHelper("CodeGenHelper\\.getDescription<([^\\]]+)>\\(\"([^\"]*)\"\\)");
+            CodeGeneratingRegexHelper reHelper = new CodeGeneratingRegexHelper("CodeGenHelper\\.getDescription<([^\\]]+?)>\\(\"([^\"]*)\"\\)");
 
             str = reHelper.Execute(str, (getGroup, start, length) =>
             {

@@ -67,6 +67,10 @@ namespace Infragistics.Win.Description
             var newList = new List<string>();
             foreach (string key in this._metadataStore.Keys)
             {
+                if (key.Contains("@@"))
+                {
+                    continue;
+                }
                 newList.Add(key);
             }
             return newList.ToArray();

@@ -28,7 +28,7 @@ namespace Infragistics.Win.Description
 			}
 
 			context.MarkSeen(_metadata);
-			
+			WebCancelableEventArgsDescriptionMetadata.Register(context);
 		}
 
 		internal static void FillMetadata(Dictionary<string, string> metadata)

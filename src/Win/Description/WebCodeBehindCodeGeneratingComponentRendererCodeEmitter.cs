@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using Infragistics.Portable;
 
 namespace Infragistics.Win.Description
@@ -309,7 +310,7 @@ namespace Infragistics.Win.Description
 
                 if (this.CurrentTypeName == "any" && propCamel.Contains("-"))
                 {
-                    this.Writer.Write(this.CurrentName + "." + CodeGeneratingComponentRenderer.Camelify(this.CurrentName) + "['" + propCamel + "']");
+                    this.Writer.Write(this.CurrentName + "['" + propCamel + "']");
                 }
                 else
                 {
@@ -395,14 +396,14 @@ namespace Infragistics.Win.Description
                 case TypeDescriptionWellKnownType.Point:
                     Point pt = (Point)val.Value;
                     // Structural types become object literals, for example Point(3,4) gives "{ x:
-                    // 3, y: 4}". Numbers use the current culture's ToString.
-                    return "{ x: " + pt.X + ", y: " + pt.Y + "}";
+                    // 3, y: 4}". Numbers use the invariant culture.
+                    return "{ x: " + Convert.ToString(pt.X, CultureInfo.InvariantCulture) + ", y: " + Convert.ToString(pt.Y, CultureInfo.InvariantCulture) + "}";
                 case TypeDescriptionWellKnownType.Rect:
                     Rect r = (Rect)val.Value;
-                    return "{ left: " + r.Left + ", top: " + r.Top + ", width: " + r.Width + ", height: " + r.Height + "}";
+                    return "{ left: " + Convert.ToString(r.Left, CultureInfo.InvariantCulture) + ", top: " + Convert.ToString(r.Top, CultureInfo.InvariantCulture) + ", width: " + Convert.ToString(r.Width, CultureInfo.InvariantCulture) + ", height: " + Convert.ToString(r.Height, CultureInfo.InvariantCulture) + "}";
                 case TypeDescriptionWellKnownType.Size:
                     Infragistics.Portable.Size s = (Infragistics.Portable.Size)val.Value;
-                    return "{ width: " + s.Width + ", height: " + s.Height + "}";
+                    return "{ width: " + Convert.ToString(s.Width, CultureInfo.InvariantCulture) + ", height: " + Convert.ToString(s.Height, CultureInfo.InvariantCulture) + "}";
                 case TypeDescriptionWellKnownType.Unknown:
                     if (val.Value == null)
                     {

@@ -68,9 +68,9 @@ namespace Infragistics.Win.Description
 			}
 
 			if (context.HasMetadata(_metadata)) return;
-			// Nothing else is registered here, so WebColumn must be registered by some other path
-			// before Columns can be built.
+			// WebColumn is registered here so that Columns can be built.
 			context.MarkSeen(_metadata);
+			WebColumnDescriptionMetadata.Register(context);
 			
 		}
 

@@ -12,7 +12,7 @@ namespace Infragistics.Win.Description
 
         static Dictionary<string, string> _metadata;
         /// <summary>
-        /// The table is filled once. This type has no dependencies of its own to register.
+        /// The table is filled once. The base type and its dependencies are registered with it.
         /// </summary>
         static void EnsureMetadata(TypeDescriptionContext context)
         {
@@ -27,12 +27,13 @@ namespace Infragistics.Win.Description
                 return;
 
             context.MarkSeen(_metadata);
+            WebGridEditDoneEventArgsDetailDescriptionMetadata.Register(context);
         }
 
 
         /// <summary>
         /// The base table is copied first. Its dependencies are not registered here, because
-        /// EnsureMetadata registers none for this type.
+        /// EnsureMetadata registers them for this type.
         /// </summary>
         internal static void FillMetadata(Dictionary<string, string> metadata)
         {

@@ -26,6 +26,7 @@ namespace Infragistics.Win.Description
 			}
 
 			context.MarkSeen(_metadata);
+			WebGridToolbarBaseActionDescriptionMetadata.Register(context);
 		}
 
 		internal static void FillMetadata(System.Collections.Generic.Dictionary<string, string> metadata)

@@ -324,6 +324,7 @@ namespace Infragistics.Win.Description
 			}
 			
 			context.MarkSeen(_metadata);			
+			NumberFormatSpecifierDescriptionMetadata.Register(context);
 		}
 		
 		internal static void FillMetadata(Dictionary<string, string> metadata)

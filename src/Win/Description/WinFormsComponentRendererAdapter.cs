@@ -397,9 +397,8 @@ namespace Infragistics.Win.Description
         /// <returns>The property value from the object</returns>
         public object GetPropertyValue(object target, string propertyName)
         {
-            // Same dotted-path walk as SetPropertyValue, except a null intermediate is created but
-            // never assigned back. The value read comes from that throwaway instance, so it is the
-            // type's default.
+            // Same dotted-path walk as SetPropertyValue: a null intermediate is created and
+            // assigned back before descending.
             while (propertyName.Contains("."))
             {
                 var parts = propertyName.Split('.');
@@ -418,6 +417,7 @@ namespace Infragistics.Win.Description
                 else
                 {
                     o = Activator.CreateInstance(GetPropertyType(target, parts[0]));
+                    SetPropertyValue(target, parts[0], null, o, null, null);
                     propertyName = "";
                     for (int z = 1; z < parts.Length; z++)
                     {
@@ -512,7 +512,7 @@ namespace Infragistics.Win.Description
         public void ClearCollection(object target, string propertyName, TypeDescriptionMetadata metadata)
         {
             var val = GetPropertyValue(target, propertyName);
-            if (val is System.Collections.IList)
+            if (val is System.Collections.IList && !(val is Array))
             {
                 var lst = (System.Collections.IList)val;
                 lst.Clear();
@@ -539,7 +539,7 @@ namespace Infragistics.Win.Description
             var targetType = GetPropertyType(target, propertyName);
             // et is computed but not used.
             Type et = targetType.GetElementType();
-            if (val is System.Collections.IList)
+            if (val is System.Collections.IList && !(val is Array))
             {
                 var lst = (System.Collections.IList)val;
                 lst.Insert(newIndex, item);
@@ -656,7 +656,7 @@ namespace Infragistics.Win.Description
             var val = GetPropertyValue(target, propertyName);
             var targetType = GetPropertyType(target, propertyName);
             Type et = targetType.GetElementType();
-            if (val is System.Collections.IList)
+            if (val is System.Collections.IList && !(val is Array))
             {
                 var lst = (System.Collections.IList)val;
                 lst.RemoveAt(oldIndex);

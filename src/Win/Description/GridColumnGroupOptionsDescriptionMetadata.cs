@@ -27,6 +27,7 @@ namespace Infragistics.Win.Description
                 return;
 
             context.MarkSeen(_metadata);
+            DataGridColumnDescriptionMetadata.Register(context);
         }
 
         internal static void FillMetadata(Dictionary<string, string> metadata)

@@ -19,6 +19,7 @@ namespace Infragistics.Win.Description
 				return;
 
 			context.MarkSeen(_metadata);
+			global::Infragistics.Win.Description.HighlightingInfoDescriptionMetadata.Register(context);
 		}
 
 		internal static void FillMetadata(Dictionary<string, string> metadata)

@@ -32,6 +32,7 @@ namespace Infragistics.Win.Description
 				return;
 
 			context.MarkSeen(_metadata);
+			global::Infragistics.Win.Description.HighlightingInfoDescriptionMetadata.Register(context);
 		}
 
 		/// <summary>

@@ -52,6 +52,7 @@ namespace Infragistics.Win.DataVisualization
 			// Registering the back-reference lets engine code that holds only the internal object
 			// find this wrapper again instead of building a second one.
 			this._implementation.ExternalObject = this;
+			this._implementation.PropertyChanged += (sender, e) => this.OnPropertyChanged(e.PropertyName);
 		}
 		#endregion // Constructor
 

@@ -102,9 +102,9 @@ namespace Infragistics.Win.Description
             for (int i = 0; i < items.Count; i++)
             {
                 BindingFieldsWriter.WriteCode(codeBlocks[i]);
-                BindingFieldsWriter.WriteCode(name + ".push(" + items[i].SuggestedRootName + ")");
+                BindingFieldsWriter.WriteCode(CodeGeneratingComponentRenderer.Camelify(name) + ".push(" + items[i].SuggestedRootName + ")");
             }
-            BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + name + ";");
+            BindingFieldsWriter.WriteLine("this._" + CodeGeneratingComponentRenderer.Camelify(name) + " = " + CodeGeneratingComponentRenderer.Camelify(name) + ";");
             BindingFieldsWriter.DecreaseIndent();
             BindingFieldsWriter.WriteLine("}");
             BindingFieldsWriter.WriteLine("return this._" + CodeGeneratingComponentRenderer.Camelify(name) + ";");

@@ -11,7 +11,7 @@ using Forms = System.Windows.Forms;
 namespace Fensarix.Tests
 {
 	/// <summary>
-	/// An execution context with a hand-driven clock whose queued actions never run.
+	/// An execution context with a hand-driven clock whose queued and delayed actions are only kept.
 	/// </summary>
 	internal class ManualExecutionContext : IExecutionContext
 	{
@@ -21,7 +21,8 @@ namespace Fensarix.Tests
 		public void Execute(ExecutionContextExecuteCallback callback) { callback(); }
 		public void EnqueueAction(ExecutionContextExecuteCallback callback) { Queued.Add(callback); }
 		public void EnqueueAnimationAction(ExecutionContextExecuteCallback callback) { Queued.Add(callback); }
-		public void ExecuteDelayed(ExecutionContextExecuteCallback callback, int delayMilliseconds) { }
+		public List<ExecutionContextExecuteCallback> Delayed = new List<ExecutionContextExecuteCallback>();
+		public void ExecuteDelayed(ExecutionContextExecuteCallback callback, int delayMilliseconds) { Delayed.Add(callback); }
 		public long GetCurrentRelativeTime() { return Now; }
 	}
 
@@ -151,6 +152,9 @@ namespace Fensarix.Tests
 			recognizer.ZoomStarting += (s, e) => seen.Add("ZoomStarting");
 			recognizer.ZoomEnding += (s, e) => seen.Add("ZoomEnding");
 			recognizer.ManipulationChanging += (s, e) => deltas.Add(recognizer.CurrentState == TouchGestureState.Zoom ? e.ScaleDeltaX : e.TranslationDeltaX);
+			int starts = 0, ends = 0;
+			recognizer.ManipulationStarting += (s, e) => starts++;
+			recognizer.ManipulationEnding += (s, e) => ends++;
 
 			// one finger: within the slop distance it stays pending, beyond it a pan starts
 			recognizer.ProcessTouches(Touches(10, 10));
@@ -162,6 +166,8 @@ namespace Fensarix.Tests
 			recognizer.ProcessTouches(Touches());
 			Assert.Equal(TouchGestureState.None, recognizer.CurrentState);
 			Assert.Equal(new[] { 0.0, 20.0 }, deltas);
+			// a slow pan ends its manipulation once
+			Assert.Equal(1, ends);
 
 			// two fingers 100 px apart spread to 150 px: a zoom by 1.5
 			deltas.Clear();
@@ -170,7 +176,46 @@ namespace Fensarix.Tests
 			recognizer.ProcessTouches(Touches(0, 0, 150, 0));
 			recognizer.ProcessTouches(Touches());
 			Assert.Equal(1.5, deltas[deltas.Count - 1], 6);
+			// the zoom starts its manipulation once, not on every update
+			Assert.Equal(1, starts);
+			Assert.Equal(2, ends);
 			Assert.Equal(new[] { "PanStarting", "PanEnding", "ZoomStarting", "ZoomEnding" }, seen);
+		}
+
+		[Fact]
+		public void GestureRecognizerFlingsHoldsAndStopsOnTimedTouches()
+		{
+			var context = new ManualExecutionContext();
+			var recognizer = new TouchGestureRecognizer(context);
+			var seen = new List<string>();
+			recognizer.PanStarting += (s, e) => seen.Add("PanStarting");
+			recognizer.PanEnding += (s, e) => seen.Add("PanEnding");
+			recognizer.HoldEnding += (s, e) => seen.Add("HoldEnding " + e.VelocityX);
+			recognizer.FlingStarting += (s, e) => { seen.Add("FlingStarting"); return true; };
+			Action<long, List<TouchPointInfo>> at = (time, touches) => { context.Now = time; recognizer.ProcessTouches(touches); };
+
+			// a quick pan flings; a finger put down on the fling ends it and waits to pan
+			at(0, Touches(10, 10)); at(20, Touches(40, 10)); at(40, Touches(70, 10)); at(60, Touches(100, 10)); at(70, Touches());
+			Assert.Equal(TouchGestureState.Flinging, recognizer.CurrentState);
+			seen.Clear();
+			at(80, Touches(70, 10));
+			Assert.Equal(new[] { "PanEnding" }, seen);
+			Assert.Equal(TouchGestureState.PendingPan, recognizer.CurrentState);
+
+			// held still past the hold time, the finger holds and does not pan; the ended fling's
+			// speed is no longer reported
+			context.Now = 600;
+			context.Delayed[context.Delayed.Count - 1]();
+			Assert.Equal(TouchGestureState.Hold, recognizer.CurrentState);
+			at(620, Touches(120, 10)); at(640, Touches());
+			Assert.Equal(new[] { "PanEnding", "HoldEnding 0" }, seen);
+
+			// a pan that rests a second before the lift does not fling
+			seen.Clear();
+			at(1000, Touches(10, 10)); at(1020, Touches(40, 10)); at(1040, Touches(70, 10)); at(1060, Touches(100, 10));
+			at(2500, Touches(100, 10)); at(2520, Touches());
+			Assert.Equal(new[] { "PanStarting", "PanEnding" }, seen);
+			Assert.Equal(TouchGestureState.None, recognizer.CurrentState);
 		}
 
 		[Fact]
@@ -205,6 +250,14 @@ namespace Fensarix.Tests
 			ticks.RunToEnd();
 			Assert.Equal(1.0, progress[progress.Count - 1]);
 			Assert.Equal(7.0, last);
+			Assert.Empty(ticks.Callbacks);
+
+			// a zero duration ends on 1 at once, and its final tick may chain a follow-up on its key
+			var chained = new List<double>();
+			manager.AddAnimation("c", this, 0, (t, state) => { chained.Add(t); manager.AddAnimation("c", this, 0, (t2, s2) => chained.Add(10 * t2), p => p); }, p => p);
+			ticks.Tick();
+			ticks.Tick();
+			Assert.Equal(new[] { 1.0, 10.0 }, chained);
 			Assert.Empty(ticks.Callbacks);
 		}
 
@@ -385,6 +438,33 @@ namespace Fensarix.Tests
 			}
 		}
 
+		[Fact]
+		public void KeyFrameAnimationPausedBeforeItsPlayTaskRunsFinishesAndCancels()
+		{
+			WFNativeUIElementFactory.Register();
+			using (var panel = new Forms.Panel { Width = 100 })
+			{
+				var context = new ManualExecutionContext();
+				var timeline = new KeyFrameAnimationTimeline(new ManualTickProvider(), context);
+				var effect = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, new AnimationKeyFrameEffectTiming { Duration = 1000 })
+					.AddFrame(Width(100)).AddFrame(Width(200));
+				var animation = new KeyFrameAnimationDirect(effect, timeline);
+
+				// paused before the queued play task runs: only the pause resolves the ready task
+				animation.Play();
+				animation.Pause();
+				foreach (var action in context.Queued.ToArray()) action();
+				Assert.Equal(KeyFrameAnimationPlayState.Paused, animation.PlayState);
+				Assert.True(animation.Ready.IsCompleted);
+
+				// finishing resolves the finished task at once; cancelling afterwards makes it idle
+				animation.Finish();
+				Assert.True(animation.Finished.IsCompleted);
+				animation.Cancel();
+				Assert.Equal(KeyFrameAnimationPlayState.Idle, animation.PlayState);
+			}
+		}
+
 		private static AnimationKeyFrameProperty Width(double value)
 		{
 			return new AnimationKeyFrameProperty(UIElementPropertyId.Width, value);
@@ -444,6 +524,15 @@ namespace Fensarix.Tests
 				animation.CommitStyles();
 				Assert.Equal(90, panel.Width);
 				Assert.Equal(2000, effect.EndTime);
+
+				// a single frame keeps its offset: halfway through, the width peaks at its value
+				panel.Width = 100;
+				var single = new AnimationKeyFrameEffect(panel, AnimationKeyFrameEffectTargetType.NativeElement, null, new AnimationKeyFrameEffectTiming { Duration = 1000 })
+					.AddFrameWithOffset(0.5, Width(200));
+				var singleAnimation = new KeyFrameAnimationDirect(single, null);
+				singleAnimation.CurrentTime = 500;
+				singleAnimation.CommitStyles();
+				Assert.Equal(200, panel.Width);
 			}
 		}
 

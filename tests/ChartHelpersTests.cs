@@ -48,6 +48,12 @@ namespace Fensarix.Tests
 		public string Text { get; set; }
 	}
 
+	public class ChartReading
+	{
+		public DateTimeOffset When { get; set; }
+		public double Level { get; set; }
+	}
+
 	public class ChartHelpersTests
 	{
 		private static List<DataSeries> Suggest(object items, DataSeriesType[] supported = null, IDataSeriesAdapterRule extraRule = null)
@@ -132,6 +138,10 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { "[0]:Sales", "[0]:Profit", "[1]:Sales", "[1]:Profit" }, series.Select(s => s.DataPath + ":" + s.Name));
 			Assert.Same(first, series[0].Data);
 			Assert.Same(second, series[2].Data);
+
+			// Nested paths run from the outer collection inward.
+			var nested = Suggest(new List<List<List<ChartSale>>> { new List<List<ChartSale>> { first, second } });
+			Assert.Equal("[0].[1]", nested[2].DataPath);
 		}
 
 		[Fact]
@@ -140,6 +150,14 @@ namespace Fensarix.Tests
 			Assert.Empty(Suggest(new List<ChartNote> { new ChartNote { Name = "a", Text = "b" } }));
 			Assert.Empty(Suggest(new List<ChartSale>()));
 			Assert.Empty(Suggest(null));
+		}
+
+		[Fact]
+		public void AdapterUsesADateTimeOffsetMemberAsTheCategoryLabel()
+		{
+			var day = new DateTimeOffset(2024, 1, 1, 0, 0, 0, TimeSpan.Zero);
+			var series = Suggest(new List<ChartReading> { new ChartReading { When = day, Level = 3 }, new ChartReading { When = day.AddDays(1), Level = 4 } });
+			Assert.Equal(new[] { "PrimarySeriesValue=Level", "AxisLabelValue=When" }, Hints(Assert.Single(series)));
 		}
 
 		[Fact]
@@ -186,6 +204,12 @@ namespace Fensarix.Tests
 
 			adapter.SortDescriptions.Clear();
 			Assert.Same(items, adapter.Implementation.DataSeries[0].Data);
+
+			// A replaced source still follows later description edits.
+			adapter.SortDescriptions.Add(new Infragistics.Win.DataVisualization.DataSource.SortDescription { PropertyName = "Sales", Direction = Infragistics.Win.DataVisualization.DataSource.ListSortDirection.Descending });
+			adapter.ItemsSource = new List<ChartSale> { new ChartSale { Region = "West", Sales = 2 }, new ChartSale { Region = "Central", Sales = 1 } };
+			adapter.SortDescriptions.Insert(0, new Infragistics.Win.DataVisualization.DataSource.SortDescription { PropertyName = "Region", Direction = Infragistics.Win.DataVisualization.DataSource.ListSortDirection.Ascending });
+			Assert.Equal(new[] { "Central", "West" }, ((System.Collections.IEnumerable)adapter.Implementation.DataSeries[0].Data).Cast<ChartSale>().Select(i => i.Region));
 		}
 
 		private static string Format(string template, object item, params object[] specifiers)

@@ -98,6 +98,17 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void ASortPropertyMissingFromTheItemsLeavesTheOthersTheirDirection()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.SortDescriptions.Add(Sort("Missing", ListSortDirection.Descending));
+			ds.SortDescriptions.Add(Sort("Age"));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "eve", "bob", "ann", "dan", "cid" }, Rows(ds, "City"));
+		}
+
+		[Fact]
 		public void PrimaryKeySetAfterTheViewIsBuiltPinsRowsByThatKey()
 		{
 			var ds = new LocalDataSource();
@@ -110,6 +121,12 @@ namespace Fensarix.Tests
 			ds.PinRow(new object[] { 2 });
 			ds.FlushAutoRefresh();
 			Assert.Equal(new[] { "ShiftedRow:bob", "eve", "bob", "ann", "dan", "cid" }, Rows(ds, "City"));
+
+			// A key pinned twice is cleared with the rest.
+			ds.PinRow(new object[] { 2 });
+			ds.ClearPinnedRows();
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "eve", "bob", "ann", "dan", "cid" }, Rows(ds, "City"));
 		}
 
 		[Fact]
@@ -318,6 +335,9 @@ namespace Fensarix.Tests
 			Assert.Equal("n55", ((Person)ds.GetItemAtIndex(55)).Name);
 			Assert.Equal("n64", ((Person)ds.GetItemAtIndex(64)).Name);
 			Assert.Equal(64, ds.GetItemPropertyAtIndex(64, "Age"));
+
+			ds.DataProvider = null;
+			Assert.Null(ds.ActualDataProvider);
 		}
 
 		/// <summary>
@@ -345,6 +365,12 @@ namespace Fensarix.Tests
 			ds.FlushAutoRefresh();
 			provider.Serve();
 			Assert.Equal(new[] { "SectionHeader:Lima", "n0", "n1", "SectionHeader:Oslo", "SectionHeader:Rome", "n5", "n6" }, VirtualRows(ds));
+
+			// A footer closes each open section after its last data row.
+			ds.ShouldEmitSectionFooters = true;
+			ds.FlushAutoRefresh();
+			provider.Serve();
+			Assert.Equal(new[] { "SectionHeader:Lima", "n0", "n1", "SectionFooter:Lima", "SectionHeader:Oslo", "SectionHeader:Rome", "n5", "n6", "SectionFooter:Rome" }, VirtualRows(ds));
 		}
 
 		private static List<string> VirtualRows(VirtualDataSource ds)
@@ -373,6 +399,13 @@ namespace Fensarix.Tests
 			IDataSourceSchema schema = provider.ActualSchema;
 			Assert.Equal(new[] { "ann" }, People().Where(p => filter.Match(p, provider, schema)).Select(p => p.Name));
 			Assert.Equal("(Age gt 22) and (startswith(Name, 'a'))", OData(filter));
+
+			Func<FilterExpression, string[]> match = expression => People().Where(p => expression.Match(p, provider, schema)).Select(p => p.Name).ToArray();
+			Assert.Empty(match(FilterFactory.Build(f => f.IsOf(f.Property("Name"), DataSourceSchemaPropertyType.IntValue))));
+			Assert.Empty(match(FilterFactory.Build(f => f.Property("Name").IsOf("Edm.Int32"))));
+			Assert.Equal(new[] { "ann" }, match(FilterFactory.Build(f => f.Cast(f.Property("Age"), DataSourceSchemaPropertyType.StringValue).IsEqualTo("30"))));
+			Assert.Equal(5, match(FilterFactory.Build(f => f.Property("Joined").IsLessThan(f.Now()))).Length);
+			Assert.Equal("(Stay gt duration'PT0S') and (Stay lt duration'P2D')", OData(FilterFactory.Build(f => f.Property("Stay").IsGreaterThan(TimeSpan.Zero).And(f.Property("Stay").IsLessThan(TimeSpan.FromDays(2))))));
 		}
 
 		[Fact]

@@ -98,6 +98,40 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void SerializerBuildsTheNestedDescriptionsThatARegisteredTypeNames()
+		{
+			Func<Action<TypeDescriptionContext>, string, object> read = (register, json) =>
+			{
+				var context = NewContext();
+				register(context);
+				var result = new DescriptionSerializer().Deserialize(context, json);
+				Assert.Empty(result.Warnings);
+				return result.Result;
+			};
+
+			var style = (AssigningScatterStyleEventArgsDescription)read(AssigningScatterStyleEventArgsDescriptionMetadata.Register,
+				"{\"type\": \"AssigningScatterStyleEventArgs\", \"highlightingInfo\": {\"type\": \"HighlightingInfo\", \"progress\": 0.5}}");
+			Assert.Equal(0.5, style.HighlightingInfo.Progress);
+
+			var group = (WebTabGroupPaneDescription)read(WebTabGroupPaneDescriptionModule.Register,
+				"{\"type\": \"WebTabGroupPane\", \"panes\": [{\"type\": \"WebContentPane\", \"header\": \"Files\"}]}");
+			Assert.Equal("Files", Assert.Single(group.Panes).Header);
+
+			var pivot = (WebPivotConfigurationDescription)read(WebPivotConfigurationDescriptionMetadata.Register,
+				"{\"type\": \"WebPivotConfiguration\", \"rows\": [{\"type\": \"WebPivotDimension\", \"memberName\": \"Country\"}], \"values\": [{\"type\": \"WebPivotValue\", \"member\": \"Sales\"}]}");
+			Assert.Equal("Country", Assert.Single(pivot.Rows).MemberName);
+			Assert.Equal("Sales", Assert.Single(pivot.Values).Member);
+
+			var edit = (WebGridEditEventArgsDetailDescription)read(WebGridEditEventArgsDetailDescriptionMetadata.Register,
+				"{\"type\": \"WebGridEditEventArgsDetail\", \"column\": {\"type\": \"WebColumn\", \"field\": \"Price\"}}");
+			Assert.Equal("Price", edit.Column.Field);
+
+			var filterCell = NewContext();
+			FilterCellInfoDescriptionMetadata.Register(filterCell);
+			Assert.IsType<FilterOperandDescription>(filterCell.CreateDescriptionForType("FilterOperand"));
+		}
+
+		[Fact]
 		public void SerializerReadsAndWritesSynchronizeVerticallyAsABoolean()
 		{
 			var context = NewContext();
@@ -228,6 +262,95 @@ namespace Fensarix.Tests
 			}
 		}
 
+		[Theory]
+		[InlineData(CodeGenerationTargetPlatforms.React, "export class EnergyItem_Source {", "public source: EnergyItem_Source;")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, "public class EnergyItem_Source\n", "public EnergyItem_Source Source { get; set; }")]
+		public void CodeGeneratorDeclaresNestedDataTypesUnderTheNamesItConstructs(CodeGenerationTargetPlatforms platform, string declaration, string property)
+		{
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(platform, new CodeGenerationRendererOptions(), owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"dataSourceRef\": \"energy\"}},"
+					+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5, \"source\": {\"agency\": \"X\"}}], \"settings\": {\"title\": \"Energy\", \"tags\": []}}}");
+				var result = renderer.EmitCode(new CodeGenerationFolderTemplate());
+
+				string data = result.GetContentForKey("vmData").Replace("\r\n", "\n");
+				Assert.Contains(declaration, data);
+				Assert.Contains(property, data);
+				Assert.Contains("new EnergyItem_Source(", data);
+				Assert.Contains("Energy", result.GetContentForKey("vmProperties"));
+			}
+		}
+
+		[Fact]
+		public void DotNetDataWritesAnItemThatLacksTheFirstPropertyWithoutALeadingComma()
+		{
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.Blazor, new CodeGenerationRendererOptions(), owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"dataSourceRef\": \"energy\"}},"
+					+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5}, {\"coal\": 2}]}}");
+				string data = renderer.EmitCode(new CodeGenerationFolderTemplate()).GetContentForKey("vmData");
+
+				Assert.Contains("Coal = 2", data);
+				Assert.DoesNotMatch("\\{\\s*,", data);
+			}
+		}
+
+		[Fact]
+		public void CodeGeneratorCallsViewInitHandlersAfterInitAndSkipsItemsWithoutContentForThePlatform()
+		{
+			var options = new CodeGenerationRendererOptions
+			{
+				Library = CodeGenerationLibrary.FromJson("{\"items\": ["
+					+ "{\"name\": \"setUp\", \"type\": \"EventHandler\", \"content\": [{\"platform\": \"React\", \"content\": \"public setUp(): void { }\"}]},"
+					+ "{\"name\": \"zoomIn\", \"type\": \"EventHandler\", \"content\": [{\"platform\": \"React\", \"content\": \"public zoomIn(): void { }\"}]},"
+					+ "{\"name\": \"angularOnly\", \"type\": \"EventHandler\", \"content\": [{\"platform\": \"Angular\", \"content\": \"public angularOnly(): void { }\"}]},"
+					+ "{\"name\": \"energy\", \"type\": \"Data\", \"content\": [{\"platform\": \"Angular\", \"content\": \"export const energy = [];\"}]}]}")
+			};
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, options, owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"dataSourceRef\": \"energy\"}},"
+					+ " \"onInit\": [\"setUp\", \"angularOnly\"], \"onViewInit\": \"zoomIn\"}");
+				var result = renderer.EmitCode(new CodeGenerationFolderTemplate());
+
+				Assert.Equal("this.setUp();", result.GetContentForKey("onInit").Trim());
+				Assert.Equal("this.zoomIn();", result.GetContentForKey("onViewInit").Trim());
+			}
+		}
+
+		[Theory]
+		[InlineData(CodeGenerationTargetPlatforms.WPF, false, "WindowRect=\"0.25, 0, 0.5, 1\"", "WindowScaleHorizontal=\"1.5\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, false, "WindowRect=\"@(new Rect(0.25, 0, 0.5, 1))\"", "CrosshairPoint=\"@(new Point(1.5, -2))\"")]
+		[InlineData(CodeGenerationTargetPlatforms.Blazor, true, "chart.WindowRect = new Rect(0.25, 0, 0.5, 1);", "chart.CrosshairPoint = new Point(1.5, -2);")]
+		[InlineData(CodeGenerationTargetPlatforms.React, true, "chart.windowRect = { left: 0.25, top: 0, width: 0.5, height: 1};", "chart.crosshairPoint = { x: 1.5, y: -2};")]
+		public void CodeGeneratorWritesFractionalValuesWithAPointUnderACommaCulture(CodeGenerationTargetPlatforms platform, bool codeBehind, string rect, string other)
+		{
+			var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				using (var owner = new Control())
+				{
+					var renderer = new CodeGeneratingComponentRenderer(platform, new CodeGenerationRendererOptions { ForceCodeBehind = codeBehind }, owner);
+					DataChartCoreDescriptionModule.Register(renderer.Context);
+					renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"DataChart\", \"name\": \"chart\", \"windowRect\": {\"left\": 0.25, \"top\": 0, \"width\": 0.5, \"height\": 1},"
+						+ " \"crosshairPoint\": {\"x\": 1.5, \"y\": -2}, \"windowScaleHorizontal\": 1.5}}}");
+					string root = renderer.EmitCode(new CodeGenerationFolderTemplate()).GetContentForKey("root");
+					Assert.Contains(rect, root);
+					Assert.Contains(other, root);
+				}
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
 		[Fact]
 		public void WpfMarkupNestsADottedPropertyNameAndBindsAnAxisReference()
 		{
@@ -246,6 +369,22 @@ namespace Fensarix.Tests
 				Assert.Contains("XAxis=\"{Binding ElementName=xAxis}\"", root);
 				Assert.Contains("YAxis=\"{Binding ElementName=yAxis}\"", root);
 				Assert.DoesNotContain("<ig:ColumnSeries.XAxis>", root);
+			}
+		}
+
+		[Fact]
+		public void BlazorCodeBehindBindsASeriesToAnAxisByItsQuotedName()
+		{
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.Blazor, new CodeGenerationRendererOptions { ForceCodeBehind = true }, owner);
+				DataChartCoreDescriptionModule.Register(renderer.Context);
+				CategoryXAxisDescriptionModule.Register(renderer.Context);
+				ColumnSeriesDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"DataChart\", \"name\": \"chart\", \"axes\": [{\"type\": \"CategoryXAxis\", \"name\": \"xAxis\"}],"
+					+ " \"series\": [{\"type\": \"ColumnSeries\", \"name\": \"revenueSeries\", \"xAxisRef\": \"xAxis\"}]}}}");
+				string root = renderer.EmitCode(new CodeGenerationFolderTemplate()).GetContentForKey("root");
+				Assert.Contains("revenueSeries.XAxisName = \"xAxis\";", root);
 			}
 		}
 
@@ -337,6 +476,22 @@ namespace Fensarix.Tests
 			Assert.Contains("export const energy = [];", template.GetFileOuutput("src/energy.ts"));
 		}
 
+		[Fact]
+		public void TemplateDropsEmptyInsertBlocksAndKeepsTheLinesAroundThem()
+		{
+			var template = new CodeGenerationFolderTemplate();
+			template.AddFile("src/App.tsx", "x // insert onInit\n// end onInit\n// next\n  // insert onViewInit\n  // end onViewInit\ny\n");
+			using (var owner = new Control())
+			{
+				var renderer = new CodeGeneratingComponentRenderer(CodeGenerationTargetPlatforms.React, new CodeGenerationRendererOptions(), owner);
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadCodeJson("{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\"}}}");
+				renderer.EmitCode(template);
+			}
+
+			Assert.Equal("x\n// next\ny\n", template.GetFileOuutput("src/App.tsx"));
+		}
+
 		private const string ChartState = "{\"descriptions\": {\"root\": {\"type\": \"CategoryChart\", \"name\": \"chart\", \"chartTitle\": \"Energy\", \"isHorizontalZoomEnabled\": true,"
 			+ " \"thickness\": 2, \"noSuchProperty\": 5, \"dataSourceRef\": \"energy\"}},"
 			+ " \"refs\": {\"energy\": [{\"country\": \"A\", \"coal\": 1.5, \"open\": true, \"source\": {\"agency\": \"X\"}}, {\"country\": \"B\", \"coal\": 2}]}}";
@@ -376,6 +531,20 @@ namespace Fensarix.Tests
 				var first = (System.Collections.Generic.IDictionary<string, object>)((object[])chartCopy.DataSource)[0];
 				Assert.Equal(true, first["open"]);
 				Assert.Equal("X", ((System.Collections.Generic.IDictionary<string, object>)first["source"])["agency"]);
+			}
+		}
+
+		[Fact]
+		public void RendererTakesADeltaWhoseRootHasAnotherType()
+		{
+			using (var form = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				CategoryChartDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson(ChartState, name => form);
+
+				renderer.LoadJsonDelta("{\"descriptions\": {\"root\": {\"type\": \"LineSeries\", \"name\": \"series\"}}}", name => form, false);
+				Assert.Single(form.Controls.Cast<Control>());
 			}
 		}
 

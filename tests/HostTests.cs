@@ -143,6 +143,15 @@ namespace Fensarix.Tests
 					control.PaintOn(g);
 
 				AssertScene(bmp);
+
+				// a stroke with a square dash cap is drawn too
+				var squareCapped = new Shapes.Polyline { Stroke = Solid(System.Drawing.Color.Blue), StrokeThickness = 5, StrokeDashCap = PenLineCap.Square };
+				squareCapped.Points.Add(new P.Point(10, 100));
+				squareCapped.Points.Add(new P.Point(190, 100));
+				control.GetRenderingContext().RenderPolyline(squareCapped);
+				using (var g = Graphics.FromImage(bmp))
+					control.PaintOn(g);
+				Assert.True(Near(bmp.GetPixel(100, 100), System.Drawing.Color.Blue), "square-capped polyline: " + bmp.GetPixel(100, 100));
 			}
 		}
 

@@ -224,6 +224,8 @@ namespace Fensarix.Tests
 			Assert.Equal(Win.ShapeType.PolyLine, converter.ShapeType);
 			var world = converter.WorldRect;
 			Assert.Equal(new[] { 0.0, 0.0, 10.0, 5.0 }, new[] { world.X, world.Y, world.Width, world.Height });
+			// The new import replaces the records of the earlier one.
+			Assert.Equal(new[] { Win.ShapeType.PolyLine }, converter.Select(r => r.ShapeType).ToArray());
 		}
 
 		[Fact]
@@ -417,6 +419,9 @@ namespace Fensarix.Tests
 			var source = Win.TriangulationSource.Create(xy.Count, i => new Win.Point(xy[i][0], xy[i][1]), i => i);
 			Assert.Equal(xy.Count, source.Points.Count);
 			Assert.Equal(7f, source.Points[7].Value);
+			// A record added to the points stays there on the next read.
+			source.Points.Add(new Win.TriangulationSourcePointRecord());
+			Assert.Equal(xy.Count + 1, source.Points.Count);
 
 			// With 4 hull points, a triangulation of n points has 2n - 2 - 4 triangles.
 			var triangles = source.Triangles;
@@ -435,7 +440,10 @@ namespace Fensarix.Tests
 
 			// Duplicates and NaN are dropped; under three distinct points there is no triangle.
 			double[] few = { 1, 1, double.NaN, 2 };
-			Assert.Null(Win.TriangulationSource.Create(4, i => new Win.Point(few[i], 5), i => 0).Triangles);
+			var untriangulated = Win.TriangulationSource.Create(4, i => new Win.Point(few[i], 5), i => 0);
+			Assert.Null(untriangulated.Triangles);
+			// It is saved with no triangles.
+			Assert.Equal(0, BitConverter.ToInt32(SaveAgain(untriangulated), 9));
 		}
 
 		[Fact]
@@ -536,6 +544,11 @@ namespace Fensarix.Tests
 			generator.GetTile(0, 0, 0, (s, e) => tile = (HeatTileImageCreatedEventArgs)e, (s, e) => { }, (s, e) => zoomChanges++);
 			Assert.Equal(1, zoomChanges);
 			Assert.InRange(Pixel(tile.ImageData, 64, hotY)[1], 120, 135);
+
+			// A single scale colour paints every reached pixel in that colour.
+			generator.ScaleColors = new[] { Color.FromArgb(255, 0, 128, 0) };
+			generator.GetTile(0, 0, 0, (s, e) => tile = (HeatTileImageCreatedEventArgs)e, (s, e) => { }, (s, e) => zoomChanges++);
+			Assert.Equal(new byte[] { 255, 0, 128, 0 }, Pixel(tile.ImageData, 64, hotY));
 		}
 
 		[Fact]
@@ -696,6 +709,35 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { 1.0, 2.0, 3.0, 4.0, 5.0, 6.0 }, new[] { matrix.M11, matrix.M12, matrix.M21, matrix.M22, matrix.OffsetX, matrix.OffsetY });
 			var rotate = Assert.IsType<RotateTransform>(transforms[1]);
 			Assert.Equal(new[] { 30.0, 4.0, 6.0 }, new[] { rotate.Angle, rotate.CenterX, rotate.CenterY });
+		}
+
+		[Fact]
+		public void SvgParserReadsFormattedMarkupUnderACommaCulture()
+		{
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				var root = (SVGRoot)SVGParser.Parse("<svg\n  width=\"10.5\"\n  height=\"20\">\n" +
+					"<!-- a note --><desc id=\"d\"/>\n" +
+					"<g\tfill=\"#ff0000\"><g fill=\"none\" opacity=\"0.5\" transform=\"translate(2.5)\">" +
+					"<rect\n\twidth=\"8\"\n\theight=\"4\"/></g></g></svg>");
+				Assert.Equal(new[] { 10.5, 20.0 }, new[] { root.Width, root.Height });
+				var outer = (SVGGroup)root.Children.Single();
+				Assert.Equal(SVGBrushType.Specified, outer.Fill.BrushType);
+				var inner = (SVGGroup)outer.Children.Single();
+				Assert.Equal(0.5, inner.Opacity);
+				var translate = Assert.IsType<TranslateTransform>(((TransformGroup)inner.Transform).Children.Single());
+				Assert.Equal(new[] { 2.5, 0.0 }, new[] { translate.X, translate.Y });
+				var rect = (SVGRect)inner.Children.Single();
+				Assert.Equal(new[] { 8.0, 4.0 }, new[] { rect.Width, rect.Height });
+				// A none on a group is inherited, not skipped for the brush above it.
+				Assert.Null(rect.Fill.GetBrush(null));
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
 		}
 	}
 }

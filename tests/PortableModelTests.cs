@@ -60,6 +60,12 @@ namespace Fensarix.Tests
 			Assert.Equal(0.5, polygonData.Points[0].X);
 			Assert.Equal(255, polygonData.Appearance.Fill.R);
 
+			// a Bezier segment stops at a null point when read, as when written and scaled
+			var bezier = new BezierSegmentData { Points = { new PointData(1, 2), null, new PointData(5, 6) } };
+			var bezierPoints = new List<PointData>();
+			bezier.GetPointsOverride(bezierPoints, new GetPointsSettings());
+			Assert.Equal(new[] { "1,2" }, Flat(new List<List<PointData>> { bezierPoints }));
+
 			// the list text closes its items
 			Assert.Equal("{ items: [" + line.Serialize() + "]}", new PrimitiveVisualDataList { line }.Serialize());
 			Assert.Equal("{ items: []}", new LabelAppearanceDataList().Serialize());

@@ -54,6 +54,7 @@ namespace Infragistics.Win.DataVisualization
 			// Registers this wrapper as the external object so WidgetUtilities.ToExternalObject
 			// can map internal objects back to their public form.
 			this._implementation.ExternalObject = this;
+			this._implementation.PropertyChanged += (sender, e) => this.OnPropertyChanged(e.PropertyName);
 		}
 
 		/// <summary>
@@ -68,6 +69,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ExcludedProperties = value;
+				this.OnPropertyChanged("ExcludedProperties");
 			}
 		}
 
@@ -131,6 +133,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.IncludedProperties = value;
+				this.OnPropertyChanged("IncludedProperties");
 			}
 		}
 
@@ -163,6 +166,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ItemsSource = value;
+				this.OnPropertyChanged("ItemsSource");
 			}
 		}
 
@@ -236,6 +240,7 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.SupportedSeriesTypes = value;
+				this.OnPropertyChanged("SupportedSeriesTypes");
 			}
 		}
 

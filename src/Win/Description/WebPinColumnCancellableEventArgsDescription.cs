@@ -1,6 +1,5 @@
 using Infragistics.Portable.Runtime;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing.Design;
 
@@ -9,76 +8,52 @@ namespace Infragistics.Win.Description
     /// <summary>
     /// Contains the cancellable arguments raised when a column is pinned.
     /// </summary>
-    public class WebPinColumnCancellableEventArgsDescriptionMetadata
-    {
-        private static Dictionary<string, string> _metadata;
-
-        /// <summary>
-        /// Lazy fill, then a once-per-context guard before registering the detail type.
-        /// </summary>
-        private static void EnsureMetadata(TypeDescriptionContext context)
-        {
-            if (_metadata == null)
-            {
-                _metadata = new Dictionary<string, string>();
-                WebPinColumnCancellableEventArgsDescriptionMetadata.FillMetadata(_metadata);
-            }
-
-            // Guards against repeat and cyclic registration.
-            if (context.HasMetadata(_metadata))
-                return;
-
-            context.MarkSeen(_metadata);
-
-            // Needed for the Detail property.
-            WebPinColumnCancellableEventArgsDetailDescriptionMetadata.Register(context);
-        }
-
-        internal static void FillMetadata(Dictionary<string, string> metadata)
-        {
-            metadata["__qualifiedNameTS"] = "String:PinColumnCancellableEventArgs";
-            // Unlike the dock-manager argument types, this table sets the plain-object flag and no
-            // import keys.
-            metadata["__isPlainObject"] = "Boolean";
-            metadata["__skipSuffix"] = "Boolean";
-            metadata["Detail"] = "ExportedType:WebPinColumnCancellableEventArgsDetail";
-        }
-
-        /// <summary>
-        /// Use this api to get the complete set of typedescription metadata associated with this type or to update metadata of this type and its referenced types
-        /// <param name="context">The current type description context being used in the current run of code generation</param>
-        /// </summary>
-        public static void Register(TypeDescriptionContext context)
-        {
-            EnsureMetadata(context);
-
-            context.RegisterDescriptionConstructor("WebPinColumnCancellableEventArgs", () => new WebPinColumnCancellableEventArgsDescription());
-            context.Register("WebPinColumnCancellableEventArgs", WebPinColumnCancellableEventArgsDescriptionMetadata._metadata);
-        }
-    }
-
-    /// <summary>
-    /// Inherits from the cancelable detail and overrides only the type key and the alias.
-    /// </summary>
     [DontHide()]
     [DontObfuscate()]
-    public class WebPinColumnCancellableEventArgsDetailDescription : WebCancelableEventArgsDetailDescription
+    public class WebPinColumnCancellableEventArgsDescription : Description
     {
-        public override String Type
+        /// <summary>
+        /// Fixed type key that matches the registered factory key.
+        /// </summary>
+        public virtual String Type
         {
             get
             {
-                return "WebPinColumnCancellableEventArgsDetail";
+                return "WebPinColumnCancellableEventArgs";
             }
         }
 
+        /// <summary>
+        /// Marshalled by value under the alias below.
+        /// </summary>
         [DontObfuscate()]
         private static bool __marshalByValue = true;
 
         [DontObfuscate()]
-        private static string __marshalByValueAlias = "PinColumnCancellableEventArgsDetail";
+        private static string __marshalByValueAlias = "PinColumnCancellableEventArgs";
+
+        WebPinColumnCancellableEventArgsDetailDescription _detail;
 
         #region Properties
+
+        #region Detail
+        /// <summary>
+        /// Gets/sets the Marshalling of Detail
+        /// </summary>
+        [ClientName("detail")]
+        public Infragistics.Win.Description.WebPinColumnCancellableEventArgsDetailDescription Detail
+        {
+            get
+            {
+                return this._detail;
+            }
+            set
+            {
+                this._detail = value;
+                this.MarkDirty("Detail");
+            }
+        }
+        #endregion // Detail
         #endregion // Properties
     }
 }

@@ -69,7 +69,6 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ExcludedProperties = value;
-				this.OnPropertyChanged("ExcludedProperties");
 			}
 		}
 
@@ -133,7 +132,6 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.IncludedProperties = value;
-				this.OnPropertyChanged("IncludedProperties");
 			}
 		}
 
@@ -166,7 +164,6 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.ItemsSource = value;
-				this.OnPropertyChanged("ItemsSource");
 			}
 		}
 
@@ -240,7 +237,6 @@ namespace Infragistics.Win.DataVisualization
 			set
 			{
 				this.Implementation.SupportedSeriesTypes = value;
-				this.OnPropertyChanged("SupportedSeriesTypes");
 			}
 		}
 

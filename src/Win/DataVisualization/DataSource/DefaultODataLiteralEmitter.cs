@@ -70,7 +70,8 @@ namespace Infragistics.Win.DataVisualization.DataSource
 
 			// "T" is written only when a time part follows. A zero span gives duration'PT0S', and a
 			// span of whole days gives forms like P2D.
-			if (value.Days == 0 || value.Hours > 0 || value.Minutes > 0 || value.Seconds > 0 || value.Milliseconds > 0)
+			bool hasTimePart = value.Days == 0 || value.Hours > 0 || value.Minutes > 0 || value.Seconds > 0 || value.Milliseconds > 0;
+			if (hasTimePart)
 				sb.Append("T");
 
 			if (value.Hours > 0)
@@ -87,7 +88,7 @@ namespace Infragistics.Win.DataVisualization.DataSource
 				sb.Append("M");
 			}
 
-			if (value.Seconds > 0 || value.Milliseconds > 0 || value.Hours > 0 || value.Minutes > 0 || value.Days == 0)
+			if (hasTimePart)
 			{
 				sb.Append(value.Seconds);
 				if (value.Milliseconds > 0)

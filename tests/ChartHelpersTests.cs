@@ -173,9 +173,13 @@ namespace Fensarix.Tests
 			Assert.Equal(new[] { DataSeriesType.Area, DataSeriesType.Area }, areas.Select(s => s.SuggestedSeries).ToArray());
 
 			var adapter = new WinAdapter();
+			var changed = new List<string>();
+			adapter.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
 			adapter.ExcludedProperties = new[] { "Prof*" };
 			adapter.ItemsSource = items;
 			Assert.Equal(new[] { "Sales" }, adapter.Implementation.DataSeries.Select(s => s.Name));
+			// Each change is reported once, by the wrapped adapter.
+			Assert.Equal(new[] { "ExcludedProperties", "ItemsSource" }, changed);
 
 			var duplicates = new List<string>();
 			adapter = new WinAdapter();

@@ -545,6 +545,28 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void SavingPendingEditsKeepsARecordAddedAndDeletedInThem()
+		{
+			var service = new TransactionService((target, value) => { }, value => value, null);
+			service.StartPending();
+			service.Add(new Transaction { ID = 6, Type = TransactionType.Add, Value = "fay" });
+			service.Add(new Transaction { ID = 6, Type = TransactionType.Delete });
+			service.Add(new Transaction { ID = 7, Type = TransactionType.Add, Value = "gus" });
+			service.EndPending(true);
+			Assert.Null(service.GetState(6));
+			Assert.Equal("gus", service.GetState(7).Value);
+		}
+
+		[Fact]
+		public void ClearingOneRecordFindsItsEditsByEqualKey()
+		{
+			var service = new TransactionService((target, value) => { }, value => value, null);
+			service.Add(new Transaction { ID = 1, Type = TransactionType.Update, Value = "ann" });
+			service.Clear(false, 1);
+			Assert.False(service.CanUndo);
+		}
+
+		[Fact]
 		public void HasAddFindsAnItemAddedThroughTheDataSource()
 		{
 			LocalDataSource ds = Editable(People());

@@ -235,8 +235,9 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
             {
                 for (int i = 0; i < _transactions.Count; i++)
                 {
-                    // IDs are compared by reference here, not with the equality comparer.
-                    if (_transactions[i].ID == id)
+                    // Matches by reference first, then by the equality comparer, or by
+                    // object.Equals when there is none.
+                    if (_transactions[i].ID == id || (_equalityComparer != null ? _equalityComparer.Equals(_transactions[i].ID, id) : object.Equals(_transactions[i].ID, id)))
                     {
                         _transactions.RemoveAt(i);
                         i--;
@@ -249,7 +250,7 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
                 {
                     for (int j = 0; j < _undoStack[i].Transactions.Count; j++)
                     {
-                        if (_undoStack[i].Transactions[j].ID == id)
+                        if (_undoStack[i].Transactions[j].ID == id || (_equalityComparer != null ? _equalityComparer.Equals(_undoStack[i].Transactions[j].ID, id) : object.Equals(_undoStack[i].Transactions[j].ID, id)))
                         {
                             _undoStack[i].Transactions.RemoveAt(j);
                             j--;
@@ -345,9 +346,9 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
                 for (int i = 0; i < this.PendingTransactions.Count; i++)
                 {
                     var transaction = this.PendingTransactions[i];
-                    // This lookup throws when a pending transaction's state was removed, such as
+                    // The state is null when a pending transaction's state was removed, such as
                     // an Add followed by a Delete of the same ID.
-                    TransactionState state = this.PendingStates[transaction.ID];
+                    TransactionState state = this.GetPendingState(transaction.ID);
 
                     _transactions.Add(transaction);
                     this.UpdateState(_states, transaction);

@@ -261,6 +261,9 @@ namespace Fensarix.Tests
 			Assert.True(brushes.Target[0].IsGradient);
 			var synced = new Win.BrushCollection(brushes.Target);
 			Assert.True(Win.BrushCollection.IsSameAs(brushes, synced));
+			// A clone edits its own target, so the original's wrapper and target stay in step.
+			brushes.CloneInternal().Add(solid);
+			Assert.Single(brushes.Target);
 
 			var style = new Win.Style { Fill = solid, Opacity = 0.5 };
 			var portableStyle = style.ToStyle();

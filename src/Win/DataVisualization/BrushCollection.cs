@@ -170,16 +170,15 @@ namespace Infragistics.Win.DataVisualization
         }
 
         /// <summary>
-        /// The clone shares this instance's Target rather than a copy, so edits through the clone
-        /// change the same target.
+        /// The clone fills its own Target rather than sharing this instance's, so edits through the
+        /// clone leave this collection and its Target unchanged.
         /// </summary>
         internal BrushCollection CloneInternal()
         {
             var result = new BrushCollection();
-            result.Target = this.Target;
 
             for (int i = 0, count = this.Count; i < count; i++)
-                result.InsertItemHelper(i, this[i], syncTarget: false);
+                result.InsertItemHelper(i, this[i], syncTarget: true);
 
             return result;
         }

@@ -301,6 +301,11 @@ namespace Fensarix.Tests
 			// Text that is not two numbers gives the empty point, shown as the resource token.
 			Assert.Equal(WDV.Point.Empty, points.ConvertFromInvariantString("1, 2, 3"));
 			Assert.Equal("Empty", points.ConvertToInvariantString(WDV.Point.Empty));
+			// Typed numbers keep the dot as the decimal point under a culture that groups with it.
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try { Assert.Equal(new WDV.Point(3, 4.5), points.ConvertFromInvariantString("3, 4.5")); }
+			finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
 
 			var rectangles = TypeDescriptor.GetConverter(typeof(WDV.Rectangle));
 			Assert.IsType<WDV.Design.RectangleConverter>(rectangles);
@@ -315,6 +320,7 @@ namespace Fensarix.Tests
 			Assert.Equal("Solid Color", brushes.ConvertToInvariantString(solid));
 			Assert.Equal(System.Drawing.Color.Red.ToArgb(), ((System.Drawing.Color)brushes.ConvertTo(solid, typeof(System.Drawing.Color))).ToArgb());
 			Assert.Throws<NotSupportedException>(() => brushes.ConvertFromInvariantString("Solid Color"));
+			Assert.Throws<NotSupportedException>(() => brushes.ConvertTo(new WDV.LinearGradientBrush(), typeof(System.Drawing.Color)));
 
 			var orientations = TypeDescriptor.GetConverter(typeof(TextOrientationInfo));
 			Assert.Equal("Horizontal, 45 degrees", orientations.ConvertToInvariantString(TextOrientationInfo.Horizontal45Degrees));

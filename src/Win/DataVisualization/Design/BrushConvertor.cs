@@ -111,9 +111,9 @@ namespace Infragistics.Win.DataVisualization.Design
 			{
 				var brush = value as SolidColorBrush;
 
-				// Any value that is not a SolidColorBrush makes brush null here, and reading Color
-				// then throws.
-				return brush.Color;
+				// Any value that is not a SolidColorBrush makes brush null here and falls through to
+				// the base converter, which reports it as not supported.
+				if (brush != null) return brush.Color;
 			}
 
 			if (destinationType == typeof(CDD.InstanceDescriptor))
@@ -253,7 +253,7 @@ namespace Infragistics.Win.DataVisualization.Design
 			}
 
 			double val = 0;
-			if (!double.TryParse(parsed[0], out val))
+			if (!double.TryParse(parsed[0], NumberStyles.Float, CultureInfo.InvariantCulture, out val))
 			{
 				return null;
 			}
@@ -283,7 +283,7 @@ namespace Infragistics.Win.DataVisualization.Design
 					else
 					{
 						double p = 0;
-						if (double.TryParse(item, out p))
+						if (double.TryParse(item, NumberStyles.Float, CultureInfo.InvariantCulture, out p))
 						{
 							res[i] = p;
 						}

@@ -205,6 +205,10 @@ namespace Fensarix.Tests
 			Assert.Same(inserted, converter[1]);
 			Assert.Same(added, converter[4]);
 			Assert.Equal(2, Volatile.Read(ref calls));
+			// A record removed and added back is the same object that was added.
+			converter.Remove(added);
+			converter.Add(added);
+			Assert.Same(added, converter[4]);
 		}
 
 		[Fact]

@@ -232,7 +232,7 @@ namespace Infragistics.Win.DataVisualization
 			case NotifyCollectionChangedAction.Remove:
 				if (e.OldItems != null)
 					foreach (Controls.Maps.ShapefileRecord shapefileRecord in e.OldItems)
-						_records.Remove(new ShapefileRecord(shapefileRecord));
+						_records.Remove((ShapefileRecord)WidgetUtilities.ToExternalObject(shapefileRecord));
 				break;
 			case NotifyCollectionChangedAction.Reset:
 				// A reset from the inner converter always empties the mirror.

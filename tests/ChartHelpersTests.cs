@@ -248,6 +248,10 @@ namespace Fensarix.Tests
 
 			var currency = new WinNumberFormat { Locale = "en-US", Style = "currency", MinimumFractionDigits = 2, SignDisplay = "never" };
 			Assert.Equal("$7.50|$7.50", Format("{X}|{Y}", point, currency, currency));
+
+			// Each value gets its own percent decimals within the specifier's limits.
+			var percent = new BindingFormatter { FormatString = "{X}", FormatSpecifiers = new object[] { new WinNumberFormat { Locale = "en-US", Style = "percent", MaximumFractionDigits = 2 } } };
+			Assert.Equal(string.Format(new System.Globalization.CultureInfo("en-US"), "{0:P0}|{1:P2}", 0.5, 0.1234), percent.Format(new ChartPoint { X = 0.5 }) + "|" + percent.Format(new ChartPoint { X = 0.1234 }));
 		}
 
 		[Fact]

@@ -530,15 +530,10 @@ namespace Infragistics.Controls
                         obj = Math.Abs(Convert.ToDouble(obj));
                     }
                 }
-                // The percent format string is cached on the first call, so the decimal count from
-                // the first value is reused for all later values, even if they have more or fewer
-                // decimals.
+                // The percent precision comes from each value, as for currency.
                 object percentDecimalPlaces = this.GetDesiredPercentDecimalPlaces(obj);
 
-                if (_cachedPercentString == null)
-                {
-                    _cachedPercentString = "{0:P" + percentDecimalPlaces + "}";
-                }
+                _cachedPercentString = "{0:P" + percentDecimalPlaces + "}";
 
                 if (_formatInfo != null)
                 {

@@ -596,6 +596,32 @@ namespace Fensarix.Tests
 		}
 
 		[Fact]
+		public void DelayManagerRunsACallbackAgainThatRestartsItself()
+		{
+			var context = new ManualExecutionContext();
+			var delays = new DelayManager(context);
+			int runs = 0;
+			ExecutionContextExecuteCallback callback = null;
+			callback = () => { if (++runs == 1) delays.Start(callback, 10); };
+			delays.Start(callback, 10);
+			context.Now = 10;
+			context.Delayed[0]();
+			context.Now = 20;
+			context.Delayed[1]();
+			Assert.Equal(2, runs);
+		}
+
+		[Fact]
+		public void KeyEventStopPropagationKeepsTheDefaultAction()
+		{
+			var args = new Infragistics.Controls.Inputs.KeyEventArgs(13, false, false, false, null);
+			args.StopPropagation();
+			Assert.False(args.DefaultPrevented);
+			args.PreventDefault();
+			Assert.True(args.DefaultPrevented);
+		}
+
+		[Fact]
 		public void CreateComponentsLeavesUnsupportedTypesEmpty()
 		{
 			WFNativeUIElementFactory.Register();

@@ -108,9 +108,8 @@ namespace Infragistics.Controls
 
         /// <summary>
         /// Runs the callback only when its full duration has elapsed since the latest start;
-        /// otherwise it schedules another check for the remaining time. The entry is removed after
-        /// the callback returns, so a Start from inside the callback only resets the existing entry
-        /// and is then discarded.
+        /// otherwise it schedules another check for the remaining time. The entry is removed before
+        /// the callback runs, so a Start from inside the callback schedules a new run.
         /// </summary>
         private void OnExecute(ExecutionContextExecuteCallback callback)
         {
@@ -125,9 +124,9 @@ namespace Infragistics.Controls
                     // this doesn't catch when a callback is canceled and started
                     // repeatedly in a loop that occurs multiple times in the period
                     // it reports active
-                    callback.Invoke();
                     _activeCallbacks.Remove(callback);
                     _idToCallback.Remove(settings.ID);
+                    callback.Invoke();
                 }
                 else
                 {

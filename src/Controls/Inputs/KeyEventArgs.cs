@@ -78,9 +78,6 @@ namespace Infragistics.Controls.Inputs
         /// </summary>
         public void StopPropagation()
         {
-            // This also sets DefaultPrevented, so code checking that flag cannot distinguish
-            // stopped propagation from a prevented default.
-            this._defaultPrevented = true;
             if (this.StopPropagationHandler != null)
             {
                 this.StopPropagationHandler(this._originalEvent);

@@ -592,6 +592,39 @@ namespace Fensarix.Tests
 			Assert.Equal(0, zoomChanges);
 		}
 
+		[Fact]
+		public void HeatTileGeneratorScalesTilesAskedForDuringTheGlobalRangeByThatRange()
+		{
+			// The hotter points sit in another tile, so a tile scaled by its own range reports less.
+			int n = 50000;
+			var generator = new HeatTileGenerator
+			{
+				XValues = Enumerable.Repeat(-90.0, n).Concat(Enumerable.Repeat(90.0, n)).ToArray(),
+				YValues = Enumerable.Repeat(-10.0, 2 * n).ToArray(),
+				Values = Enumerable.Repeat(2.0, n).Concat(Enumerable.Repeat(1.0, n)).ToArray(),
+				BlurRadius = 10,
+				UseGlobalMinMax = true
+			};
+			var maxima = new double[2];
+			var start = new Barrier(2);
+			var threads = Enumerable.Range(0, 2).Select(i => new Thread(() =>
+			{
+				start.SignalAndWait();
+				generator.GetTile(1, 1, 1, (s, e) => maxima[i] = ((HeatTileImageCreatedEventArgs)e).GlobalMaximumValue, (s, e) => { }, (s, e) => { });
+			})).ToArray();
+			foreach (var thread in threads) thread.Start();
+			foreach (var thread in threads) thread.Join();
+			Assert.True(maxima[0] > 0);
+			Assert.Equal(maxima[0], maxima[1]);
+
+			// Explicit bounds leave the global range unmeasured, and later tiles still come.
+			generator = new HeatTileGenerator { XValues = new[] { 0.0 }, YValues = new[] { 0.0 }, Values = new[] { 1.0 }, BlurRadius = 5, UseGlobalMinMax = true, MinimumValue = 0, MaximumValue = 2 };
+			int created = 0;
+			generator.GetTile(0, 0, 0, (s, e) => created++, (s, e) => { }, (s, e) => { });
+			generator.GetTile(0, 0, 0, (s, e) => created++, (s, e) => { }, (s, e) => { });
+			Assert.Equal(2, created);
+		}
+
 		private static string[] Tiles(MapTileSource source, int level, int x, int y)
 		{
 			return source.GetTileImageSources(level, x, y).Select(u => u.ToString()).ToArray();

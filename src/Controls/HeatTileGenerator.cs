@@ -607,7 +607,7 @@ namespace Infragistics.Controls
                             {
                                 this._globalWaiters.Add(() =>
                                 {
-                                    this.ContinueTileGeneration(z, x, y, testRun, globalMax, globalMin, onCreated, onCreating, zoomChanging);
+                                    this.ContinueTileGeneration(z, x, y, testRun, this._globalMax, this._globalMin, onCreated, onCreating, zoomChanging);
                                 });
                                 return;
                             }
@@ -652,6 +652,7 @@ namespace Infragistics.Controls
                                 this._globalMinLon = level0MinX;
                                 this._globalMaxLat = level0MaxY;
                                 this._globalMaxLon = level0MaxX;
+                                this._calculatingGlobals = false;
 
                                 for (int i = 0; i < this._globalWaiters.Count; i++)
                                 {

@@ -14,8 +14,8 @@ namespace Infragistics.Win.Description
       /// </summary>
       private static void RegisterOtherMetadata( System.Collections.Generic.Dictionary<string, string> metadata )
       {
-        // Linear gauge
-        metadata["_qualifiedName"] = "String:Infragistics.Win.DataVisualization.UltraLinearGauge";
+        // Data grid
+        metadata["_qualifiedName"] = "String:Infragistics.Win.UltraDataGridView.UltraDataGrid";
         // Width and Height map to the same member name on both listed platforms, passed through
         // DimensionTransform, and are typed as strings.
         metadata["Width"] = "(w:Width/DimensionTransform,xam:Width/DimensionTransform)String";

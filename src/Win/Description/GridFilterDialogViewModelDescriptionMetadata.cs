@@ -29,6 +29,7 @@ namespace Infragistics.Win.Description
 				return;
 
 			context.MarkSeen(_metadata);
+			GridFilterDialogViewModelRowDescriptionMetadata.Register(context);
 		}
 		
         #endregion
@@ -42,8 +43,8 @@ namespace Infragistics.Win.Description
 			metadata["PropertyType@names"] = "StringValue;IntValue;BooleanValue;LongValue;ShortValue;DoubleValue;DecimalValue;SingleValue;DateTimeValue;DateTimeOffsetValue;ByteValue;ObjectValue";
 			metadata["IsTopLevelOr"] = "Boolean";
 			metadata["MaxGroupingLevels"] = "Number:int";
-			// The rows are described as GridFilterDialogViewModelRow items; the row type is not
-			// registered from here and must be registered separately.
+			// The rows are described as GridFilterDialogViewModelRow items; the row type is
+			// registered from EnsureMetadata.
 			metadata["Rows"] = "Collection:GridFilterDialogViewModelRow:GridFilterDialogViewModelRowCollection:GridFilterDialogViewModelRow";
         }
 

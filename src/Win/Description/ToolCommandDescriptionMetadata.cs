@@ -31,6 +31,7 @@ namespace Infragistics.Win.Description
 				return;
 
 			context.MarkSeen( _metadata );
+			ToolCommandArgumentDescriptionMetadata.Register(context);
 		}
 
 		internal static void FillMetadata(Dictionary<string, string> metadata)

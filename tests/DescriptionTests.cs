@@ -129,6 +129,20 @@ namespace Fensarix.Tests
 			var filterCell = NewContext();
 			FilterCellInfoDescriptionMetadata.Register(filterCell);
 			Assert.IsType<FilterOperandDescription>(filterCell.CreateDescriptionForType("FilterOperand"));
+
+			var dialog = (GridFilterDialogViewModelDescription)read(GridFilterDialogViewModelDescriptionMetadata.Register,
+				"{\"type\": \"GridFilterDialogViewModel\", \"rows\": [{\"type\": \"GridFilterDialogViewModelRow\", \"currentOperator\": \"Equals\"}]}");
+			Assert.Equal("Equals", Assert.Single(dialog.Rows).CurrentOperator);
+
+			var command = (ToolCommandEventArgsDescription)read(ToolCommandEventArgsDescriptionMetadata.Register,
+				"{\"type\": \"ToolCommandEventArgs\", \"command\": {\"type\": \"ToolCommand\", \"argumentsList\": [{\"type\": \"ToolCommandArgument\", \"argumentName\": \"zoom\"}]}}");
+			Assert.Equal("zoom", Assert.Single(command.Command.ArgumentsList).ArgumentName);
+
+			foreach (Action<TypeDescriptionContext> register in new Action<TypeDescriptionContext>[] { LegendDescriptionModule.Register, ItemLegendDescriptionModule.Register, ScaleLegendDescriptionModule.Register, FinancialLegendDescriptionModule.Register })
+			{
+				Assert.Equal("item1", ((LegendMouseEventArgsDescription)read(register, "{\"type\": \"LegendMouseEventArgs\", \"itemRef\": \"item1\"}")).ItemRef);
+				Assert.True(((LegendMouseButtonEventArgsDescription)read(register, "{\"type\": \"LegendMouseButtonEventArgs\", \"handled\": true}")).Handled);
+			}
 		}
 
 		[Fact]
@@ -578,6 +592,22 @@ namespace Fensarix.Tests
 				var gauge = Assert.Single(form.Controls.Cast<Control>());
 				Assert.IsType(control, gauge);
 				Assert.Equal("gauge", gauge.Name);
+			}
+		}
+
+		[Fact]
+		public void RendererBuildsTheGridControlForADataGrid()
+		{
+			// A grid assembly stand-in holding the control that the DataGrid description names.
+			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(AssemblyRef.XGridAssemblyName), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule("grid");
+			var control = module.DefineType("Infragistics.Win.UltraDataGridView.UltraDataGrid", System.Reflection.TypeAttributes.Public, typeof(Control)).CreateType();
+			using (var form = new Form())
+			{
+				var renderer = new ComponentRenderer();
+				DataGridDescriptionModule.Register(renderer.Context);
+				renderer.LoadJson("{\"descriptions\": {\"root\": {\"type\": \"DataGrid\", \"name\": \"grid\"}}}", name => form);
+
+				Assert.IsType(control, Assert.Single(form.Controls.Cast<Control>()));
 			}
 		}
 	}

@@ -41,6 +41,7 @@ namespace Infragistics.Win.Description
         return;
 
       context.MarkSeen(_metadata);
+      LegendBaseDescriptionMetadata.Register(context);
     }
     #endregion
 

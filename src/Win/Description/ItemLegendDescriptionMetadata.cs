@@ -27,8 +27,7 @@ namespace Infragistics.Win.Description
         private static Dictionary<string, string> _metadata;
 
         /// <summary>
-        /// Unlike the other metadata classes, registers no dependent types here; the base
-        /// event-args types are registered only through LegendBaseDescriptionMetadata.Register.
+        /// Registers the legend base, and with it the base event-args types, once per context.
         /// </summary>
         private static void EnsureMetadata(TypeDescriptionContext context)
         {
@@ -42,6 +41,7 @@ namespace Infragistics.Win.Description
                 return;
 
             context.MarkSeen(_metadata);
+            LegendBaseDescriptionMetadata.Register(context);
         }
         #endregion // Implementation
 

@@ -33,6 +33,7 @@ namespace Infragistics.Win.Description
 			if (context.HasMetadata(_metadata))
 				return;
 			context.MarkSeen(_metadata);
+			LegendBaseDescriptionMetadata.Register(context);
 		}
 		internal static void FillMetadata(System.Collections.Generic.Dictionary<string, string> metadata)
 		{

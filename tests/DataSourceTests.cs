@@ -184,6 +184,71 @@ namespace Fensarix.Tests
 				"SectionHeader:Rome", "bob", "dan", "SectionFooter" }, Rows(ds, "City"));
 		}
 
+		[Fact]
+		public void RootSummariesFollowItemsAddedAfterFilteredOnesAndWithoutSummaryRows()
+		{
+			var people = new ObservableCollection<Person>(People());
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.FilterExpressions.Add(FilterFactory.Build(f => f.Property("Age").IsGreaterThan(21)));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Sum));
+			ds.FlushAutoRefresh();
+			people.Add(new Person { Id = 6, Name = "fay", Age = 50, City = "Pisa" });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "ann", "bob", "cid", "dan", "fay", "SummaryRowRoot=180" }, Rows(ds, "City"));
+			// A row of a view without groups is no header, so it reports expanded.
+			Assert.True(ds.GetIsRowExpandedAtIndex(0));
+
+			ds.ShouldEmitSummaryRows = false;
+			ds.FlushAutoRefresh();
+			people.Remove(people[0]);
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "bob", "cid", "dan", "fay" }, Rows(ds, "City"));
+			Assert.Equal(150.0, Convert.ToDouble(ds.GetRootSummaryResults()[0].Value));
+		}
+
+		[Fact]
+		public void SummariesStillFormAfterSplitHeadersTurnCombined()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.SectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Split;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.GroupDescriptions.Add(Sort("Age"));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Sum));
+			ds.FlushAutoRefresh();
+
+			ds.SectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Combined;
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Lima=20", "eve", "SectionHeader:Oslo=30", "ann", "SectionHeader:Oslo=40", "cid",
+				"SectionHeader:Rome=25", "bob", "SectionHeader:Rome=35", "dan", "SummaryRowRoot=150" }, Rows(ds, "City"));
+		}
+
+		[Fact]
+		public void HeadersOfHiddenSectionContentExpandByTheirOwnRow()
+		{
+			var people = People();
+			people.Add(new Person { Id = 6, Name = "fay", Age = 31, City = "Lima" });
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.IsSectionContentVisible = false;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.FlushAutoRefresh();
+			ds.SetIsRowExpandedAtIndex(1, true);
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Lima", "SectionHeader:Oslo", "SectionHeader:Rome" }, Rows(ds, "City"));
+			Assert.Equal(new[] { false, true, false }, Enumerable.Range(0, 3).Select(ds.GetIsRowExpandedAtIndex));
+
+			// In Split mode an expanded outer header shows its inner headers collapsed.
+			ds.SectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Split;
+			ds.GroupDescriptions.Add(Sort("Age"));
+			ds.FlushAutoRefresh();
+			ds.SetIsRowExpandedAtIndex(2, true);
+			ds.FlushAutoRefresh();
+			Assert.Equal(1, ds.GetRowLevel(3));
+			Assert.False(ds.GetIsRowExpandedAtIndex(3));
+		}
+
 		/// <summary>
 		/// Shows an inner (level 1) header by its Age value.
 		/// </summary>

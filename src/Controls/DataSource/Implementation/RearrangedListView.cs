@@ -367,6 +367,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     SectionStartIndex = 0,
                     SectionEndIndex = _view.Count,
                     HeaderStates = new bool[0],
+                    HeaderExpansionKeys = new string[0],
                     RowCount = new int[1]
                 };
                 _sectionMap.Sections.Add(section);
@@ -492,10 +493,9 @@ namespace Infragistics.Controls.DataSource.Implementation
             int numSeparateSections = SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Split ?
                 sectionNames.Length : 1;
 
-            // The caches are rebuilt only when the number of levels changes. Note that this
-            // compares against sectionNames.Length, not numSeparateSections.
+            // The caches are rebuilt only when the number of slots changes.
             if (_previousSectionsCache == null ||
-                _previousSectionsCache.Length != sectionNames.Length)
+                _previousSectionsCache.Length != numSeparateSections)
             {
                 _previousHeaderCache = new DataSourceSpecialRow[numSeparateSections];
                 _previousSectionsCache = new SectionData[numSeparateSections];
@@ -744,7 +744,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     {
                         if (previousRepresentative == null)
                         {
-                            SectionData section = StartSection(i, item, sectionNames);
+                            SectionData section = StartSection(newView.Count, item, sectionNames);
                             InjectHeaders(newView, section, item, groupNames, sectionNames, true);
 
                             BuildSectionHierarchy(section, true, ignoreSummaries);
@@ -760,7 +760,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                             // The section end is measured in newView positions, because that list
                             // becomes the view.
                             EndSection(newView.Count - 1, currRepresentative, groupNames);
-                            section = StartSection(i, item, sectionNames);
+                            section = StartSection(newView.Count, item, sectionNames);
 
                             BuildSectionHierarchy(section, false, ignoreSummaries);
                             InjectHeaders(newView, section, item, groupNames, sectionNames, true);
@@ -783,7 +783,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                         if (i == _view.Count - 1)
                         {
                             _ = _sectionMap.Sections[_sectionMap.Sections.Count - 1];
-                            EndSection(i, currRepresentative, groupNames);
+                            EndSection(newView.Count - 1, currRepresentative, groupNames);
                         }
 
                         previousRepresentative = item;
@@ -1015,7 +1015,7 @@ namespace Infragistics.Controls.DataSource.Implementation
                     // header, because deeper headers would not be visible.
                     for (int level = 0; level < sectionNames.Length; level++)
                     {
-                        int curIndex = view.Count + offset;
+                        int curIndex = view.Count;
                         if (InjectHeader(view, level, representative, groupNames, new string[] { sectionNames[level] }, useCache))
                         {
                             count++;
@@ -2280,8 +2280,8 @@ namespace Infragistics.Controls.DataSource.Implementation
         /// <summary>
         /// Maps a source index to a view index. When there is no grouping, pinning or filter and
         /// the counts match, the two are the same. Otherwise it walks both lists, skipping special
-        /// rows and any source items missing from the view. The result can equal the view count,
-        /// meaning append.
+        /// rows and any source items missing from the view. The result can be the index of the
+        /// first root summary row (or the view count without them), meaning append.
         /// </summary>
         private int FindUnsortedViewIndexForSourceIndex(int index)
         {
@@ -2295,7 +2295,7 @@ namespace Infragistics.Controls.DataSource.Implementation
             int sourceIndex = 0;
             int viewIndex = 0;
 
-            int viewCount = _view.Count;
+            int viewCount = _view.Count - _rootSummaryRowCount;
 
             while (sourceIndex < index && viewIndex < viewCount)
             {
@@ -3835,16 +3835,17 @@ namespace Infragistics.Controls.DataSource.Implementation
         }
 
         /// <summary>
-        /// The root summary rows are the last summaryRows.Count rows of the view, as appended by
-        /// Refresh. For example, with 12 rows and 2 summary rows they are at 10 and 11.
+        /// The root summary rows are the last RootSummaryRowCount rows of the view, as appended by
+        /// Refresh, or none when they are not emitted. For example, with 12 rows and 2 summary rows
+        /// they are at 10 and 11.
         /// </summary>
         private void UpdateRootSummaryResult(List<Dictionary<string, ISummaryResult>> summaryRows)
         {
-            for (int i = 0; i < summaryRows.Count; i++)
+            for (int i = 0; i < _rootSummaryRowCount; i++)
             {
                 ISummaryResult[] summaryResult = new ISummaryResult[summaryRows[i].Count];
                 summaryRows[i].Values.CopyTo(summaryResult, 0);
-                int index = _view.Count - summaryRows.Count + i;
+                int index = _view.Count - _rootSummaryRowCount + i;
                 DataSourceSpecialRow row = _view[index] as DataSourceSpecialRow;
                 row.SummaryResults = summaryResult;
                 if (UpdateNotifier != null)

@@ -1010,7 +1010,6 @@ namespace Infragistics.Controls.DataSource.Implementation
                 else if (this.DataSource.SectionHeaderDisplayMode == DataSourceSectionHeaderDisplayMode.Split)
                 {
 
-                    int offset = 0;
                     // Headers are emitted outer level first. The loop stops after a collapsed
                     // header, because deeper headers would not be visible.
                     for (int level = 0; level < sectionNames.Length; level++)
@@ -1037,8 +1036,6 @@ namespace Infragistics.Controls.DataSource.Implementation
                             {
                                 break; // no need to go any further, headers are no longer visible.
                             }
-
-                            offset++;
                         }
                         else
                         {

@@ -235,9 +235,7 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
             {
                 for (int i = 0; i < _transactions.Count; i++)
                 {
-                    // Matches by reference first, then by the equality comparer, or by
-                    // object.Equals when there is none.
-                    if (_transactions[i].ID == id || (_equalityComparer != null ? _equalityComparer.Equals(_transactions[i].ID, id) : object.Equals(_transactions[i].ID, id)))
+                    if (this.IsSameID(_transactions[i].ID, id))
                     {
                         _transactions.RemoveAt(i);
                         i--;
@@ -250,7 +248,7 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
                 {
                     for (int j = 0; j < _undoStack[i].Transactions.Count; j++)
                     {
-                        if (_undoStack[i].Transactions[j].ID == id || (_equalityComparer != null ? _equalityComparer.Equals(_undoStack[i].Transactions[j].ID, id) : object.Equals(_undoStack[i].Transactions[j].ID, id)))
+                        if (this.IsSameID(_undoStack[i].Transactions[j].ID, id))
                         {
                             _undoStack[i].Transactions.RemoveAt(j);
                             j--;
@@ -600,9 +598,7 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
 
                 for (int i = 0; i < this.PendingTransactions.Count; i++)
                 {
-                    // Matches by reference first, then by the equality comparer, or by
-                    // object.Equals when there is none.
-                    if (this.PendingTransactions[i].ID == id || (_equalityComparer != null ? _equalityComparer.Equals(this.PendingTransactions[i].ID, id) : object.Equals(this.PendingTransactions[i].ID, id)))
+                    if (this.IsSameID(this.PendingTransactions[i].ID, id))
                     {
                         transactions.Add(this.PendingTransactions[i]);
                     }
@@ -616,6 +612,15 @@ namespace Infragistics.Win.DataVisualization.DataSource.Transactions
         #endregion //GetPendingTransactions
 
         #endregion //Public
+
+        /// <summary>
+        /// Matches two IDs by reference first, then by the equality comparer, or by object.Equals
+        /// when there is none.
+        /// </summary>
+        private bool IsSameID(object first, object second)
+        {
+            return first == second || (_equalityComparer != null ? _equalityComparer.Equals(first, second) : object.Equals(first, second));
+        }
 
         #endregion //Methods
     }

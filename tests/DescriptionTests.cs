@@ -581,33 +581,33 @@ namespace Fensarix.Tests
 		public void RendererFindsAControlInASiblingAssembly()
 		{
 			// A gauges assembly stand-in holding the control that the BulletGraph description names.
-			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(AssemblyRef.XamGaugesAssemblyName), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule("gauges");
-			var control = module.DefineType("Infragistics.Win.DataVisualization.UltraBulletGraph", System.Reflection.TypeAttributes.Public, typeof(Control)).CreateType();
-			using (var form = new Form())
-			{
-				var renderer = new ComponentRenderer();
-				BulletGraphDescriptionModule.Register(renderer.Context);
-				renderer.LoadJson("{\"descriptions\": {\"root\": {\"type\": \"BulletGraph\", \"name\": \"gauge\"}}}", name => form);
-
-				var gauge = Assert.Single(form.Controls.Cast<Control>());
-				Assert.IsType(control, gauge);
-				Assert.Equal("gauge", gauge.Name);
-			}
+			AssertRendersTheStandInControl(AssemblyRef.XamGaugesAssemblyName, "Infragistics.Win.DataVisualization.UltraBulletGraph", BulletGraphDescriptionModule.Register, "BulletGraph", "gauge");
 		}
 
 		[Fact]
 		public void RendererBuildsTheGridControlForADataGrid()
 		{
 			// A grid assembly stand-in holding the control that the DataGrid description names.
-			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(AssemblyRef.XGridAssemblyName), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule("grid");
-			var control = module.DefineType("Infragistics.Win.UltraDataGridView.UltraDataGrid", System.Reflection.TypeAttributes.Public, typeof(Control)).CreateType();
+			AssertRendersTheStandInControl(AssemblyRef.XGridAssemblyName, "Infragistics.Win.UltraDataGridView.UltraDataGrid", DataGridDescriptionModule.Register, "DataGrid", "grid");
+		}
+
+		/// <summary>
+		/// Defines a public Control type in a dynamic assembly of the given name, then renders a root
+		/// description of the given type and checks that the one control built is of that type.
+		/// </summary>
+		private static void AssertRendersTheStandInControl(string assemblyName, string controlTypeName, Action<TypeDescriptionContext> register, string descriptionType, string name)
+		{
+			var module = System.Reflection.Emit.AssemblyBuilder.DefineDynamicAssembly(new System.Reflection.AssemblyName(assemblyName), System.Reflection.Emit.AssemblyBuilderAccess.Run).DefineDynamicModule(name);
+			var control = module.DefineType(controlTypeName, System.Reflection.TypeAttributes.Public, typeof(Control)).CreateType();
 			using (var form = new Form())
 			{
 				var renderer = new ComponentRenderer();
-				DataGridDescriptionModule.Register(renderer.Context);
-				renderer.LoadJson("{\"descriptions\": {\"root\": {\"type\": \"DataGrid\", \"name\": \"grid\"}}}", name => form);
+				register(renderer.Context);
+				renderer.LoadJson("{\"descriptions\": {\"root\": {\"type\": \"" + descriptionType + "\", \"name\": \"" + name + "\"}}}", container => form);
 
-				Assert.IsType(control, Assert.Single(form.Controls.Cast<Control>()));
+				var built = Assert.Single(form.Controls.Cast<Control>());
+				Assert.IsType(control, built);
+				Assert.Equal(name, built.Name);
 			}
 		}
 	}

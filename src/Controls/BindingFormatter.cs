@@ -533,13 +533,13 @@ namespace Infragistics.Controls
                 // The percent precision comes from each value, as for currency.
                 object percentDecimalPlaces = this.GetDesiredPercentDecimalPlaces(obj);
 
-                _cachedPercentString = "{0:P" + percentDecimalPlaces + "}";
+                string percentString = "{0:P" + percentDecimalPlaces + "}";
 
                 if (_formatInfo != null)
                 {
-                   return string.Format(_formatInfo, _cachedPercentString, obj);
+                   return string.Format(_formatInfo, percentString, obj);
                 }
-                return string.Format(_cachedPercentString, obj);
+                return string.Format(percentString, obj);
             }
 
             if (_cachedDecimalString == null)
@@ -596,7 +596,6 @@ namespace Infragistics.Controls
         }
 
         private string _cachedDecimalString;
-        private string _cachedPercentString;
     }
 
     internal class DatePlatformFormatter : PlatformFormatter

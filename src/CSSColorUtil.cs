@@ -321,7 +321,7 @@ namespace Infragistics
             // Each match is one comma- or parenthesis-terminated item. Parenthesised hsl/rgb/rgba
             // colours are matched whole, so their inner commas do not split a stop.
             Regex brushFinderRegex = new Regex(@"hsl\([\s\S]+?\)[\s\S]*?[,\)]|rgba?\([\s\S]+?\)[\s\S]*?[,\)]|[^\(\)]*?[,\)]", RegexOptions.IgnoreCase | RegexOptions.Multiline);
-            Regex percentageFinderRegex = new Regex(@"\s*\d*%\s*$");
+            Regex percentageFinderRegex = new Regex(@"\s*\d*\.?\d*%\s*$");
             Regex trimStartRegex = new Regex(@"^\s\s*");
             Regex trimEndRegex = new Regex(@"\s\s*$");
             Regex removePostfix = new Regex(@"[,\)]?$");
@@ -374,9 +374,9 @@ namespace Infragistics
                     if (percentPos != -1)
                     {
                         g.Color = StringToColor(currentStop.Substring(0, percentPos));
-                        // The offset text is parsed with the current culture, unlike the colour
+                        // The offset text is parsed with the invariant culture, like the colour
                         // parsing, and is divided by 100, so 50% becomes 0.5.
-                        g.Offset = (double.Parse(currentStop.Substring(percentPos + 1).Replace("%", "")) / 100);
+                        g.Offset = (double.Parse(currentStop.Substring(percentPos + 1).Replace("%", ""), System.Globalization.CultureInfo.InvariantCulture) / 100);
                     }
                     else
                     {

@@ -266,13 +266,20 @@ namespace Fensarix.Tests
 			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(longHeader, longShp, null));
 			Assert.Equal("Corrupt Shp file - part or point count exceeds file length", ex.Message);
 
-			// Only C, N, F and D fields are read; a logical field stops the record.
-			var logical = Dbf(new[] { ("OK", 'L', (byte)1) }, new[] { "T" });
+			// Logical and binary integer fields are read, and an unset logical stays out of Fields.
+			var logical = Dbf(new[] { ("OK", 'L', (byte)1), ("NO", 'L', (byte)1), ("N", 'I', (byte)4) }, new[] { "T", "?", "\u0005\0\0\0" });
 			var pointShp = Reader(Shp(1, new double[4], PointContent(1, 1, 2)));
 			var logicalDbf = Reader(logical);
-			var logicalHeader = ShapeFileUtil.ReadHeader(pointShp, logicalDbf);
-			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(logicalHeader, pointShp, logicalDbf));
-			Assert.Equal("Unrecognized field type: Logical", ex.Message);
+			var logicalRecord = ShapeFileUtil.ReadShape(ShapeFileUtil.ReadHeader(pointShp, logicalDbf), pointShp, logicalDbf);
+			Assert.Equal(new[] { "bool", "bool", "int" }, logicalRecord.FieldsTypes);
+			Assert.Equal(new object[] { true, 5 }, logicalRecord.Fields.Values);
+
+			// A memo field stops the record.
+			pointShp = Reader(Shp(1, new double[4], PointContent(1, 1, 2)));
+			var memoDbf = Reader(Dbf(new[] { ("NOTE", 'M', (byte)10) }, new[] { "1" }));
+			var memoHeader = ShapeFileUtil.ReadHeader(pointShp, memoDbf);
+			ex = Assert.Throws<Exception>(() => ShapeFileUtil.ReadShape(memoHeader, pointShp, memoDbf));
+			Assert.Equal("Unrecognized field type: Memo", ex.Message);
 
 			// PointZ records hold X and Y ahead of Z and M.
 			var zShp = Reader(Shp(11, new double[4], PointContent(11, 1, 2, 300, 7)));

@@ -217,8 +217,19 @@ namespace Infragistics.Controls.Maps
                                 DateTime.TryParse(fieldVal, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateV))
                                 row.Fields.Add(field.Name, dateV);
                             break;
-                        // Logical, memo and the other mapped types that have no case here stop the
-                        // read with this exception.
+                        case XBaseDataType.Logical:
+                            row.FieldsTypes.Add("bool");
+                            // T, t, Y or y is true and F, f, N or n is false; ? or a space leaves it unset.
+                            if ("TtYyFfNn".IndexOf(fieldVal[0]) >= 0)
+                                row.Fields.Add(field.Name, "TtYy".IndexOf(fieldVal[0]) >= 0);
+                            break;
+                        case XBaseDataType.Integer:
+                            row.FieldsTypes.Add("int");
+                            // An integer field holds a 4-byte little-endian binary value, not text.
+                            row.Fields.Add(field.Name, BitConverter.ToInt32(fieldBin, 0));
+                            break;
+                        // Memo and the other mapped types that have no case here stop the read
+                        // with this exception.
                         default:
                             throw new Exception("Unrecognized field type: " + field.Type);
                     }

@@ -630,6 +630,17 @@ namespace Fensarix.Tests
 			generator.GetTile(0, 0, 0, (s, e) => created++, (s, e) => { }, (s, e) => { });
 			generator.GetTile(0, 0, 0, (s, e) => created++, (s, e) => { }, (s, e) => { });
 			Assert.Equal(2, created);
+
+			// New values are scaled by their own range, not by the global or per-zoom range of the old ones.
+			foreach (int z in new[] { 0, 1 })
+			{
+				generator = new HeatTileGenerator { XValues = new[] { 0.0 }, YValues = new[] { 0.0 }, Values = new[] { 1.0 }, BlurRadius = 5, UseGlobalMinMax = true, UseGlobalMinMaxAdjustedForZoom = z > 0 };
+				double max = 0;
+				generator.GetTile(z, z, z, (s, e) => max = ((HeatTileImageCreatedEventArgs)e).GlobalMaximumValue, (s, e) => { }, (s, e) => { });
+				generator.Values = new[] { 4.0 };
+				generator.GetTile(z, z, z, (s, e) => max = ((HeatTileImageCreatedEventArgs)e).GlobalMaximumValue, (s, e) => { }, (s, e) => { });
+				Assert.Equal(4.0, max);
+			}
 		}
 
 		private static string[] Tiles(MapTileSource source, int level, int x, int y)

@@ -1039,10 +1039,23 @@ namespace Infragistics.Controls
 
         /// <summary>
         /// Recomputes the data-wide extremes used by UpdateZBounds. With null or empty Values, max
-        /// stays Double.MinValue and min stays Double.MaxValue before scaling.
+        /// stays Double.MinValue and min stays Double.MaxValue before scaling. The global and
+        /// per-zoom bounds of the old data are dropped, so the next tiles measure them again.
         /// </summary>
         void OnDataChanged()
         {
+            lock (this._globalLock)
+            {
+                this._globalMin = double.NaN;
+                this._globalMax = double.NaN;
+            }
+
+            lock (this._zLock)
+            {
+                this._zBounds.Clear();
+                this._previousZ = -1;
+            }
+
             var max = Double.MinValue;
             var min = Double.MaxValue;
 

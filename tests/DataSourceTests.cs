@@ -249,6 +249,98 @@ namespace Fensarix.Tests
 			Assert.False(ds.GetIsRowExpandedAtIndex(3));
 		}
 
+		private class RemovalRecorder : IDataSourceUpdateNotifier
+		{
+			public readonly List<string> Removed = new List<string>();
+			public void RangeActualized(int startIndex, int endIndex) { }
+			public void NotifySetItem(int index, object oldItem, object newItem) { }
+			public void NotifyClearItems() { }
+			public void NotifyInsertItem(int index, object newItem) { }
+			public void NotifyRemoveItem(int index, object oldItem)
+			{
+				var person = oldItem as Person;
+				Removed.Add(index + ":" + (person != null ? person.Name : ((DataSourceSpecialRow)oldItem).RowType.ToString()));
+			}
+		}
+
+		[Fact]
+		public void RemovalsFromAGroupedViewReportTheirRowsAndPassOverFilteredItems()
+		{
+			var people = new ObservableCollection<Person>(People());
+			var ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.FlushAutoRefresh();
+			var recorder = new RemovalRecorder();
+			ds.UpdateNotifier = recorder;
+			people.Remove(people.First(p => p.Name == "eve"));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "1:eve", "0:SectionHeader" }, recorder.Removed);
+			Assert.Equal(new[] { "SectionHeader:Oslo", "ann", "cid", "SectionHeader:Rome", "bob", "dan" }, Rows(ds, "City"));
+
+			// An item that the filter keeps out was never counted, so the Oslo section still goes whole.
+			people = new ObservableCollection<Person>(People());
+			ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.ShouldEmitSectionFooters = true;
+			ds.FilterExpressions.Add(FilterFactory.Build(f => f.Property("Age").IsGreaterThan(21)));
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.FlushAutoRefresh();
+			foreach (string name in new[] { "eve", "ann", "cid" })
+				people.Remove(people.First(p => p.Name == name));
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Rome", "bob", "dan", "SectionFooter" }, Rows(ds, "City"));
+		}
+
+		[Fact]
+		public void GroupSummariesWithoutHeadersOrSummaryRowsLeaveTheItemsAlone()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.ShouldEmitSectionHeaders = false;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Sum));
+			ds.SummaryScope = DataSourceSummaryScope.Groups;
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "eve", "ann", "cid", "bob", "dan" }, Rows(ds, "City"));
+		}
+
+		[Fact]
+		public void PinnedRowsKeepTheirOrderBelowSummariesAndLeaveWithTheirItemBelowSplitHeaders()
+		{
+			var ds = new LocalDataSource();
+			ds.ItemsSource = People();
+			ds.PrimaryKey = new[] { "Id" };
+			ds.IncludeSummaryRowsInSection = true;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.SortDescriptions.Add(Sort("Age"));
+			ds.SummaryDescriptions.Add(new SummaryDescription("Age", DataSourceSummaryOperand.Sum));
+			ds.SummaryScope = DataSourceSummaryScope.Groups;
+			ds.FlushAutoRefresh();
+			ds.PinRow(new object[] { 3 });
+			ds.PinRow(new object[] { 1 });
+			ds.FlushAutoRefresh();
+			Assert.Equal(new[] { "SectionHeader:Lima", "SummaryRowSection=20", "eve", "SectionHeader:Oslo", "SummaryRowSection=70", "ShiftedRow:ann", "ShiftedRow:cid", "ann", "cid",
+				"SectionHeader:Rome", "SummaryRowSection=60", "bob", "dan" }, Rows(ds, "City"));
+
+			// With split headers the pinned copy sits below both header rows, and goes when its item goes.
+			var people = new ObservableCollection<Person>(People());
+			people.Add(new Person { Id = 6, Name = "amy", Age = 30, City = "Oslo" });
+			ds = new LocalDataSource();
+			ds.ItemsSource = people;
+			ds.PrimaryKey = new[] { "Id" };
+			ds.SectionHeaderDisplayMode = DataSourceSectionHeaderDisplayMode.Split;
+			ds.GroupDescriptions.Add(Sort("City"));
+			ds.GroupDescriptions.Add(Sort("Age"));
+			ds.FlushAutoRefresh();
+			ds.PinRow(new object[] { 1 });
+			ds.FlushAutoRefresh();
+			Assert.Equal("ShiftedRow:ann", Rows(ds, "City")[5]);
+			people.Remove(people.First(p => p.Name == "ann"));
+			ds.FlushAutoRefresh();
+			Assert.DoesNotContain("ShiftedRow:ann", Rows(ds, "City"));
+		}
+
 		/// <summary>
 		/// Shows an inner (level 1) header by its Age value.
 		/// </summary>

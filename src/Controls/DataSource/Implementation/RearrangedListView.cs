@@ -1378,14 +1378,14 @@ namespace Infragistics.Controls.DataSource.Implementation
                 // So we have to respect not only the sort order of the shifted rows but the order of the shifted rows 
                 // in respect to the items in the section.
 
-                int startingIndex = section.SectionStartIndex;
+                int startingIndex = section.SectionStartIndex + section.SummaryTopCount;
                 int endIndex = startingIndex + section.PinnedCount;
                 bool foundInjectionIndex = false;
                 for (int i = startingIndex; i < endIndex; i++)
                 {
-                    // This assumes exactly one header row ahead of the pinned block when headers
-                    // are emitted.
-                    int curIndex = ShouldEmitSectionHeaders ? i + 1 : i;
+                    // The pinned block follows the top summaries and, when headers are emitted,
+                    // every header row of the section.
+                    int curIndex = ShouldEmitSectionHeaders ? i + section.GetHeaderCount() : i;
                     DataSourceSpecialRow alreadyPinnedRow = _view[curIndex] as DataSourceSpecialRow;
 
                     // Take the chance to find if we need to inject rows above the pinned rows.
@@ -1489,8 +1489,9 @@ namespace Infragistics.Controls.DataSource.Implementation
                         // absent.
                         for (int j = 0; j < section.SummaryResults2.Length; j++)
                         {
-                            DataSourceSpecialRow row = (DataSourceSpecialRow)_view[section.SectionStartIndex + section.HeaderOffsets[j]];
+                            DataSourceSpecialRow row = _view[section.SectionStartIndex + section.HeaderOffsets[j]] as DataSourceSpecialRow;
 
+                            // Without emitted headers the offset points at an ordinary row, which takes no results.
                             if (row != null)
                                 row.SummaryResults = section.SummaryResults2[j];
 
@@ -2394,8 +2395,8 @@ namespace Infragistics.Controls.DataSource.Implementation
                         {
                             int headerModifier = 0;
                             if (ShouldEmitSectionHeaders)
-                                headerModifier = 1;
-                            // The pinned block begins after one header row (when headers are
+                                headerModifier = section.GetHeaderCount();
+                            // The pinned block begins after the header rows (when headers are
                             // emitted) and the top summaries.
                             headerModifier += section.SummaryTopCount;
 
@@ -2590,11 +2591,11 @@ namespace Infragistics.Controls.DataSource.Implementation
                                     _view.RemoveAt(j);
                                     section.SectionEndIndex--;
                                     sectionsRemoved++;
-                                    j--;
                                     if (UpdateNotifier != null)
                                     {
                                         UpdateNotifier.NotifyRemoveItem(j, header);
                                     }
+                                    j--;
                                 }
                             }
                         }
@@ -2883,7 +2884,8 @@ namespace Infragistics.Controls.DataSource.Implementation
                 if (item == null && oldItem == null)
                 {
                     _view.RemoveAt(index);
-                    _updateNotifier.NotifyRemoveItem(index, oldItem);
+                    if (UpdateNotifier != null)
+                        UpdateNotifier.NotifyRemoveItem(index, oldItem);
                     SectionData sectionData = UpdateSectionsOnRemoval(index, oldItem);
                     UpdateSummaries(index, oldItem, false, sectionData);
                     return;
@@ -2895,7 +2897,8 @@ namespace Infragistics.Controls.DataSource.Implementation
                     if (item.Equals(oldItem))
                     {
                         _view.RemoveAt(index);
-                        _updateNotifier.NotifyRemoveItem(index, oldItem);
+                        if (UpdateNotifier != null)
+                            UpdateNotifier.NotifyRemoveItem(index, oldItem);
                         SectionData sectionData = UpdateSectionsOnRemoval(index, oldItem);
                         UpdateSummaries(index, oldItem, false, sectionData);
                         return;
@@ -2912,7 +2915,9 @@ namespace Infragistics.Controls.DataSource.Implementation
                             }
                         }
 
-                        UpdateSectionsOnRemoval(index, oldItem);
+                        // An item that the filter keeps out was never counted in a section.
+                        if (ShouldShow(oldItem))
+                            UpdateSectionsOnRemoval(index, oldItem);
                     }
                 }
             }
@@ -2930,7 +2935,8 @@ namespace Infragistics.Controls.DataSource.Implementation
                     else if (item != null && item.Equals(oldItem))
                     {
                         _view.RemoveAt(i);
-                        _updateNotifier.NotifyRemoveItem(i, oldItem);
+                        if (UpdateNotifier != null)
+                            UpdateNotifier.NotifyRemoveItem(i, oldItem);
                         SectionData sectionData = UpdateSectionsOnRemoval(i, oldItem);
                         UpdateSummariesOnRemoval(i, oldItem, sectionData);
                         return;

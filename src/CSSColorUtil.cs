@@ -344,7 +344,7 @@ namespace Infragistics
                 // colour stop, so it is skipped and one fewer stop is allocated.
                 if (Regex.IsMatch(currentStop, @"^\s*to\s") || currentStop.Contains("deg"))
                 {
-                    Point[] points = CalculatePointsFromAngle(AngleFromString(currentStop));
+                    Point[] points = CalculatePointsFromAngle(AngleFromString(removePostfix.Replace(currentStop, "")));
                     newGradientBrush.StartX = points[0].X;
                     newGradientBrush.StartY = points[0].Y;
                     newGradientBrush.EndX = points[1].X;
@@ -472,11 +472,11 @@ namespace Infragistics
             Regex toLeft = new Regex(@"to\s*left\s*", RegexOptions.IgnoreCase);
             Regex toLeftTop = new Regex(@"to\s*left\s*top\s*", RegexOptions.IgnoreCase);
 
-            // A "deg" value is parsed with the current culture, and any text besides the number
+            // A "deg" value is parsed with the invariant culture, and any text besides the number
             // makes the parse throw.
             if (value.Contains("deg"))
             {
-                return double.Parse(value.Replace("deg", ""));
+                return double.Parse(value.Replace("deg", ""), System.Globalization.CultureInfo.InvariantCulture);
             }
             else if (toTop.IsMatch(value))
             {

@@ -88,12 +88,12 @@ namespace Fensarix.Tests
 			Assert.Equal(0.5, gradient.StartY, 9);
 			Assert.Equal(1, gradient.EndX, 9);
 
-			// A fractional stop reads alike under a culture with a decimal comma.
+			// A fractional angle and stop read alike under a culture with a decimal comma.
 			var culture = System.Globalization.CultureInfo.CurrentCulture;
 			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
 			try
 			{
-				var fractional = (LinearGradientBrush)CSSColorUtil.StringToBrush("linear-gradient(90deg, red, lime 12.5%, blue)");
+				var fractional = (LinearGradientBrush)CSSColorUtil.StringToBrush("linear-gradient(90.0deg, red, lime 12.5%, blue)");
 				Assert.Equal(new[] { 0.0, 0.125, 1.0 }, fractional.GradientStops.Select(s => s.Offset));
 				Assert.Equal(0.5, fractional.StartY, 9);
 			}
